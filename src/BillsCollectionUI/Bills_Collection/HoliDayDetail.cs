@@ -156,7 +156,7 @@ namespace BillsCollectionUI
            
             columnCollection["Remark"].Header.Caption = "Reason";
             columnCollection["IsGeneralHoliday"].EditorControl = YesNoIsClearingHoliday;
-            columnCollection["IsGeneralHoliday"].Style =ColumnStyle.DropDownList;
+            columnCollection["IsGeneralHoliday"].Style =Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
             columnCollection["IsGeneralHoliday"].Header.Caption = "Is General Holiday";
           
           
@@ -208,7 +208,7 @@ namespace BillsCollectionUI
                     if (listDS != null)
                         if (listDS.Tables[0].Rows.Count != 0)
                         {
-                            DataRow[] dRow = listDS.Tables[0].Select("OrgMastId ='" + displayID + "'");
+                            DataRow[] dRow = listDS.Tables[0].Select("HolidayMastId ='" + displayID + "'");
                             foreach (DataRow deleterow in dRow)
                             {
                                 deleterow.Delete();

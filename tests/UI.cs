@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BillsCollectionUI;
+using Common;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    // Drives the program as a user does: the main window, its menu, the screens' controls and toolbars, and the modal dialogs.
+    public static class UI
+    {
+        private static MainForm main;
+
+        public static MainForm Main
+        {
+            get
+            {
+                if (main == null || main.IsDisposed)
+                {
+                    main = new MainForm();
+                    main.Show();
+                    Application.DoEvents();
+                }
+                return main;
+            }
+        }
+
+        // Clicks the menu item with this caption; returns the screen it opened.
+        public static T Open<T>(string caption, params string[] answers) where T : Form
+        {
+            ToolStripMenuItem screens = (ToolStripMenuItem)Main.mainMenu.Items[0];
+            ToolStripItem item = screens.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == caption);
+            Dialogs(() => item.PerformClick(), answers);
+            return Screen<T>();
+        }
+
+        // The newest open window of that type.
+        public static T Screen<T>() where T : Form
+        {
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().OfType<T>().Last(f => !f.IsDisposed);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            Control[] found = parent.Controls.Find(name, true);
+            Assert.True(found.Length > 0, "no control " + name + " on " + parent.Name);
+            return (T)found[0];
+        }
+
+        // Presses a toolbar tool (by its caption); returns the texts of the dialogs it showed, answered in turn.
+        public static List<string> Tool(Form form, string caption, params string[] answers)
+        {
+            Button button = form.Controls.Cast<Control>().OfType<Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea>()
+                .SelectMany(a => a.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == caption);
+            Assert.True(button.Enabled, caption + " is not enabled");
+            return Dialogs(() => button.PerformClick(), answers);
+        }
+
+        public static List<string> Click(Control control, params string[] answers)
+        {
+            return Dialogs(() => ((IButtonControl)control).PerformClick(), answers);
+        }
+
+        // Runs act; each modal window it opens is read and answered with the next answer's button (OK when none is left).
+        public static List<string> Dialogs(Action act, params string[] answers)
+        {
+            List<string> seen = new List<string>();
+            Queue<string> queue = new Queue<string>(answers);
+            HashSet<Form> handled = new HashSet<Form>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Modal || !form.Visible || handled.Contains(form)) { continue; }
+                    handled.Add(form);
+                    seen.Add(Text(form));
+                    string answer = queue.Count > 0 ? queue.Dequeue() : "OK";
+                    Button button = All(form).OfType<Button>()
+                        .FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                    if (button != null) { button.PerformClick(); } else { form.DialogResult = DialogResult.Cancel; }
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            Application.DoEvents();
+            return seen;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in All(control)) { yield return child; }
+            }
+        }
+
+        // A message box's text, or a dialog's title and labels.
+        private static string Text(Form form)
+        {
+            FieldInfo field = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (field != null) { return (string)field.GetValue(form); }
+            return form.Text + ": " + string.Join(" ", All(form).OfType<Label>().Select(l => l.Text));
+        }
+
+        public static DataTable Query(string sql)
+        {
+            return DBHelper.getTable(sql);
+        }
+
+        public static void CloseAll()
+        {
+            foreach (Form form in Main.MdiChildren) { form.Close(); form.Dispose(); }
+            Application.DoEvents();
+        }
+    }
+}
