@@ -222,7 +222,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool Designed;
         internal DataGridViewColumn View;
         private bool hidden;
-        private int width, minWidth;
+        internal int WidthSet;
+        private int minWidth;
         private string format;
         private Control editor;
         private SortIndicator sortIndicator;
@@ -236,15 +237,15 @@ namespace Infragistics.Win.UltraWinGrid
         public string MaskInput { get; set; }
         public ColumnStyle Style { get; set; }
         public bool Hidden { get { return this.hidden; } set { this.hidden = value; this.Sync(false); } }
-        public int Width { get { return this.View != null ? this.View.Width : this.width; } set { this.width = value; this.Sync(false); } }
+        public int Width { get { return this.View != null ? this.View.Width : this.WidthSet; } set { this.WidthSet = value; this.Sync(false); } }
         public int MinWidth { get { return this.minWidth; } set { this.minWidth = value; this.Sync(false); } }
         public string Format { get { return this.format; } set { this.format = value; this.Sync(false); } }
         public Control EditorControl { get { return this.editor; } set { this.editor = value; this.Sync(false); } }
         public SortIndicator SortIndicator { get { return this.sortIndicator; } set { this.sortIndicator = value; this.Sync(false); } }
 
-        internal void Sync(bool order)
+        internal void Sync(bool moved)
         {
-            if (this.Band != null && this.Band.Layout != null) { this.Band.Layout.Grid.SyncColumn(this, order); }
+            if (this.Band != null && this.Band.Layout != null) { this.Band.Layout.Grid.SyncColumn(this, moved); }
         }
     }
 
@@ -334,6 +335,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly Dictionary<string, object> Pending = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         internal DataTable Table;
         private readonly UltraGridLayout layout;
+        private readonly List<UltraGridColumn> order = new List<UltraGridColumn>();
 
         protected UltraGridBase()
         {
@@ -343,7 +345,6 @@ namespace Infragistics.Win.UltraWinGrid
             this.View.AllowUserToResizeRows = false;
             this.View.BackgroundColor = SystemColors.Window;
             this.View.DataError += (s, e) => e.ThrowException = false;
-            this.View.DataSource = this.Source;
         }
 
         public UltraGridLayout DisplayLayout { get { return this.layout; } }
@@ -362,48 +363,65 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridBand band = this.layout.Bands[0];
             band.Columns.List.RemoveAll(c => !c.Designed);
             band.Columns.List.ForEach(c => c.View = null);
-            this.Source.DataSource = null;
-            this.View.Columns.Clear();
+            this.order.Clear();
             if (table != null)
             {
                 foreach (DataColumn dc in table.Columns)
                 {
                     UltraGridColumn c = band.Columns.Find(dc.ColumnName);
                     if (c == null) { c = new UltraGridColumn(dc.ColumnName); band.Columns.Add(c, false); }
-                    this.SyncColumn(c, false);
+                    this.order.Add(c);
                 }
-                foreach (UltraGridColumn c in band.Columns.List.Where(c => c.View != null).OrderBy(c => c.Header.VisiblePosition).ToList())
-                {
-                    this.SyncColumn(c, true);
-                }
-                this.Source.DataSource = new DataView(table);
+                this.order.Where(c => c.Header.VisiblePosition >= 0).OrderBy(c => c.Header.VisiblePosition).ToList().ForEach(this.Move);
             }
+            this.Relayout(table == null ? null : new DataView(table));
             this.View.ColumnHeadersVisible = band.ColHeadersVisible;
             this.ApplyOverride();
             if (this.InitializeLayout != null) { this.InitializeLayout(this, new InitializeLayoutEventArgs(this.layout)); }
         }
 
-        internal void SyncColumn(UltraGridColumn c, bool order)
+        private void Move(UltraGridColumn c)
         {
-            if (this.Table == null || !this.Table.Columns.Contains(c.Key)) { return; }
+            this.order.Remove(c);
+            this.order.Insert(Math.Min(c.Header.VisiblePosition, this.order.Count), c);
+        }
+
+        // Mono's DataGridView keeps a wrong order after DisplayIndex is set, and shows stray rows when its list
+        // changes while attached: so the columns are made anew in display order, with the grid detached from its list.
+        private void Relayout(object list)
+        {
+            this.View.DataSource = null;
+            this.View.Columns.Clear();
+            foreach (UltraGridColumn c in this.order) { c.View = null; this.SyncColumn(c, false); }
+            this.Source.DataSource = list;
+            this.View.DataSource = this.Source;
+        }
+
+        internal void SyncColumn(UltraGridColumn c, bool moved)
+        {
+            if (!this.order.Contains(c)) { return; }
             DataColumn dc = this.Table.Columns[c.Key];
             UltraCombo combo = c.EditorControl as UltraCombo;
             DataGridViewColumn d = c.View;
-            if (d == null || (d is DataGridViewComboBoxColumn) != (combo != null))
+            if (moved || (d != null && (d is DataGridViewComboBoxColumn) != (combo != null)))
             {
-                DataGridViewColumn n = combo != null ? (DataGridViewColumn)ComboColumn(combo, dc.DataType) : new DataGridViewTextBoxColumn();
-                n.DataPropertyName = n.Name = dc.ColumnName;
-                if (d == null) { this.View.Columns.Add(n); }
-                else { int i = d.Index; n.Width = d.Width; this.View.Columns.RemoveAt(i); this.View.Columns.Insert(i, n); }
-                c.View = d = n;
+                if (moved && c.Header.VisiblePosition >= 0) { this.Move(c); }
+                this.Relayout(this.Source.DataSource);
+                return;
+            }
+            if (d == null)
+            {
+                d = combo != null ? (DataGridViewColumn)ComboColumn(combo, dc.DataType) : new DataGridViewTextBoxColumn();
+                d.DataPropertyName = d.Name = dc.ColumnName;
+                this.View.Columns.Add(d);
+                c.View = d;
             }
             d.Visible = !c.Hidden;
             d.MinimumWidth = Math.Max(2, c.MinWidth);
-            if (c.Width > 0) { d.Width = Math.Max(d.MinimumWidth, c.Width); }
+            if (c.WidthSet > 0) { d.Width = Math.Max(d.MinimumWidth, c.WidthSet); }
             d.HeaderText = c.Header.Caption;
             d.DefaultCellStyle.Format = c.Format ?? (dc.DataType == typeof(DateTime) ? "d" : string.Empty);
             d.SortMode = c.SortIndicator == SortIndicator.Disabled ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
-            if (order && c.Header.VisiblePosition >= 0) { d.DisplayIndex = Math.Min(c.Header.VisiblePosition, this.View.Columns.Count - 1); }
         }
 
         // A combo editor becomes a drop-down cell whose item values have the bound column's type.

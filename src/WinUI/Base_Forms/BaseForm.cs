@@ -300,9 +300,16 @@ namespace WinUI.Base_Forms
             return WinUIHelper.msgbox("Do you want to delete this record?", MsgButtonsEnum.YesNo, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
         }
 
-        // Prints the record shown.
+        // Prints the record shown: its data in the report viewer.
         protected virtual void print()
         {
+            if (this.baseTempDS == null) { return; }
+            CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+            report.Load(WinUIHelper.getReportPath("modRepo\\BcRepo\\" + this.GetType().Name + ".rpt"));
+            report.SetDataSource(this.baseTempDS);
+            report.SetParameterValue("REPTITLE", this.Text);
+            WinUI.CrystalWin.Viewer.reportViewer.setGridDS(this.baseTempDS);
+            WinUI.CrystalWin.Viewer.reportViewer.showReport(report);
         }
 
         // Reads the lists again, and the record shown.
