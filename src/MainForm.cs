@@ -16,6 +16,7 @@ namespace BillsCollectionUI
         {
             this.Text = "Bills Collection - " + Settings.userInfo.userId + " - " + Settings.userInfo.today.ToString("dd/MM/yyyy");
             this.IsMdiContainer = true;
+            this.Size = new System.Drawing.Size(1024, 768);
             this.WindowState = FormWindowState.Maximized;
             this.mainMenu = new MenuStrip();
             ToolStripMenuItem screens = new ToolStripMenuItem("Bills Collection");

@@ -55,6 +55,34 @@ namespace Tests
             UI.Tool(screen, "Delete", "Yes");
             Assert.Equal(0, UI.Query("select * from HoliDayDet where HolidayMastId = '" + id + "'").Rows.Count);
             Assert.Equal(0, UI.Query("select * from HolidayMast where HolidayMastId = '" + id + "'").Rows.Count);
+            Assert.Empty(((DataSet)found.DataSource).Tables[0].Select("HolidayMastId = '" + id + "'"));
+        }
+
+        [Fact]
+        public void SaveRefusesBlankRefNoAndWrongFinancialYear()
+        {
+            HoliDayDetail screen = NewHoliday("", new DateTime(2026, 4, 1));
+            Assert.Equal(new[] { "Ref No Should not be Blank" }, UI.Tool(screen, "Save"));
+            UI.Find<UCTextEditor>(screen, "txtRefNo").Text = "HOL-RULE";
+            UI.Find<UCDateTimeEditor>(screen, "dtpFDt").Value = new DateTime(2026, 5, 1);
+            Assert.StartsWith("From Date Is not Correct", UI.Tool(screen, "Save").Single());
+            Assert.Equal(0, UI.Query("select * from HolidayMast where RefNo = 'HOL-RULE'").Rows.Count);
+        }
+
+        [Fact]
+        public void SaveOverAnotherUsersChangeAsksBeforeOverwriting()
+        {
+            HoliDayDetail screen = NewHoliday("HOL-CONC", new DateTime(2027, 4, 1));
+            UI.Tool(screen, "Save");
+            UI.Tool(screen, "Modify");
+            UI.Find<UCTextEditor>(screen, "txtRefNo").Text = "HOL-MINE";
+            UI.Query("update HolidayMast set RefNo = 'HOL-THEIRS', edt = now() where RefNo = 'HOL-CONC'");
+            Assert.Contains("changed by another user", UI.Tool(screen, "Save", "No").Single());
+            Assert.Equal(1, UI.Query("select * from HolidayMast where RefNo = 'HOL-THEIRS'").Rows.Count);
+            UI.Find<UCTextEditor>(screen, "txtRefNo").Text = "HOL-MINE";
+            Assert.Contains("changed by another user", UI.Tool(screen, "Save", "Yes").First());
+            Assert.Equal(0, UI.Query("select * from HolidayMast where RefNo = 'HOL-THEIRS'").Rows.Count);
+            Assert.Equal(1, UI.Query("select * from HolidayMast where RefNo = 'HOL-MINE'").Rows.Count);
         }
     }
 }

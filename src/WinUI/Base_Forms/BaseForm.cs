@@ -189,13 +189,29 @@ namespace WinUI.Base_Forms
             }
         }
 
-        // Save only while an entry is open; modify and delete only on a record shown.
+        // Save only while an entry is open; modify and delete only on a record shown; the grids take rows only in an entry.
         private void setToolState()
         {
             bool shown = this.entry == EntryEnum.View && !string.IsNullOrEmpty(this.displayID);
             this.detailFormToolBar.Tools["Save"].SharedProps.Enabled = this.entry != EntryEnum.View;
             this.detailFormToolBar.Tools["Modify"].SharedProps.Enabled = shown;
             this.detailFormToolBar.Tools["Delete"].SharedProps.Enabled = shown;
+            this.setGridsEditable(this, this.entry != EntryEnum.View);
+        }
+
+        private void setGridsEditable(Control parent, bool editable)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                UCUltraGrid grid = control as UCUltraGrid;
+                if (grid != null)
+                {
+                    grid.DisplayLayout.Override.AllowUpdate = editable ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
+                    grid.DisplayLayout.Override.AllowDelete = grid.DisplayLayout.Override.AllowUpdate;
+                    grid.DisplayLayout.Override.AllowAddNew = editable ? Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom : Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+                }
+                this.setGridsEditable(control, editable);
+            }
         }
 
         private bool permitted()
