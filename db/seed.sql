@@ -23,3 +23,6 @@ insert into Loc (LocId, Name, VillageId) values ('#LOC1', 'Head Office', null);
 insert into UserViewLoc values ('ADMIN', '#LOC1');
 insert into UserViewSec values ('ADMIN', '#SEC1'), ('ADMIN', '#SEC2');
 insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday'), ('4', 'Wednesday'), ('5', 'Thursday'), ('6', 'Friday'), ('7', 'Saturday');
+
+-- Change Clearing Date, Clearing IN Amount, Cheque Return: the clearing transaction types.
+insert into CcTrType (TrTypeId, Name, EntityId) values ('#CLOUT', 'Clearing OUT', '#CCTRTYPE'), ('#CLIN', 'Clearing IN', '#CCTRTYPE');

@@ -41,6 +41,10 @@ namespace BillsCollectionUI
 
 		public static void loadlist(System.Windows.Forms.Form mainForm, string menuID)
 		{
+			CcReturnDetail tempfrm = new CcReturnDetail();
+			tempfrm.MdiParent = mainForm;
+			tempfrm.mid = menuID;
+			tempfrm.showPermitted();
 		}
 
 		public override void showActive()
@@ -113,7 +117,9 @@ namespace BillsCollectionUI
 		}
 		protected override bool modify()
 		{			
-			return base.modify();
+			if (!base.modify()) return false;
+			base.modifyRefresh();
+			return true;
 		}
 		protected override bool delete()
 		{
@@ -607,6 +613,7 @@ namespace BillsCollectionUI
             this.Controls.Add(this.lblDate);
             this.Name = "CcReturnDetail";
             this.Text = "CcReturn";
+            this.Load += new System.EventHandler(this.BankMastDetail_Load);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Bottom, 0);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Top, 0);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Right, 0);

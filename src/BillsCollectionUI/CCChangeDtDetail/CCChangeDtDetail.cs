@@ -238,6 +238,12 @@ namespace BillsCollectionUI
                 dtpExistingDt.Focus();
                 return false;
             }
+            else if (dtpNewDt.Value == null || dtpNewDt.Value == DBNull.Value)
+            {
+                MessageBox.Show("Date Should Not be Blank ");
+                dtpNewDt.Focus();
+                return false;
+            }
             else if (cmbSection.Value == null || cmbSection.Value == DBNull.Value || cmbSection.Value.ToString() == string.Empty)
             {
                 MessageBox.Show("Section Should Not  be Blank ");
