@@ -14,7 +14,7 @@ namespace Tests
     {
         public ClearingDateAmountReturnTests()
         {
-            UI.Query("delete from CCMast where CCMastId like 'T9%'; delete from CCTr where CcTrId like 'T9%'; delete from CCClINAmt where CCClHouseMastId like 'T9%';"
+            UI.Query("delete from CCTrack where CCTrackId like 'T9%'; delete from CCMast where CCMastId like 'T9%'; delete from CCTr where CcTrId like 'T9%'; delete from CCClINAmt where CCClHouseMastId like 'T9%';"
                 + " delete from CCClHouseMast where CCClHouseMastId like 'T9%'; delete from HoliDayDet where HoliDayDetId like 'T9%'; delete from HolidayMast where HolidayMastId like 'T9%';"
                 + " delete from CCReturn where Reason like 'T9%'; select 1");
         }
@@ -51,12 +51,14 @@ namespace Tests
         public void ChangeClearingDateMovesTheEntriesOfTheType()
         {
             UI.Query("insert into CCTr (CcTrId, CcTrTypeId, Dt, SecId) values ('T9TR1', '#CLOUT', '2031-01-13', '#SEC1'), ('T9TR2', '#CLIN', '2031-01-13', '#SEC1');"
-                + " insert into CCMast (CCMastId, CcTrId, Dt, Amount) values ('T9CM1', 'T9TR1', '2031-01-13', 500); select 1");
+                + " insert into CCMast (CCMastId, CcTrId, Dt, Amount) values ('T9CM1', 'T9TR1', '2031-01-13', 500);"
+                + " insert into CCTrack (CCTrackId, CcTrId, CCMastId, Dt, CcOut) values ('T9TK1', 'T9TR1', 'T9CM1', '2031-01-13', 1); select 1");
             CCChangeDtDetail screen = ChangeDate(new DateTime(2031, 1, 13), new DateTime(2031, 1, 14));
             Assert.Equal("#CLOUT", UI.Find<UCComboBox>(screen, "CmbTransactionType").Value);
             Assert.Equal(new[] { "Update Sucessfully" }, CtrlS(screen));
             Assert.Equal("2031-01-14", Dt("select Dt from CCTr where CcTrId = 'T9TR1'"));
             Assert.Equal("2031-01-14", Dt("select Dt from CCMast where CCMastId = 'T9CM1'"));
+            Assert.Equal("2031-01-14", Dt("select Dt from CCTrack where CCTrackId = 'T9TK1'"));
             Assert.Equal("2031-01-13", Dt("select Dt from CCTr where CcTrId = 'T9TR2'"));
         }
 
