@@ -23,3 +23,7 @@ insert into Loc (LocId, Name, VillageId) values ('#LOC1', 'Head Office', null);
 insert into UserViewLoc values ('ADMIN', '#LOC1');
 insert into UserViewSec values ('ADMIN', '#SEC1'), ('ADMIN', '#SEC2');
 insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday'), ('4', 'Wednesday'), ('5', 'Thursday'), ('6', 'Friday'), ('7', 'Saturday');
+
+-- Clearing House Master and Clearing House Group: clearing types, the clearing difference adjustment account.
+insert into AllMast (AllMastId, Name, EntityId) values ('#SDAY', 'Same Day', '#CCCLTYPE'), ('#NDAY', 'Next Day', '#CCCLTYPE');
+insert into AcMast (AcMastId, Account, Pfix, HasSubAc, LinkSub) values ('#CLHADJ', 'Clearing Difference Adjustment', 'CLADJ', 0, 0);

@@ -1,4 +1,5 @@
 using System.Data;
+using BIllsCollection.DS;
 using Common;
 
 namespace BIllsCollection
@@ -9,6 +10,43 @@ namespace BIllsCollection
         public DataSet getClHouseMastList(int type)
         {
             return DBHelper.getDataSet("select CCClHouseMastId, ClHouseNo, CCClHouseMastGroupId from CCClHouseMast where Type = " + type + " order by ClHouseNo");
+        }
+
+        public void fillByID(CCClHouseMastDS ds, string id)
+        {
+            DBHelper.fill(ds, "CCClHouseMast", "select * from CCClHouseMast where CCClHouseMastId = " + DBHelper.quote(id));
+        }
+
+        public bool insert(CCClHouseMastDS ds, ErrorData errorData)
+        {
+            return DBHelper.save(ds, errorData, "CCClHouseMast");
+        }
+
+        public bool update(CCClHouseMastDS ds, ErrorData errorData)
+        {
+            return DBHelper.save(ds, errorData, "CCClHouseMast");
+        }
+
+        public bool delete(CCClHouseMastDS ds, ErrorData errorData)
+        {
+            SmUtils.TableHelper.deleteRows(ds.Tables["CCClHouseMast"]);
+            return DBHelper.save(ds, errorData, "CCClHouseMast");
+        }
+
+        public void postAnyWay(CCClHouseMastDS ds, EntryEnum entry)
+        {
+            DBHelper.postForApproval(ds, "CCClHouseMast", entry);
+        }
+
+        public DataSet getentityproperty(string id)
+        {
+            return DBHelper.getDataSet("select * from CCClHouseMast where CCClHouseMastId = " + DBHelper.quote(id));
+        }
+
+        public string getLastClHouseMastID(int type)
+        {
+            object value = DBHelper.getScalar("select CCClHouseMastId from CCClHouseMast where Type = " + type + " order by edt desc limit 1");
+            return value == System.DBNull.Value ? null : value.ToString();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Data;
+using BIllsCollection.DS;
 using Common;
 
 namespace BIllsCollection
@@ -9,6 +10,31 @@ namespace BIllsCollection
         public DataSet getClHouseGroupList()
         {
             return DBHelper.getDataSet("select CCClHouseMastId, ClHouseNo from CCClHouseMast where Type = 1 order by ClHouseNo");
+        }
+
+        public void fillByID(CCClHouseMastDS ds, string id)
+        {
+            new CCClHouseMast().fillByID(ds, id);
+        }
+
+        public bool insert(CCClHouseMastDS ds, ErrorData errorData)
+        {
+            return new CCClHouseMast().insert(ds, errorData);
+        }
+
+        public bool update(CCClHouseMastDS ds, ErrorData errorData)
+        {
+            return new CCClHouseMast().update(ds, errorData);
+        }
+
+        public bool delete(CCClHouseMastDS ds, ErrorData errorData)
+        {
+            return new CCClHouseMast().delete(ds, errorData);
+        }
+
+        public void postAnyWay(CCClHouseMastDS ds, EntryEnum entry)
+        {
+            new CCClHouseMast().postAnyWay(ds, entry);
         }
     }
 }
