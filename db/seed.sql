@@ -26,3 +26,6 @@ insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday')
 
 -- Change Clearing Date, Clearing IN Amount, Cheque Return: the clearing transaction types.
 insert into CcTrType (TrTypeId, Name, EntityId) values ('#CLOUT', 'Clearing OUT', '#CCTRTYPE'), ('#CLIN', 'Clearing IN', '#CCTRTYPE');
+-- Clearing House Master and Clearing House Group: clearing types, the clearing difference adjustment account.
+insert into AllMast (AllMastId, Name, EntityId) values ('#SDAY', 'Same Day', '#CCCLTYPE'), ('#NDAY', 'Next Day', '#CCCLTYPE');
+insert into AcMast (AcMastId, Account, Pfix, HasSubAc, LinkSub) values ('#CLHADJ', 'Clearing Difference Adjustment', 'CLADJ', 0, 0);
