@@ -23,3 +23,12 @@ insert into Loc (LocId, Name, VillageId) values ('#LOC1', 'Head Office', null);
 insert into UserViewLoc values ('ADMIN', '#LOC1');
 insert into UserViewSec values ('ADMIN', '#SEC1'), ('ADMIN', '#SEC2');
 insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday'), ('4', 'Wednesday'), ('5', 'Thursday'), ('6', 'Friday'), ('7', 'Saturday');
+
+-- Sub Member Clearing IN and OUT (CCSubMemberClINDetail, CCSubMemberClOutDetail, CCSubMemberList).
+insert into CcTrType (TrTypeId, Name, EntityId) values ('#SMCLI', 'Sub Member Clearing IN', '#CCTRTYPE'), ('#SMCLO', 'Sub Member Clearing OUT', '#CCTRTYPE');
+insert into DocTrType (DocTrTypeId, Name, DocParentId, DocEntityId, NoId) values
+ ('#CCSMCLIN', 'Sub Member Clearing IN', null, null, null), ('#CCSMCLI', 'Sub Member Clearing IN', '#CCSMCLIN', null, '#NOSMCLI'),
+ ('#CCSMCLOUT', 'Sub Member Clearing OUT', null, null, null), ('#CCSMCLO', 'Sub Member Clearing OUT', '#CCSMCLOUT', null, '#NOSMCLO');
+insert into NoMast (NoId, FromDt, ToDt, NoEntryType, EnablePfix, EnableSfix, PPfix, SPfix) values
+ ('#NOSMCLI', '2020-04-01', '2030-03-31', 1, 0, 0, 'I', ''), ('#NOSMCLO', '2020-04-01', '2030-03-31', 1, 0, 0, 'O', '');
+insert into AllMast (AllMastId, Name, EntityId) values ('#56CHQ', 'Cheque', '#56'), ('#56DD', 'Demand Draft', '#56'), ('#56PO', 'Pay Order', '#56');

@@ -120,10 +120,10 @@ namespace BillsCollectionUI
            
 
             DataRow drccMast = ccSubMemberClOUTDS.Tables["CCMast"].Rows[0];
-            this.cmbOrgBrMastId.Value = drccMast["orgBrMastFromId"];
             this.cmbOrgMastId.Value = drccMast["orgMAstFromId"];
-            this.cmbSubBrOrgBrMastId.Value = drccMast["subBranchOrgbrMastId"];
+            this.cmbOrgBrMastId.Value = drccMast["orgBrMastFromId"];
             this.cmbSubBrOrgMastId.Value=drccMast["subBranchOrgMastId"];
+            this.cmbSubBrOrgBrMastId.Value = drccMast["subBranchOrgbrMastId"];
             this.txtInstrumentNo.Value = drccMast["InstrumentNo"].ToString();
             this.currancyAmount.Value = decimal.Parse(drccMast["Amount"] == null || drccMast["Amount"] == DBNull.Value ? "0" : drccMast["Amount"].ToString());
             this.txtSfix.Text = (drccMast["sfix"]).ToString();
@@ -285,7 +285,7 @@ namespace BillsCollectionUI
 
                     if (listDS != null && listDS.Tables[0].Rows.Count > 0)
                     {
-                        DataRow[] ccSubOut = listDS.Tables[0].Select("CCTr ='" + this.displayID + "'");
+                        DataRow[] ccSubOut = listDS.Tables[0].Select("CCTRID ='" + this.displayID + "'");
                         foreach (DataRow row in ccSubOut)
                         {
                             row.Delete();
@@ -317,7 +317,7 @@ namespace BillsCollectionUI
             base.find();
             if (listForm == null)
             {
-                this.loadlistFromchild(MdiParent, this);
+                loadlistFromchild(MdiParent, this);
             }
         }
         protected override void save()

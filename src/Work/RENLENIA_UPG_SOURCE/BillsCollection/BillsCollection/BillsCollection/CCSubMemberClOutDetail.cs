@@ -289,7 +289,7 @@ namespace BillsCollectionUI
                     this.Close();
                     if (listDS != null && listDS.Tables[0].Rows.Count != 0)
                     {
-                        DataRow[] foundRows = listDS.Tables[0].Select("CCTrt ='" + displayID + "'");
+                        DataRow[] foundRows = listDS.Tables[0].Select("CCTRID ='" + displayID + "'");
                         foreach (DataRow nrow in foundRows)
                         {
                             nrow.Delete();

@@ -1,0 +1,44 @@
+using System.Data;
+using BIllsCollection.DS;
+using Common;
+
+namespace BIllsCollection
+{
+    // The sub-member clearing entries, IN and OUT: a CCTr header, its CCMast row and its cctrack row.
+    public class CCSubMemberClOUT
+    {
+        public void fillByID(CCSubMemberClOUTDS ds, string id)
+        {
+            DBHelper.fill(ds, "CCTr", "select * from CCTr where CcTrId = " + DBHelper.quote(id));
+            DBHelper.fill(ds, "CCMast", "select * from CCMast where CcTrId = " + DBHelper.quote(id));
+            DBHelper.fill(ds, "cctrack", "select * from CCTrack where CcTrId = " + DBHelper.quote(id));
+        }
+
+        public bool insert(CCSubMemberClOUTDS ds, ErrorData errorData)
+        {
+            return DBHelper.save(ds, errorData, "CCTr", "CCMast", "cctrack");
+        }
+
+        public bool update(CCSubMemberClOUTDS ds, ErrorData errorData)
+        {
+            return DBHelper.save(ds, errorData, "CCTr", "CCMast", "cctrack");
+        }
+
+        public bool delete(CCSubMemberClOUTDS ds, ErrorData errorData)
+        {
+            foreach (DataTable table in ds.Tables) { SmUtils.TableHelper.deleteRows(table); }
+            return DBHelper.save(ds, errorData, "CCTr", "CCMast", "cctrack");
+        }
+
+        public void postAnyWay(CCSubMemberClOUTDS ds, EntryEnum entry)
+        {
+            DBHelper.postForApproval(ds, "CCTr", entry);
+        }
+
+        public string getLastCCTrIDByCCTrTypeID(string ccTrTypeId)
+        {
+            object value = DBHelper.getScalar("select CcTrId from CCTr where CcTrTypeId = " + DBHelper.quote(ccTrTypeId) + " order by CcTrId desc limit 1");
+            return value == System.DBNull.Value ? null : value.ToString();
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BillsCollectionUI;
+using Common;
+using WindowsControlLibraryInfragistic;
+using Xunit;
+
+namespace Tests
+{
+    public class SubMemberTests : IDisposable
+    {
+        public SubMemberTests()
+        {
+            DBHelper.execute("insert into OrgMast (OrgMastId, OrgCode, OrgName) values ('SMT1', 'SMT1', 'Sub Test Bank One'), ('SMT2', 'SMT2', 'Sub Test Bank Two') on conflict do nothing;"
+                + "insert into OrgBrMast (OrgBrMastId, OrgMastId, BrCode, BrName, Add1, Add2, Add3, IsSubMemNo) values "
+                + "('SMT1B', 'SMT1', '0001', 'Sub Test Main Branch', 'Main Road', 'Market', 'Town', 0), "
+                + "('SMT2S', 'SMT2', '0002', 'Sub Test Member Branch', null, null, null, 1) on conflict do nothing");
+        }
+
+        public void Dispose() { UI.CloseAll(); }
+
+        private static void Set(Form screen, string combo, object value) { UI.Find<UCComboBox>(screen, combo).Value = value; }
+
+        private static void Text(Form screen, string box, string text) { UI.Find<Control>(screen, box).Text = text; }
+
+        // Focus in and out, as a user tabbing through, so the control's Validated runs.
+        private static void Leave(Form screen, string name)
+        {
+            UI.Find<Control>(screen, name).Focus();
+            UI.Find<Control>(screen, "currancyAmount").Focus();
+            Application.DoEvents();
+        }
+
+        private static void FillIn(CCSubMemberClINDetail screen, string instrumentNo)
+        {
+            Set(screen, "cmbSection", "#SEC1");
+            Set(screen, "cmbOrgMastId", "SMT1");
+            Set(screen, "cmbOrgBrMastId", "SMT1B");
+            Leave(screen, "cmbOrgBrMastId");
+            Set(screen, "cmbSubBrOrgMastId", "SMT2");
+            Set(screen, "cmbSubBrOrgBrMastId", "SMT2S");
+            Set(screen, "cmbInstrumentType", "#56CHQ");
+            Text(screen, "txtInstrumentNo", instrumentNo);
+            UI.Find<UCCurrencyEditor>(screen, "currancyAmount").Value = 1500m;
+        }
+
+        private static void FillOut(CCSubMemberClOutDetail screen, string vcNo)
+        {
+            Set(screen, "cmbSection", "#SEC1");
+            Set(screen, "cmbOrgMastId", "SMT1");
+            Set(screen, "cmbOrgbrMastId", "SMT1B");
+            Leave(screen, "cmbOrgbrMastId");
+            Set(screen, "cmbSubBrOrgMastId", "SMT2");
+            Set(screen, "cmbSubBranchOrgBrMastId", "SMT2S");
+            Text(screen, "txtNoOfInstruments", "3");
+            Text(screen, "txtVcNo", vcNo);
+            UI.Find<UCCurrencyEditor>(screen, "currancyAmount").Value = 4200m;
+        }
+
+        // The find list's rows, and a double-click on the row of this entry.
+        private static DataTable Listed()
+        {
+            return ((DataSet)UI.Find<UCUltraGrid>(UI.Screen<CCSubMemberList>(), "gridFindresult").DataSource).Tables[0];
+        }
+
+        private static void OpenFromList(string ccTrId)
+        {
+            DataGridView view = UI.Find<UCUltraGrid>(UI.Screen<CCSubMemberList>(), "gridFindresult").Controls.OfType<DataGridView>().Single();
+            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["CCTRID"].ToString() == ccTrId);
+            view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void EnterFindModifyDeleteClearingIn()
+        {
+            CCSubMemberClINDetail screen = UI.Open<CCSubMemberClINDetail>("Sub Member Clearing IN");
+            FillIn(screen, "SMTIN-JOB");
+            Assert.Equal("Main Road", UI.Find<UCTextEditor>(screen, "txtAdd1").Text);
+            Assert.Equal("Sub Test Member Branch", UI.Find<UCComboBox>(screen, "cmbSubBrOrgBrMastName").Text);
+            Assert.Empty(UI.Tool(screen, "Save"));
+            DataRow mast = UI.Query("select * from CCMast where InstrumentNo = 'SMTIN-JOB'").Rows.Cast<DataRow>().Single();
+            string id = mast["CcTrId"].ToString();
+            Assert.Equal(new object[] { "SMT1", "SMT1B", "SMT2", "SMT2S", "#56CHQ", 1, 1500m, "#CCSMCLIN", "#CCSMCLI" },
+                new object[] { mast["OrgMastFromId"], mast["OrgBrMastFromId"], mast["SubBranchOrgMastId"], mast["SubBranchOrgBrMastId"],
+                    mast["InstrumentType"], mast["NoOfInstruments"], mast["Amount"], mast["DocTrTypeId"], mast["DocTrTypeSubId"] });
+            Assert.Equal("#SMCLI", UI.Query("select CcTrTypeId from CCTr where CcTrId = '" + id + "'").Rows[0][0]);
+            Assert.Equal(1, UI.Query("select CcIn from CCTrack where CcTrId = '" + id + "' and CcOut = 0").Rows[0][0]);
+
+            UI.Tool(screen, "Find");
+            Assert.Equal("SMTIN-JOB", Listed().Select("CCTRID = '" + id + "'").Single()["InstrumentNo"]);
+            OpenFromList(id);
+            Assert.Equal("SMT1B", UI.Find<UCComboBox>(screen, "cmbOrgBrMastId").Value);
+            Assert.Equal("SMTIN-JOB", UI.Find<UCTextEditor>(screen, "txtInstrumentNo").Text);
+
+            UI.Tool(screen, "Modify");
+            UI.Find<UCCurrencyEditor>(screen, "currancyAmount").Value = 2500m;
+            Assert.Empty(UI.Tool(screen, "Save"));
+            Assert.Equal(2500m, UI.Query("select Amount from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
+            Assert.Single(UI.Query("select * from CCTrack where CcTrId = '" + id + "'").Rows.Cast<DataRow>());
+
+            UI.Tool(screen, "Delete", "Yes");
+            Assert.Equal(0, UI.Query("select * from CCTr where CcTrId = '" + id + "'").Rows.Count);
+            Assert.Equal(0, UI.Query("select * from CCMast where CcTrId = '" + id + "'").Rows.Count);
+            Assert.Empty(Listed().Select("CCTRID = '" + id + "'"));
+        }
+
+        [Fact]
+        public void EnterFindModifyDeleteClearingOut()
+        {
+            CCSubMemberClOutDetail screen = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
+            FillOut(screen, "9101");
+            Assert.Equal("Market", UI.Find<UCTextEditor>(screen, "txtAdd2").Text);
+            Assert.Empty(UI.Tool(screen, "Save"));
+            DataRow mast = UI.Query("select * from CCMast where VcNo = 9101 and DocTrTypeSubId = '#CCSMCLO'").Rows.Cast<DataRow>().Single();
+            string id = mast["CcTrId"].ToString();
+            Assert.Equal(new object[] { "SMT1", "SMT1B", "SMT2", "SMT2S", 3, 4200m, "#CCSMCLOUT" },
+                new object[] { mast["OrgMastToId"], mast["OrgBrMastToId"], mast["SubBranchOrgMastId"], mast["SubBranchOrgBrMastId"],
+                    mast["NoOfInstruments"], mast["Amount"], mast["DocTrTypeId"] });
+            Assert.Equal("#SMCLO", UI.Query("select CcTrTypeId from CCTr where CcTrId = '" + id + "'").Rows[0][0]);
+            Assert.Equal(1, UI.Query("select CcOut from CCTrack where CcTrId = '" + id + "' and CcIn = 0").Rows[0][0]);
+
+            UI.Tool(screen, "Find");
+            Assert.Equal(3, Listed().Select("CCTRID = '" + id + "'").Single()["NoOfInstruments"]);
+            OpenFromList(id);
+            Assert.Equal("SMT2S", UI.Find<UCComboBox>(screen, "cmbSubBranchOrgBrMastId").Value);
+
+            UI.Tool(screen, "Modify");
+            Text(screen, "txtNoOfInstruments", "5");
+            Assert.Empty(UI.Tool(screen, "Save"));
+            Assert.Equal(5, UI.Query("select NoOfInstruments from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
+
+            UI.Tool(screen, "Delete", "Yes");
+            Assert.Equal(0, UI.Query("select * from CCTr where CcTrId = '" + id + "'").Rows.Count);
+            Assert.Empty(Listed().Select("CCTRID = '" + id + "'"));
+        }
+    }
+}
