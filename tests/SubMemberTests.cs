@@ -138,5 +138,57 @@ namespace Tests
             Assert.Equal(0, UI.Query("select * from CCTr where CcTrId = '" + id + "'").Rows.Count);
             Assert.Empty(Listed().Select("CCTRID = '" + id + "'"));
         }
+        // Each press of Save shows the message of the first blank field; then that field is filled.
+        private static void AssertMessages(Form screen, string[] messages, params Action[] fills)
+        {
+            UI.Find<UCDateTimeEditor>(screen, "dtpOpnDt").Value = null;
+            UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = null;
+            Set(screen, "cmbSection", null);
+            UI.Find<UCCurrencyEditor>(screen, "currancyAmount").Value = -1m;
+            for (int i = 0; i < messages.Length; i++)
+            {
+                Assert.Equal(new[] { messages[i] }, UI.Tool(screen, "Save"));
+                fills[i]();
+            }
+        }
+
+        [Fact]
+        public void BlankRequiredFieldsShowTheirMessages()
+        {
+            CCSubMemberClINDetail screenIn = UI.Open<CCSubMemberClINDetail>("Sub Member Clearing IN");
+            AssertMessages(screenIn, new[] { "Transaction Open  Date Should Not be Blank", "Transaction Date Should Not be Blank", "Section Should Not be Blank",
+                "Bank Name  Should Not be Blank", "Branch Name  Should Not be Blank", "SubBranch Bank Name Should Not be Blank",
+                "SubBranch Branch Name Should Not be Blank", "Instrument Typw Should Not be Blank", "Instrument  No Should Not be Blank", "Amount Should Not be Blank" },
+                () => UI.Find<UCDateTimeEditor>(screenIn, "dtpOpnDt").Value = DateTime.Today, () => UI.Find<UCDateTimeEditor>(screenIn, "dtpDt").Value = DateTime.Today,
+                () => Set(screenIn, "cmbSection", "#SEC1"), () => Set(screenIn, "cmbOrgMastId", "SMT1"), () => Set(screenIn, "cmbOrgBrMastId", "SMT1B"),
+                () => Set(screenIn, "cmbSubBrOrgMastId", "SMT2"), () => Set(screenIn, "cmbSubBrOrgBrMastId", "SMT2S"), () => Set(screenIn, "cmbInstrumentType", "#56DD"),
+                () => Text(screenIn, "txtInstrumentNo", "SMTIN-MSG"), () => { });
+
+            CCSubMemberClOutDetail screenOut = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
+            Text(screenOut, "txtNoOfInstruments", "");
+            AssertMessages(screenOut, new[] { "Transaction Open Date Should Not be Blank", "Transaction Date Should Not be Blank", "Section Should Not be Blank",
+                "Bank Name  Should Not be Blank", "Branch Name  Should Not be Blank", "Sub Branch Bank  Should Not be Blank", "SubBranch Should Not be Blank",
+                "No of Instrument  Should Not be Blank", "Amount Should Not be Blank" },
+                () => UI.Find<UCDateTimeEditor>(screenOut, "dtpOpnDt").Value = DateTime.Today, () => UI.Find<UCDateTimeEditor>(screenOut, "dtpDt").Value = DateTime.Today,
+                () => Set(screenOut, "cmbSection", "#SEC1"), () => Set(screenOut, "cmbOrgMastId", "SMT1"), () => Set(screenOut, "cmbOrgbrMastId", "SMT1B"),
+                () => Set(screenOut, "cmbSubBrOrgMastId", "SMT2"), () => Set(screenOut, "cmbSubBranchOrgBrMastId", "SMT2S"),
+                () => Text(screenOut, "txtNoOfInstruments", "1"), () => { });
+        }
+
+        [Fact]
+        public void ChangedByAnotherUserAsksBeforeOverwriting()
+        {
+            CCSubMemberClOutDetail screen = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
+            FillOut(screen, "9102");
+            Assert.Empty(UI.Tool(screen, "Save"));
+            string id = UI.Query("select CcTrId from CCMast where VcNo = 9102 and DocTrTypeSubId = '#CCSMCLO'").Rows[0][0].ToString();
+            UI.Tool(screen, "Modify");
+            DBHelper.execute("update CCTr set edt = edt + interval '1 second' where CcTrId = '" + id + "'");
+            Text(screen, "txtNoOfInstruments", "7");
+            Assert.StartsWith("Concurrency", UI.Tool(screen, "Save", "No").Single());
+            Assert.Equal(3, UI.Query("select NoOfInstruments from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
+            Assert.StartsWith("Concurrency", UI.Tool(screen, "Save", "Yes").Single());
+            Assert.Equal(7, UI.Query("select NoOfInstruments from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
+        }
     }
 }
