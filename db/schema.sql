@@ -58,7 +58,7 @@ create table PlaceMast (
 create table AllMast (AllMastId varchar(40) primary key, Name varchar(100) not null, EntityId varchar(40) not null);
 create table PLCodeMast (PlEntityId varchar(40) not null, IntCode int not null, PlCodeName varchar(100) not null, primary key (PlEntityId, IntCode));
 create table tblWeekDay (tblWeekDayId varchar(40) primary key, Name varchar(20) not null);
-create table tblCategory (tblCategoryId varchar(40) primary key, Name varchar(100) not null);
+create table tblCategory (tblCategoryId varchar(40) primary key, Name varchar(100) not null, EntityId varchar(40) not null);
 
 -- Accounts and sub-accounts.
 create table AcMast (AcMastId varchar(40) primary key, Account varchar(100) not null, Pfix varchar(20), HasSubAc smallint not null default 0, LinkSub smallint not null default 0);

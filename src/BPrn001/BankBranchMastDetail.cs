@@ -348,7 +348,7 @@ namespace BillsCollectionUI
         {           
             if (this.listForm == null)
             {
-                this.loadlistFromchild(this.MdiParent, this);
+                loadlistFromchild(this.MdiParent, this);
             }
             base.find();
         }
