@@ -23,3 +23,18 @@ insert into Loc (LocId, Name, VillageId) values ('#LOC1', 'Head Office', null);
 insert into UserViewLoc values ('ADMIN', '#LOC1');
 insert into UserViewSec values ('ADMIN', '#SEC1'), ('ADMIN', '#SEC2');
 insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday'), ('4', 'Wednesday'), ('5', 'Thursday'), ('6', 'Friday'), ('7', 'Saturday');
+
+-- Bank Master, Bank Branch Master, Bank Details: IMAS/AIMAS categories, accounts and sub-accounts, villages, sample banks and branches.
+insert into tblCategory (tblCategoryId, Name, EntityId) values ('#IMASA', 'Category A', '#IMAS'), ('#IMASB', 'Category B', '#IMAS'),
+ ('#AIMASA', 'Category A', '#AIMAS'), ('#AIMASB', 'Category B', '#AIMAS');
+insert into AcMast (AcMastId, Account, Pfix, HasSubAc, LinkSub) values ('#AC1', 'Clearing Adjustment A/c', 'CLA', 1, 0),
+ ('#AC2', 'Sundry Creditors', 'SC', 0, 1), ('#AC3', 'Cash', 'CA', 0, 0);
+insert into SubAc (SubAcId, AcMastId, Name, IsClosed, IsDisabled) values ('#SA1', '#AC1', 'Clearing Adjustment Main', 0, 0),
+ ('#SA2', '#AC1', 'Clearing Adjustment Old', 1, 0), ('#SA3', '#AC2', 'Sundry Clearing', 0, 0);
+insert into PlaceMast (PlaceMastId, PlaceName, TalukName, DistrictId, DistrictName, StateId, StateName) values
+ ('#PL1', 'KOTTAYAM', 'Kottayam', '#D1', 'Kottayam', '#S1', 'Kerala'), ('#PL2', 'KOZHIKODE', 'Kozhikode', '#D2', 'Kozhikode', '#S1', 'Kerala'),
+ ('#PL3', 'ERNAKULAM', 'Kanayannur', '#D3', 'Ernakulam', '#S1', 'Kerala');
+insert into OrgMast (OrgMastId, OrgCode, OrgName) values ('#BK1', 'SBI', 'State Bank of India'), ('#BK2', 'FED', 'Federal Bank');
+insert into OrgBrMast (OrgBrMastId, OrgMastId, BrCode, BrName, Add1, Add2, PhoneCode, PhoneNo, WeeklyHolyday, villageid) values
+ ('#BR1', '#BK1', '0001', 'Kottayam Main', 'KK Road', 'Kottayam', '0481', '2560001', '1', '#PL1'),
+ ('#BR2', '#BK2', '0001', 'Ernakulam', 'MG Road', 'Ernakulam', '0484', '2380002', '1', '#PL3');

@@ -70,6 +70,8 @@ namespace BIllsCollection
 
         public bool insert(BankBranchMastDS ds, ErrorData errorData)
         {
+            DataRow row = ds.Tables["OrgBrMast"].Rows[0];
+            if (row["OrgBrMastId"].ToString() == string.Empty) { row["OrgBrMastId"] = Utility.GenerateId("OrgBrMast"); }
             return DBHelper.save(ds, errorData, "OrgBrMast");
         }
 

@@ -1,7 +1,5 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
-using Common;
 using WindowsControlLibraryInfragistic;
 
 namespace WinUI
@@ -33,14 +31,9 @@ namespace WinUI
             this.Size = new System.Drawing.Size(450, 350);
         }
 
-        // placeName: the text typed; locId: the location, whose own village is listed when nothing is typed.
+        // placeName: the text typed (locId, the entry's location, does not narrow the list: places carry no location).
         public void setControls(string placeName, string locId)
         {
-            if (placeName == string.Empty && locId != string.Empty)
-            {
-                object village = DBHelper.getScalar("select PlaceName from PlaceMast where PlaceMastId = (select VillageId from Loc where LocId = " + DBHelper.quote(locId) + ")");
-                placeName = village == DBNull.Value ? string.Empty : village.ToString();
-            }
             this.txtPlaceName.Text = placeName;
             this.search();
         }

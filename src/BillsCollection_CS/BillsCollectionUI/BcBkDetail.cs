@@ -1774,7 +1774,7 @@ namespace BillsCollectionUI {
 			{
 				if(!isOkClicked && e.CloseReason == CloseReason.UserClosing)
 				{
-					if(WinUI.WinUIHelper.msgbox("Do you want to reject the changes?",WinUI.MsgButtonsEnum.OkCancel,MessageBoxDefaultButton.Button2) == DialogResult.No)
+					if(WinUI.WinUIHelper.msgbox("Do you want to reject the changes?",WinUI.MsgButtonsEnum.OkCancel,MessageBoxDefaultButton.Button2) == DialogResult.Cancel)
 					{
 						if(!this.saveData())
 						{
