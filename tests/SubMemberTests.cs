@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -181,7 +182,7 @@ namespace Tests
             CCSubMemberClOutDetail screen = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
             FillOut(screen, "9102");
             Assert.Empty(UI.Tool(screen, "Save"));
-            string id = UI.Query("select CcTrId from CCMast where VcNo = 9102 and DocTrTypeSubId = '#CCSMCLO'").Rows[0][0].ToString();
+            string id = UI.Query("select CcTrId from CCMast where VcNo = 9102 and DocTrTypeSubId = '#CCSMCLO' order by CcTrId desc").Rows[0][0].ToString();
             UI.Tool(screen, "Modify");
             DBHelper.execute("update CCTr set edt = edt + interval '1 second' where CcTrId = '" + id + "'");
             Text(screen, "txtNoOfInstruments", "7");
@@ -189,6 +190,44 @@ namespace Tests
             Assert.Equal(3, UI.Query("select NoOfInstruments from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
             Assert.StartsWith("Concurrency", UI.Tool(screen, "Save", "Yes").Single());
             Assert.Equal(7, UI.Query("select NoOfInstruments from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
+        }
+        // Presses the combo's "New" button; in the Bank Branch Master dialog it opens, the user enters a branch, saves and closes it.
+        private static List<string> NewBranch(UCComboBox combo, string code, string name)
+        {
+            List<string> seen = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                BankBranchMastDetail dialog = Application.OpenForms.OfType<BankBranchMastDetail>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) { return; }
+                timer.Stop();
+                UI.Find<UCTextEditor>(dialog, "txtBranchCode").Focus();
+                Application.DoEvents();
+                UI.Find<UCTextEditor>(dialog, "txtBranchCode").Text = code;
+                UI.Find<UCTextEditor>(dialog, "txtBranchName").Text = name;
+                UI.Find<UCComboBox>(dialog, "cmbWeeklyHoliday").Value = "1";
+                seen = UI.Tool(dialog, "Save");
+                seen.Add(UI.Find<UCComboBox>(dialog, "cmbBankCode").Value.ToString());
+                dialog.Close();
+            };
+            timer.Start();
+            combo.Controls.OfType<Button>().Single(b => b.Text == "New").PerformClick();
+            timer.Dispose();
+            return seen;
+        }
+
+        [Fact]
+        public void NewButtonsAddABranchInBankBranchMasterAndSelectIt()
+        {
+            CCSubMemberClINDetail screenIn = UI.Open<CCSubMemberClINDetail>("Sub Member Clearing IN");
+            Set(screenIn, "cmbOrgMastId", "SMT1");
+            Assert.Equal(new[] { "SMT1" }, NewBranch(UI.Find<UCComboBox>(screenIn, "cmbOrgBrMastId"), "0081", "Sub Test New Branch In"));
+            Assert.Equal(UI.Query("select OrgBrMastId from OrgBrMast where BrName = 'Sub Test New Branch In' order by OrgBrMastId desc").Rows[0][0], UI.Find<UCComboBox>(screenIn, "cmbOrgBrMastId").Value);
+
+            CCSubMemberClOutDetail screenOut = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
+            Set(screenOut, "cmbSubBrOrgMastId", "SMT2");
+            Assert.Equal(new[] { "SMT2" }, NewBranch(UI.Find<UCComboBox>(screenOut, "cmbSubBranchOrgBrMastId"), "0082", "Sub Test New Branch Out"));
+            Assert.Equal(UI.Query("select OrgBrMastId from OrgBrMast where BrName = 'Sub Test New Branch Out' order by OrgBrMastId desc").Rows[0][0], UI.Find<UCComboBox>(screenOut, "cmbSubBranchOrgBrMastId").Value);
         }
     }
 }
