@@ -29,3 +29,26 @@ insert into CcTrType (TrTypeId, Name, EntityId) values ('#CLOUT', 'Clearing OUT'
 -- Clearing House Master and Clearing House Group: clearing types, the clearing difference adjustment account.
 insert into AllMast (AllMastId, Name, EntityId) values ('#SDAY', 'Same Day', '#CCCLTYPE'), ('#NDAY', 'Next Day', '#CCCLTYPE');
 insert into AcMast (AcMastId, Account, Pfix, HasSubAc, LinkSub) values ('#CLHADJ', 'Clearing Difference Adjustment', 'CLADJ', 0, 0);
+-- Bank Master, Bank Branch Master, Bank Details: IMAS/AIMAS categories, accounts and sub-accounts, villages, sample banks and branches.
+insert into tblCategory (tblCategoryId, Name, EntityId) values ('#IMASA', 'Category A', '#IMAS'), ('#IMASB', 'Category B', '#IMAS'),
+ ('#AIMASA', 'Category A', '#AIMAS'), ('#AIMASB', 'Category B', '#AIMAS');
+insert into AcMast (AcMastId, Account, Pfix, HasSubAc, LinkSub) values ('#AC1', 'Clearing Adjustment A/c', 'CLA', 1, 0),
+ ('#AC2', 'Sundry Creditors', 'SC', 0, 1), ('#AC3', 'Cash', 'CA', 0, 0);
+insert into SubAc (SubAcId, AcMastId, Name, IsClosed, IsDisabled) values ('#SA1', '#AC1', 'Clearing Adjustment Main', 0, 0),
+ ('#SA2', '#AC1', 'Clearing Adjustment Old', 1, 0), ('#SA3', '#AC2', 'Sundry Clearing', 0, 0);
+insert into PlaceMast (PlaceMastId, PlaceName, TalukName, DistrictId, DistrictName, StateId, StateName) values
+ ('#PL1', 'KOTTAYAM', 'Kottayam', '#D1', 'Kottayam', '#S1', 'Kerala'), ('#PL2', 'KOZHIKODE', 'Kozhikode', '#D2', 'Kozhikode', '#S1', 'Kerala'),
+ ('#PL3', 'ERNAKULAM', 'Kanayannur', '#D3', 'Ernakulam', '#S1', 'Kerala');
+insert into OrgMast (OrgMastId, OrgCode, OrgName) values ('#BK1', 'SBI', 'State Bank of India'), ('#BK2', 'FED', 'Federal Bank');
+insert into OrgBrMast (OrgBrMastId, OrgMastId, BrCode, BrName, Add1, Add2, PhoneCode, PhoneNo, WeeklyHolyday, villageid) values
+ ('#BR1', '#BK1', '0001', 'Kottayam Main', 'KK Road', 'Kottayam', '0481', '2560001', '1', '#PL1'),
+ ('#BR2', '#BK2', '0001', 'Ernakulam', 'MG Road', 'Ernakulam', '0484', '2380002', '1', '#PL3');
+
+-- Sub Member Clearing IN and OUT (CCSubMemberClINDetail, CCSubMemberClOutDetail, CCSubMemberList).
+insert into CcTrType (TrTypeId, Name, EntityId) values ('#SMCLI', 'Sub Member Clearing IN', '#CCTRTYPE'), ('#SMCLO', 'Sub Member Clearing OUT', '#CCTRTYPE');
+insert into DocTrType (DocTrTypeId, Name, DocParentId, DocEntityId, NoId) values
+ ('#CCSMCLIN', 'Sub Member Clearing IN', null, null, null), ('#CCSMCLI', 'Sub Member Clearing IN', '#CCSMCLIN', null, '#NOSMCLI'),
+ ('#CCSMCLOUT', 'Sub Member Clearing OUT', null, null, null), ('#CCSMCLO', 'Sub Member Clearing OUT', '#CCSMCLOUT', null, '#NOSMCLO');
+insert into NoMast (NoId, FromDt, ToDt, NoEntryType, EnablePfix, EnableSfix, PPfix, SPfix) values
+ ('#NOSMCLI', '2020-04-01', '2030-03-31', 1, 0, 0, 'I', ''), ('#NOSMCLO', '2020-04-01', '2030-03-31', 1, 0, 0, 'O', '');
+insert into AllMast (AllMastId, Name, EntityId) values ('#56CHQ', 'Cheque', '#56'), ('#56DD', 'Demand Draft', '#56'), ('#56PO', 'Pay Order', '#56');
