@@ -14,7 +14,7 @@ insert into MenuMast (MenuItemId, Caption, FormId, EntityId, TranType) values
  ('M12', 'Clearing OUT Intimation', 'BillsCollectionUI.ClCloseDetail', '#CLOUTINTIMATION', null),
  ('M13', 'Clearing OUT Return', 'BillsCollectionUI.ClCloseDetail', '#CLOUTRETURN', null),
  ('M14', 'Charges Configuration Report', 'BillsCollectionUI.ChargePrdReport', null, '#CHARGEREPORT'),
- ('M15', 'Clearing Reports', 'BillsCollectionUI.CCReportForm', null, '#CC');
+ ('M15', 'Clearing Reports', 'BillsCollectionUI.CCReportForm', null, '#CCCLO');
 insert into UserRights (UserId, MenuItemId) select 'ADMIN', MenuItemId from MenuMast;
 
 insert into ConfigMast (ConfigId, N) values ('#CM336', 0), ('#CMADDAFTERSAVE', 0), ('#CMPRINTAFTERSAVE', 0);
@@ -23,3 +23,11 @@ insert into Loc (LocId, Name, VillageId) values ('#LOC1', 'Head Office', null);
 insert into UserViewLoc values ('ADMIN', '#LOC1');
 insert into UserViewSec values ('ADMIN', '#SEC1'), ('ADMIN', '#SEC2');
 insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday'), ('4', 'Wednesday'), ('5', 'Thursday'), ('6', 'Friday'), ('7', 'Saturday');
+
+-- Clearing Reports (CCReportForm): the report formats and the clearing transaction types.
+insert into CCReportFormat (ReportId, Name, SlNo) values
+ ('#CCBKWISE', 'Bankwise Statement', 1), ('#CCCPBCL', 'Pooling Branch Check List', 2), ('#CCCIO', 'Clearing Instruments', 3),
+ ('#CCCCO', 'Clearing Credit/Debit', 4), ('#CCCCOSUMMARY', 'Clearing Credit/Debit Summary', 5), ('#CLINWITHINHDIST', 'Within District Banks', 6),
+ ('#CLINWITHINHSTATE', 'Within State Banks', 7), ('#CLINOUTSTATE', 'Outside State Banks', 8), ('#RETINST', 'Returned Instruments', 9),
+ ('#CLB', 'Clearing Book Statement', 10);
+insert into DocTrType (DocTrTypeId, Name, DocParentId, DocEntityId) values ('#CCCLO', 'Clearing OUT', null, '#CC'), ('#CCCLI', 'Clearing IN', null, '#CC');

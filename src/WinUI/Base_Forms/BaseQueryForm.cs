@@ -19,6 +19,7 @@ namespace WinUI.Base_Forms
         protected Panel scrollableImageViewer1;
         protected UCButton btnGo;
         protected UCButton btnExit;
+        protected ImageList imageList1;
 
         public BaseQueryForm()
         {
@@ -33,6 +34,7 @@ namespace WinUI.Base_Forms
             this.scrollableImageViewer1 = new Panel();
             this.btnGo = new UCButton();
             this.btnExit = new UCButton();
+            this.imageList1 = new ImageList(this.components);
             this.btnGo.Text = "Go";
             this.btnGo.Location = new Point(10, 8);
             this.btnGo.Click += delegate { this.btnGoClick(); };

@@ -98,7 +98,7 @@ namespace BillsCollectionUI
 			cmbLocation.DisplayMember="Name";
 			cmbLocation.ValueMember="ViewLocId";
 			cmbLocation.DataSource=locObj.getViewLocationsByUserID(Settings.userInfo.userId);
-			cmbLocation.Value=Settings.locationInfo.SecID;
+			cmbLocation.Value=Settings.locationInfo.locationID;
 			cmbLocation.DisplayLayout.Bands[0].Columns["Name"].Width = 200;
 
 			cmbSection.DisplayMember="Name";
