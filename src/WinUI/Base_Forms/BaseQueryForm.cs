@@ -42,6 +42,8 @@ namespace WinUI.Base_Forms
             this.btnExit.Location = new Point(100, 8);
             this.btnExit.Click += delegate { this.Close(); };
             this.ucGroupBoxButton.Size = new Size(197, 37);
+            this.ucGroupBox1.Dock = DockStyle.Bottom;
+            this.scrollableImageViewer1.Visible = false;
             this.ucGroupBoxButton.Controls.Add(this.btnGo);
             this.ucGroupBoxButton.Controls.Add(this.btnExit);
             this.ucGroupBox1.Controls.Add(this.ucGroupBoxButton);
