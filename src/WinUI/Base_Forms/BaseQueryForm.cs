@@ -19,6 +19,7 @@ namespace WinUI.Base_Forms
         protected Panel scrollableImageViewer1;
         protected UCButton btnGo;
         protected UCButton btnExit;
+        protected ImageList imageList1;
 
         public BaseQueryForm()
         {
@@ -33,6 +34,7 @@ namespace WinUI.Base_Forms
             this.scrollableImageViewer1 = new Panel();
             this.btnGo = new UCButton();
             this.btnExit = new UCButton();
+            this.imageList1 = new ImageList(this.components);
             this.btnGo.Text = "Go";
             this.btnGo.Location = new Point(10, 8);
             this.btnGo.Click += delegate { this.btnGoClick(); };
@@ -40,6 +42,8 @@ namespace WinUI.Base_Forms
             this.btnExit.Location = new Point(100, 8);
             this.btnExit.Click += delegate { this.Close(); };
             this.ucGroupBoxButton.Size = new Size(197, 37);
+            this.ucGroupBox1.Dock = DockStyle.Bottom;
+            this.scrollableImageViewer1.Visible = false;
             this.ucGroupBoxButton.Controls.Add(this.btnGo);
             this.ucGroupBoxButton.Controls.Add(this.btnExit);
             this.ucGroupBox1.Controls.Add(this.ucGroupBoxButton);
