@@ -49,6 +49,23 @@ namespace Tests
             Get<UCTextEditor>(screen, "txtBankName").Text = "Test Five Bank Ltd";
             Assert.Empty(UI.Tool(screen, "Save"));
             Assert.Equal("Test Five Bank Ltd", Scalar("select OrgName from OrgMast where OrgCode = 'T5BK'"));
+
+            // The branch screen's New button on the bank name adds a bank the same way and chooses it.
+            BankBranchMastDetail branch = UI.Open<BankBranchMastDetail>("Bank Branch Master");
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                BankMastDetail modal = Application.OpenForms.OfType<BankMastDetail>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (modal == null) { return; }
+                timer.Stop();
+                Get<UCTextEditor>(modal, "txtBankCode").Text = "T5NB";
+                Get<UCTextEditor>(modal, "txtBankName").Text = "Test Five New Bank";
+                UI.Tool(modal, "Save");
+            };
+            timer.Start();
+            Get<UCComboBox>(branch, "cmbBankName").Controls.OfType<Button>().First(b => b.Text == "New").PerformClick();
+            Assert.Equal(Scalar("select OrgMastId from OrgMast where OrgCode = 'T5NB'"), Get<UCComboBox>(branch, "cmbBankCode").Value);
+            Assert.Equal("Test Five New Bank", Get<UCComboBox>(branch, "cmbBankName").Text);
         }
 
         [Fact]
@@ -125,6 +142,15 @@ namespace Tests
             Assert.Empty(UI.Tool(screen, "Save"));
             Assert.Equal(new[] { "Cannot Delete" }, UI.Tool(screen, "Delete"));
             Assert.Equal(1, UI.Query("select * from OrgBrMast where BrName = 'T5 Blank'").Rows.Count);
+
+            // Changed by someone else meanwhile: No keeps their change, Yes overwrites it.
+            UI.Tool(screen, "Modify");
+            DBHelper.execute("update OrgBrMast set BrShortName = 'OTHER', edt = now() where BrName = 'T5 Blank'");
+            Get<UCTextEditor>(screen, "txtShortName").Text = "MINE";
+            Assert.Contains("changed by another user", UI.Tool(screen, "Save", "No").Single());
+            Assert.Equal("OTHER", Scalar("select BrShortName from OrgBrMast where BrName = 'T5 Blank'"));
+            UI.Tool(screen, "Save", "Yes");
+            Assert.Equal("MINE", Scalar("select BrShortName from OrgBrMast where BrName = 'T5 Blank'"));
         }
 
         [Fact]
