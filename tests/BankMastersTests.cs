@@ -84,6 +84,9 @@ namespace Tests
             Raise(acList, "OnValidated");
             Raise(subAcno, "OnEnter");
             Assert.Equal("#AC1", Get<UCComboBox>(screen, "cmbHasSubList").Value);
+            subAcno.subAcnoValue = "#SA2";
+            Assert.Equal(new[] { "This A/c. has closed,Transaction restricted" }, UI.Dialogs(() => Raise(subAcno, "OnValidated")));
+            Assert.Null(subAcno.subAcnoValue);
             subAcno.subAcnoValue = "#SA1";
             UCComboBox village = Get<UCComboBox>(screen, "cmbVillageId");
             village.Text = "KOZH";
