@@ -299,7 +299,7 @@ namespace BillsCollectionUI
             CcTrMast ccTrMast = new CcTrMast();
 
             DataSet intimatedCCTransDS = ccTrMast.getByCondi("ccMastId in ( " + this.strSelectedIds + ")");
-            BrineVex.TableHelper.deleteRows(clCloseDS.Tables["ccTrack"]);
+            SmUtils.TableHelper.deleteRows(clCloseDS.Tables["ccTrack"]);
 
             foreach (DataRow dr in intimatedCCTransDS.Tables[0].Rows)
             {

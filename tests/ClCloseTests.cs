@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BillsCollectionUI;
+using WindowsControlLibraryInfragistic;
+using Xunit;
+
+namespace Tests
+{
+    public class ClCloseTests : IDisposable
+    {
+        public void Dispose() { UI.CloseAll(); }
+
+        // Clearing OUT entries of a day (test data): ids prefix-1..n, one CCTr holding them.
+        private static void Entries(string prefix, DateTime day, string secId, int count)
+        {
+            UI.Query("delete from CCTrack where CCMastId like '" + prefix + "-%'; delete from CCMast where CCMastId like '" + prefix + "-%'; "
+                + "delete from CCTr where CcTrId = '" + prefix + "'; insert into CcTrType values ('#SMCLO', 'Sub Member Clearing OUT', '#CCTRTYPE') on conflict do nothing; "
+                + "insert into CCTr (CcTrId, CcTrTypeId, Dt, SecId) values ('" + prefix + "', '#SMCLO', '" + day.ToString("yyyy-MM-dd") + "', '" + secId + "'); select 1");
+            for (int i = 1; i <= count; i++)
+            {
+                UI.Query("insert into CCMast (CCMastId, CcTrId, CCBaseId, Dt, SecId, DocTrTypeId, DocTrTypeSubId, NoOfInstruments, Amount, VcNo) values ('"
+                    + prefix + "-" + i + "', '" + prefix + "', '" + prefix + "-" + i + "', '" + day.ToString("yyyy-MM-dd") + "', '" + secId
+                    + "', '#CCSMCLOUT', '#CCSMCLO', 1, " + (1000 * i) + ", " + i + "); select 1");
+            }
+        }
+
+        private static ClCloseDetail Open(string caption, DateTime dt)
+        {
+            ClCloseDetail screen = UI.Open<ClCloseDetail>(caption);
+            UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = dt;
+            UI.Find<UCComboBox>(screen, "cmbSection").Value = "#SEC1";
+            return screen;
+        }
+
+        // Presses "..." and, in the list it opens, ticks the given entries ("id" or "id=reason") and presses OK; returns the ids listed.
+        private static List<string> Pick(ClCloseDetail screen, params string[] picks)
+        {
+            List<string> listed = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                ClOUTSelectionList list = Application.OpenForms.OfType<ClOUTSelectionList>().FirstOrDefault(f => f.Visible);
+                if (list == null) { return; }
+                timer.Stop();
+                DataTable rows = (DataTable)UI.Find<DataGridView>(list, "gridSelection").DataSource;
+                listed.AddRange(rows.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+                foreach (string[] pick in picks.Select(p => p.Split('=')))
+                {
+                    DataRow row = rows.Select("CCMastId = '" + pick[0] + "'").Single();
+                    row["Selected"] = true;
+                    if (pick.Length > 1) { row["Reason"] = pick[1]; }
+                }
+                UI.Find<Button>(list, "cmdOK").PerformClick();
+            };
+            timer.Start();
+            UI.Find<UCButton>(screen, "cmdClOUTSelectionList").PerformClick();
+            Application.DoEvents();
+            return listed;
+        }
+
+        private static DataTable Tracks(string where)
+        {
+            return UI.Query("select CCMastId, BillMastId, ActionType, CcIn, ReturnReason, CcTrId from CCTrack where " + where + " order by CCMastId");
+        }
+
+        [Fact]
+        public void IntimateFindModifyDeleteClearingOut()
+        {
+            Entries("CLI", new DateTime(2031, 1, 13), "#SEC1", 3);
+            ClCloseDetail screen = Open("Clearing OUT Intimation", new DateTime(2031, 1, 14));
+            Assert.Equal(new[] { "CLI-1", "CLI-2", "CLI-3" }, Pick(screen, "CLI-1", "CLI-2"));
+            Assert.Empty(UI.Tool(screen, "Save"));
+            DataTable tracks = Tracks("CCMastId like 'CLI-%'");
+            Assert.Equal(new[] { "CLI-1", "CLI-2" }, tracks.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+            Assert.All(tracks.Rows.Cast<DataRow>(), r => { Assert.Equal(10, r["ActionType"]); Assert.Equal(1, r["CcIn"]); Assert.Equal("CLI", r["CcTrId"]); });
+            string id = tracks.Rows[0]["BillMastId"].ToString();
+            Assert.Equal(new DateTime(2031, 1, 14), UI.Query("select Dt from BillMast where BillMastId = '" + id + "'").Rows[0][0]);
+
+            UI.Tool(screen, "Find");
+            CcCloseList list = UI.Screen<CcCloseList>();
+            Assert.Equal("Clear OUT Intimation Entry", list.Text);
+            UCUltraGrid grid = UI.Find<UCUltraGrid>(list, "gridFindresult");
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+            DataRow[] rows = ((DataSet)grid.DataSource).Tables[0].Rows.Cast<DataRow>().ToArray();
+            Assert.DoesNotContain(rows, r => r["mid"].ToString() != "M12");
+            view.CurrentCell = view.Rows[Array.FindIndex(rows, r => r["BillMastId"].ToString() == id)].Cells["Dt"];
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            Assert.Equal(new DateTime(2031, 1, 14), UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value);
+
+            UI.Tool(screen, "Modify");
+            Assert.Equal(new[] { "CLI-3" }, Pick(screen, "CLI-3"));
+            Assert.Empty(UI.Tool(screen, "Save"));
+            Assert.Equal(new[] { "CLI-3" }, Tracks("BillMastId = '" + id + "'").Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+
+            UI.Tool(screen, "Delete", "Yes");
+            Assert.Equal(0, Tracks("CCMastId like 'CLI-%'").Rows.Count);
+            Assert.Equal(0, UI.Query("select * from BillMast where BillMastId = '" + id + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void ReturnClearingOutWithReasons()
+        {
+            Entries("CLR", new DateTime(2031, 2, 9), "#SEC1", 2);
+            ClCloseDetail screen = Open("Clearing OUT Return", new DateTime(2031, 2, 10));
+            Pick(screen, "CLR-1=Funds insufficient", "CLR-2=Signature differs");
+            Assert.Empty(UI.Tool(screen, "Save"));
+            DataTable tracks = Tracks("CCMastId like 'CLR-%'");
+            Assert.Equal(new[] { "Funds insufficient", "Signature differs" }, tracks.Rows.Cast<DataRow>().Select(r => r["ReturnReason"].ToString()));
+            Assert.All(tracks.Rows.Cast<DataRow>(), r => Assert.Equal(11, r["ActionType"]));
+        }
+
+        [Fact]
+        public void ListsOnlyOpenEntriesOfTheDayBeforeAndRefusesBlanks()
+        {
+            DateTime day = new DateTime(2031, 3, 9);
+            Entries("CLO", day, "#SEC1", 2);
+            Entries("CLP", day.AddDays(-1), "#SEC1", 1);
+            Entries("CLQ", day, "#SEC2", 1);
+            UI.Query("insert into BillMast (BillMastId, Dt) values ('CLO-BILL', '2031-03-10') on conflict do nothing; insert into CCTrack (CCTrackId, CCMastId, BillMastId, ActionType) values ('CLO-T', 'CLO-2', 'CLO-BILL', 11); select 1");
+            ClCloseDetail screen = Open("Clearing OUT Intimation", day.AddDays(1));
+            Assert.Equal(new[] { "CLO-1" }, Pick(screen));
+            Assert.Equal(new[] { "Select CLOUT List" }, UI.Tool(screen, "Save"));
+
+            UI.Find<UCComboBox>(screen, "cmbSection").Value = null;
+            Assert.Equal(new[] { "Select Section" }, UI.Click(UI.Find<UCButton>(screen, "cmdClOUTSelectionList")));
+            Assert.Equal(new[] { "Select the Section" }, UI.Tool(screen, "Save"));
+            UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = null;
+            Assert.Equal(new[] { "Select Date" }, UI.Click(UI.Find<UCButton>(screen, "cmdClOUTSelectionList")));
+            Assert.Equal(new[] { "Date Should not be Blank" }, UI.Tool(screen, "Save"));
+        }
+    }
+}
