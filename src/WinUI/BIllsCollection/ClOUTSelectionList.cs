@@ -22,7 +22,7 @@ namespace BillsCollectionUI
         public ClOUTSelectionList()
         {
             this.Text = "Clearing OUT List";
-            this.Size = new Size(560, 360);
+            this.Size = new Size(680, 360);
             this.StartPosition = FormStartPosition.CenterParent;
             this.gridSelection = new DataGridView();
             this.gridSelection.Name = "gridSelection";
@@ -68,6 +68,8 @@ namespace BillsCollectionUI
             {
                 column.ReadOnly = column.Name != "Selected" && column.Name != "Reason";
                 column.Visible = Array.IndexOf(new string[] { "ccmastid", "cctrid", "ccbaseid", "ccparentid" }, column.Name.ToLower()) < 0;
+                int i = Array.IndexOf(new string[] { "vcno", "brname", "noofinstruments", "amount" }, column.Name.ToLower());
+                if (i >= 0) { column.HeaderText = new string[] { "Vc No", "Drawn On", "Instruments", "Amount" }[i]; }
             }
         }
 
