@@ -31,7 +31,13 @@ namespace BillsCollectionUI
             base.find();
             if (this.childForm == null || this.childForm.baseTempFactTblName == null) { return; }
             string table = this.childForm.baseTempFactTblName;
-            this.gridFindresult.DataSource = DBHelper.getDataSet("select * from " + table + " order by edt desc");
+            DataSet ds = DBHelper.getDataSet("select * from " + table + " order by edt desc");
+            DataTable fact = this.childForm.baseTempDS == null ? null : this.childForm.baseTempDS.Tables[table];
+            foreach (DataColumn column in ds.Tables[0].Columns)
+            {
+                if (fact != null && fact.Columns.Contains(column.ColumnName)) { column.ColumnName = fact.Columns[column.ColumnName].ColumnName; }
+            }
+            this.gridFindresult.DataSource = ds;
             ColumnsCollection columns = this.gridFindresult.DisplayLayout.Bands[0].Columns;
             foreach (string hidden in new string[] { this.childForm.baseTempFactTblFieldName, "mid", "edt" })
             {

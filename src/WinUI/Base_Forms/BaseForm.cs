@@ -23,7 +23,7 @@ namespace WinUI.Base_Forms
         public bool isModelCall;
         protected ActionEnum action = ActionEnum.None;
         protected EntryEnum entry = EntryEnum.View;
-        protected DataSet baseTempDS;
+        protected internal DataSet baseTempDS;
         protected internal string baseTempFactTblName;
         protected internal string baseTempFactTblFieldName;
         protected DataSet modifiedDS;
