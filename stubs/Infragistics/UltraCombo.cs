@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraCombo : UltraGridBase
     {
         private readonly TextBox box = new TextBox();
-        private readonly Button arrow = new Button();
+        private readonly Button arrow = new Button { TabStop = false, FlatStyle = FlatStyle.Flat };
         private readonly ToolStripDropDown drop = new ToolStripDropDown();
         private readonly ToolStripControlHost host;
         private object dataSource, value;
@@ -26,9 +26,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.box.Dock = DockStyle.Fill;
             this.arrow.Dock = DockStyle.Right;
             this.arrow.Width = 18;
-            this.arrow.TabStop = false;
             this.arrow.Text = "v";
-            this.arrow.FlatStyle = FlatStyle.Flat;
             this.Controls.Add(this.box);
             this.Controls.Add(this.arrow);
             this.ButtonsRight = new EditorButtonsCollection(this, b => { if (this.EditorButtonClick != null) { this.EditorButtonClick(this, new EditorButtonEventArgs(b)); } });
@@ -42,14 +40,17 @@ namespace Infragistics.Win.UltraWinGrid
             this.host = new ToolStripControlHost(this.View) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
             this.drop.Padding = Padding.Empty;
             this.drop.Items.Add(this.host);
+            GC.SuppressFinalize(this.host);
+            GC.SuppressFinalize(this.drop);
             this.arrow.Click += (s, e) => this.ShowList();
             this.box.TextChanged += (s, e) => { if (!this.quiet) { this.Typed(); } };
-            this.box.Leave += (s, e) => { if (this.value != null) { this.ShowText(); } };
+            this.box.Leave += (s, e) => { this.drop.Close(); if (this.value != null) { this.ShowText(); } };
             this.box.KeyPress += (s, e) => this.OnKeyPress(e);
             this.box.KeyDown += (s, e) =>
             {
-                if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) { e.Handled = true; this.ShowList(); }
-                else { this.OnKeyDown(e); }
+                if (e.KeyData == Keys.F4 || e.KeyData == (Keys.Alt | Keys.Down)) { this.ShowList(); }
+                else if (!this.DialogKey(e.KeyData)) { this.OnKeyDown(e); return; }
+                e.Handled = e.SuppressKeyPress = true;
             };
         }
 
@@ -148,6 +149,7 @@ namespace Infragistics.Win.UltraWinGrid
             CancelEventArgs e = new CancelEventArgs();
             if (this.BeforeDropDown != null) { this.BeforeDropDown(this, e); }
             if (e.Cancel || this.Table == null || !this.Enabled) { return; }
+            this.box.Focus();
             int width = this.View.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + 20;
             int height = (this.View.ColumnHeadersVisible ? this.View.ColumnHeadersHeight : 0) + this.View.RowTemplate.Height * Math.Max(1, this.Source.Count) + 4;
             this.host.Size = new Size(Math.Max(this.Width, width), Math.Min(height, 200));
@@ -155,10 +157,18 @@ namespace Infragistics.Win.UltraWinGrid
             DataRow row = this.Find(this.value, this.ValueColumn);
             for (int i = 0; row != null && i < this.Source.Count; i++)
             {
-                if (((DataRowView)this.Source[i]).Row == row) { this.View.CurrentCell = this.View.Rows[i].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible); }
+                if (((DataRowView)this.Source[i]).Row == row) { this.Select(i); }
             }
             this.drop.Show(this, new Point(0, this.Height));
-            this.View.Focus();
+            this.drop.BringToFront();
+        }
+
+        private void Select(int index)
+        {
+            if (index >= 0 && index < this.View.Rows.Count)
+            {
+                this.View.CurrentCell = this.View.Rows[index].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            }
         }
 
         private void Pick(int index)
@@ -169,11 +179,22 @@ namespace Infragistics.Win.UltraWinGrid
             this.box.SelectAll();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { this.drop.Dispose(); }
+            base.Dispose(disposing);
+        }
+
+        // Focus stays in the text box (Mono's drop-down takes no clicks once its grid has focus): the keys for the list come from there.
         internal override bool DialogKey(Keys keyData)
         {
-            if (keyData == Keys.Enter && this.drop.Visible && this.View.CurrentRow != null) { this.Pick(this.View.CurrentRow.Index); return true; }
-            if (keyData == Keys.Escape && this.drop.Visible) { this.drop.Close(); return true; }
-            return false;
+            if (!this.drop.Visible) { return false; }
+            int current = this.View.CurrentRow == null ? -1 : this.View.CurrentRow.Index;
+            if (keyData == Keys.Enter && current >= 0) { this.Pick(current); }
+            else if (keyData == Keys.Escape) { this.drop.Close(); }
+            else if (keyData == Keys.Down || keyData == Keys.Up) { this.Select(current + (keyData == Keys.Down ? 1 : -1)); }
+            else { return false; }
+            return true;
         }
     }
 }

@@ -280,7 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridCell this[string key] { get { return new UltraGridCell(this.row, key); } }
     }
 
-    // Value reads and writes the bound DataRow; on the not yet created new row it is kept until the row is made.
+    // Value reads and writes the bound DataRow.
     public class UltraGridCell
     {
         private readonly UltraGridRow row;
@@ -292,17 +292,13 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 UltraGridBase g = this.row.Grid;
                 DataRowView item = g.Item(this.row.Row);
-                object v = null;
-                if (item == null) { g.Pending.TryGetValue(this.key, out v); }
-                else if (g.Table.Columns.Contains(this.key)) { v = item[g.Table.Columns[this.key].ColumnName]; }
-                return v;
+                return item != null && g.Table.Columns.Contains(this.key) ? item[g.Table.Columns[this.key].ColumnName] : null;
             }
             set
             {
                 UltraGridBase g = this.row.Grid;
                 DataRowView item = g.Item(this.row.Row);
-                if (item == null) { g.Pending[this.key] = value; return; }
-                if (!g.Table.Columns.Contains(this.key)) { return; }
+                if (item == null || !g.Table.Columns.Contains(this.key)) { return; }
                 item[g.Table.Columns[this.key].ColumnName] = value ?? DBNull.Value;
                 if (!item.IsNew) { item.EndEdit(); }
                 g.View.InvalidateRow(this.row.Row.Index);
@@ -315,14 +311,10 @@ namespace Infragistics.Win.UltraWinGrid
                 object v = this.Value;
                 UltraGridColumn c = this.row.Grid.DisplayLayout.Bands[0].Columns.Find(this.key);
                 if (v == null || v is DBNull) { return string.Empty; }
-                if (c != null && c.View is DataGridViewComboBoxColumn)
-                {
-                    DataRow hit = ((DataTable)((DataGridViewComboBoxColumn)c.View).DataSource).Rows.Cast<DataRow>()
-                        .FirstOrDefault(r => string.Equals(r[0].ToString(), v.ToString(), StringComparison.OrdinalIgnoreCase));
-                    return hit == null ? v.ToString() : hit[1].ToString();
-                }
+                if (c != null && c.View is DataGridViewComboBoxColumn) { return Convert.ToString(UltraGridBase.Lookup(c.View.Index, this.row.Grid.View, v, 0, 1) ?? v); }
                 IFormattable f = v as IFormattable;
-                return c != null && !string.IsNullOrEmpty(c.Format) && f != null ? f.ToString(c.Format, null) : v.ToString();
+                string format = c != null && c.View != null ? c.View.DefaultCellStyle.Format : null;
+                return !string.IsNullOrEmpty(format) && f != null ? f.ToString(format, null) : v.ToString();
             }
         }
     }
@@ -332,8 +324,8 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal readonly GridView View;
         internal readonly BindingSource Source = new BindingSource();
-        internal readonly Dictionary<string, object> Pending = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         internal DataTable Table;
+        internal bool Binding;
         private readonly UltraGridLayout layout;
         private readonly List<UltraGridColumn> order = new List<UltraGridColumn>();
 
@@ -344,7 +336,13 @@ namespace Infragistics.Win.UltraWinGrid
             this.View.AutoGenerateColumns = false;
             this.View.AllowUserToResizeRows = false;
             this.View.BackgroundColor = SystemColors.Window;
+            this.View.BindingContext = new BindingContext();
             this.View.DataError += (s, e) => e.ThrowException = false;
+            this.View.CellFormatting += (s, e) =>
+            {
+                object text = Lookup(e.ColumnIndex, this.View, e.Value, 0, 1);
+                if (text != null) { e.Value = text; e.FormattingApplied = true; }
+            };
         }
 
         public UltraGridLayout DisplayLayout { get { return this.layout; } }
@@ -352,6 +350,8 @@ namespace Infragistics.Win.UltraWinGrid
         public virtual void BeginInit() { }
         public virtual void EndInit() { this.ApplyOverride(); }
         internal virtual bool DialogKey(Keys keyData) { return false; }
+        internal virtual int Entering(int row) { return row; }
+        internal virtual void Entered() { }
         internal virtual void ApplyOverride() { }
         internal virtual void Rebind() { this.Bind(this.Table); }
 
@@ -359,7 +359,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal void Bind(DataTable table)
         {
             this.Table = table;
-            this.Pending.Clear();
             UltraGridBand band = this.layout.Bands[0];
             band.Columns.List.RemoveAll(c => !c.Designed);
             band.Columns.List.ForEach(c => c.View = null);
@@ -372,7 +371,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (c == null) { c = new UltraGridColumn(dc.ColumnName); band.Columns.Add(c, false); }
                     this.order.Add(c);
                 }
-                this.order.Where(c => c.Header.VisiblePosition >= 0).OrderBy(c => c.Header.VisiblePosition).ToList().ForEach(this.Move);
+                this.order.Where(c => c.Header.VisiblePosition >= 0).OrderBy(c => c.Header.VisiblePosition).ToList().ForEach(this.MoveColumn);
             }
             this.Relayout(table == null ? null : new DataView(table));
             this.View.ColumnHeadersVisible = band.ColHeadersVisible;
@@ -380,7 +379,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (this.InitializeLayout != null) { this.InitializeLayout(this, new InitializeLayoutEventArgs(this.layout)); }
         }
 
-        private void Move(UltraGridColumn c)
+        private void MoveColumn(UltraGridColumn c)
         {
             this.order.Remove(c);
             this.order.Insert(Math.Min(c.Header.VisiblePosition, this.order.Count), c);
@@ -390,11 +389,13 @@ namespace Infragistics.Win.UltraWinGrid
         // changes while attached: so the columns are made anew in display order, with the grid detached from its list.
         private void Relayout(object list)
         {
+            this.Binding = true;
             this.View.DataSource = null;
             this.View.Columns.Clear();
             foreach (UltraGridColumn c in this.order) { c.View = null; this.SyncColumn(c, false); }
             this.Source.DataSource = list;
             this.View.DataSource = this.Source;
+            this.Binding = false;
         }
 
         internal void SyncColumn(UltraGridColumn c, bool moved)
@@ -405,7 +406,7 @@ namespace Infragistics.Win.UltraWinGrid
             DataGridViewColumn d = c.View;
             if (moved || (d != null && (d is DataGridViewComboBoxColumn) != (combo != null)))
             {
-                if (moved && c.Header.VisiblePosition >= 0) { this.Move(c); }
+                if (moved && c.Header.VisiblePosition >= 0) { this.MoveColumn(c); }
                 this.Relayout(this.Source.DataSource);
                 return;
             }
@@ -439,7 +440,16 @@ namespace Infragistics.Win.UltraWinGrid
                     catch (Exception) { }
                 }
             }
-            return new DataGridViewComboBoxColumn { DataSource = items, ValueMember = "v", DisplayMember = "t", FlatStyle = FlatStyle.Flat };
+            return new DataGridViewComboBoxColumn { CellTemplate = new ComboCell(), DataSource = items, ValueMember = "v", DisplayMember = "t", FlatStyle = FlatStyle.Flat };
+        }
+
+        // Mono's combo cells neither show the display text of a value nor turn the chosen text back into the value.
+        internal static object Lookup(int column, DataGridView view, object key, int from, int to)
+        {
+            DataGridViewComboBoxColumn c = column < 0 ? null : view.Columns[column] as DataGridViewComboBoxColumn;
+            if (c == null || key == null) { return null; }
+            DataRow hit = ((DataTable)c.DataSource).Rows.Cast<DataRow>().FirstOrDefault(r => string.Equals(r[from].ToString(), key.ToString(), StringComparison.OrdinalIgnoreCase));
+            return hit == null ? null : hit[to];
         }
 
         internal DataRowView Item(DataGridViewRow row)
@@ -456,13 +466,31 @@ namespace Infragistics.Win.UltraWinGrid
             return c != null ? c.Key : column.DataPropertyName;
         }
 
+        private sealed class ComboCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                return Lookup(this.ColumnIndex, this.DataGridView, formattedValue, 1, 0) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
+
         internal sealed class GridView : DataGridView
         {
             private readonly UltraGridBase owner;
             internal GridView(UltraGridBase owner) { this.owner = owner; }
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                bool done = base.SetCurrentCellAddressCore(columnIndex, this.owner.Entering(rowIndex), setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                this.owner.Entered();
+                return done;
+            }
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 return this.owner.DialogKey(keyData) || base.ProcessDialogKey(keyData);
+            }
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                return this.owner.DialogKey(e.KeyData) || base.ProcessDataGridViewKey(e);
             }
         }
     }
@@ -471,17 +499,18 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private object dataSource;
         private string dataMember;
+        private DataRow added;
+        private bool touched;
 
         public UltraGrid()
         {
             this.Rows = new RowsCollection(this);
             this.View.Dock = DockStyle.Fill;
-            this.View.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
             this.Controls.Add(this.View);
             this.View.KeyPress += (s, e) => this.OnKeyPress(e);
             this.View.KeyDown += (s, e) => this.OnKeyDown(e);
             this.View.DoubleClick += (s, e) => this.OnDoubleClick(e);
-            this.View.Validated += (s, e) => this.Commit();
+            this.View.Leave += (s, e) => this.Commit();
             this.View.CellDoubleClick += (s, e) =>
             {
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && this.DoubleClickCell != null)
@@ -498,20 +527,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (this.BeforeRowActivate != null) { this.BeforeRowActivate(this, new RowEventArgs(this.Wrap(this.View.Rows[e.RowIndex]))); }
                 if (this.AfterRowActivate != null) { this.AfterRowActivate(this, EventArgs.Empty); }
             };
-            this.Source.AddingNew += (s, e) =>
-            {
-                if (this.BeforeRowInsert != null) { this.BeforeRowInsert(this, new BeforeRowInsertEventArgs()); }
-            };
-            this.Source.ListChanged += (s, e) =>
-            {
-                DataRowView item = e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex < this.Source.Count ? this.Source[e.NewIndex] as DataRowView : null;
-                if (item == null || this.Pending.Count == 0) { return; }
-                foreach (KeyValuePair<string, object> p in this.Pending)
-                {
-                    if (this.Table.Columns.Contains(p.Key)) { item[this.Table.Columns[p.Key].ColumnName] = p.Value ?? DBNull.Value; }
-                }
-                this.Pending.Clear();
-            };
+            this.View.CellBeginEdit += (s, e) => this.touched = true;
         }
 
         public event BeforeRowInsertEventHandler BeforeRowInsert;
@@ -542,17 +558,20 @@ namespace Infragistics.Win.UltraWinGrid
                 table = !string.IsNullOrEmpty(this.dataMember) && set.Tables.Contains(this.dataMember) ? set.Tables[this.dataMember]
                     : set.Tables.Count > 0 ? set.Tables[0] : null;
             }
+            this.added = null;
             this.Bind(table);
         }
 
         internal override void ApplyOverride()
         {
             UltraGridOverride o = this.DisplayLayout.Override;
+            this.Binding = true;
             this.View.AllowUserToAddRows = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No;
             this.View.AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
             this.View.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
             this.View.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
             this.View.SelectionMode = this.View.ReadOnly ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
+            this.Binding = false;
         }
 
         // Enter outside cell editing is given to KeyPress handlers first (the list screens open the record on it).
@@ -564,8 +583,35 @@ namespace Infragistics.Win.UltraWinGrid
             return e.Handled;
         }
 
+        // Entering the new-row line adds the row to the table at once (after BeforeRowInsert), as the template add-row does;
+        // Mono's own new-row handling adds rows twice. A row so added that the user leaves unedited is taken out again.
+        internal override int Entering(int row)
+        {
+            if (this.Binding || this.Table == null || !this.View.AllowUserToAddRows || row != this.View.NewRowIndex || row < 0) { return row; }
+            if (this.added == null || this.added.RowState == DataRowState.Detached || this.touched)
+            {
+                if (this.BeforeRowInsert != null) { this.BeforeRowInsert(this, new BeforeRowInsertEventArgs()); }
+                this.added = this.Table.NewRow();
+                this.touched = false;
+                this.Table.Rows.Add(this.added);
+            }
+            for (int i = 0; i < this.Source.Count; i++) { if (((DataRowView)this.Source[i]).Row == this.added) { return i; } }
+            return row;
+        }
+
+        internal override void Entered()
+        {
+            DataRowView item = this.Item(this.View.CurrentRow);
+            if (!this.Binding && this.added != null && !this.touched && (item == null || item.Row != this.added) && this.added.RowState == DataRowState.Added)
+            {
+                DataRow row = this.added;
+                this.added = null;
+                row.Table.Rows.Remove(row);
+            }
+        }
+
         // Ends the cell edit and the row edit, so the values are in the DataRow.
-        private void Commit()
+        internal void Commit()
         {
             if (this.View.IsCurrentCellInEditMode) { this.View.EndEdit(); }
             if (this.Source.DataSource != null) { this.Source.EndEdit(); }

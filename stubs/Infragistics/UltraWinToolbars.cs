@@ -107,11 +107,14 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
-        // Validates the form first, so the control being edited hands its value over before the tool acts.
+        // A grid being edited on the form commits its edit first (Mono's Form.Validate does nothing).
         private void Click(ButtonTool tool)
         {
             Form form = this.area.FindForm();
-            if (form != null) { form.Validate(); }
+            for (Control c = form == null ? null : form.ActiveControl; c != null; c = c.Parent)
+            {
+                if (c is Infragistics.Win.UltraWinGrid.UltraGrid) { ((Infragistics.Win.UltraWinGrid.UltraGrid)c).PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode); }
+            }
             if (this.ToolClick != null) { this.ToolClick(this, new ToolClickEventArgs(tool)); }
         }
     }
