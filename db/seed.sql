@@ -23,3 +23,13 @@ insert into Loc (LocId, Name, VillageId) values ('#LOC1', 'Head Office', null);
 insert into UserViewLoc values ('ADMIN', '#LOC1');
 insert into UserViewSec values ('ADMIN', '#SEC1'), ('ADMIN', '#SEC2');
 insert into tblWeekDay values ('1', 'Sunday'), ('2', 'Monday'), ('3', 'Tuesday'), ('4', 'Wednesday'), ('5', 'Thursday'), ('6', 'Friday'), ('7', 'Saturday');
+
+-- Charges Configuration, Charges Configuration Report: charge types, charge groups and heads, accounts to post charges to.
+insert into PLCodeMast (PlEntityId, IntCode, PlCodeName) values ('#CHARGETYPE', 1, 'Fixed Amount'), ('#CHARGETYPE', 2, 'Percentage'), ('#CHARGETYPE', 3, 'Slab Wise');
+insert into BcChargeMast (BcChargeMastId, Name, ParentId) values
+ ('#CHGGRP1', 'Collection Charges', '#1'), ('#CHGGRP2', 'Clearing Charges', '#1'),
+ ('#CHGHD1', 'Outstation Cheque Collection', '#CHGGRP1'), ('#CHGHD2', 'Bill Collection', '#CHGGRP1'),
+ ('#CHGHD3', 'Cheque Return', '#CHGGRP2'), ('#CHGHD4', 'Clearing Handling', '#CHGGRP2');
+insert into AcMast (AcMastId, Account, Pfix, HasSubAc, LinkSub) values
+ ('#CHGAC1', 'Commission on Collection', 'COMM', 0, 0), ('#CHGAC2', 'Charges Receivable', 'CHRG', 1, 0);
+insert into SubAc (SubAcId, AcMastId, Name) values ('#CHGSUB1', '#CHGAC2', 'Collection Charges Receivable'), ('#CHGSUB2', '#CHGAC2', 'Clearing Charges Receivable');
