@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BillsCollectionUI;
+using Common;
 using WindowsControlLibraryInfragistic;
 using WinUI.Admin_Controls;
 using Xunit;
@@ -18,6 +19,11 @@ namespace Tests
         private static void Raise(Control control, string handler)
         {
             control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        private static Control Button(Control parent, string text)
+        {
+            return parent.Controls.Cast<Control>().Select(c => c is IButtonControl && c.Text == text ? c : Button(c, text)).FirstOrDefault(c => c != null);
         }
 
         private static ChargesPrdDetail NewCharge(string head, object type)
@@ -59,7 +65,7 @@ namespace Tests
             ChargesPrdDetail screen = NewCharge("#CHGHD1", 1);
             UI.Find<UCCurrencyEditor>(screen, "currencyChargeValue").Value = 25.50m;
             Assert.Empty(UI.Tool(screen, "Save"));
-            DataRow saved = UI.Query("select * from ChargeConfig where BcChargeMastId = '#CHGHD1'").Rows.Cast<DataRow>().Single();
+            DataRow saved = UI.Query("select * from ChargeConfig where BcChargeMastId = '#CHGHD1' and Dt = '2026-04-01'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new DateTime(2026, 4, 1), saved["Dt"]);
             Assert.Equal("#CHGGRP1", saved["BcChargeGroupId"]);
             Assert.Equal("#CHGAC2", saved["AcMastId"]);
@@ -73,7 +79,7 @@ namespace Tests
             AddSlab(screen, "Up to 10000", 0, 10000, 50);
             AddSlab(screen, "Above 10000", 10000, 99999999, 100);
             Assert.Empty(UI.Tool(screen, "Save"));
-            string id = UI.Query("select ChargeConfigId from ChargeConfig where BcChargeMastId = '#CHGHD2'").Rows[0][0].ToString();
+            string id = UI.Query("select ChargeConfigId from ChargeConfig where BcChargeMastId = '#CHGHD2' and Dt = '2026-04-01'").Rows[0][0].ToString();
             Assert.Equal(new object[] { 50m, 100m }, UI.Query("select Amount from ChargeConfigSlab where ChargeConfigId = '" + id + "' order by FAmount").Rows.Cast<DataRow>().Select(r => r[0]));
             UI.CloseAll();
 
@@ -86,6 +92,7 @@ namespace Tests
             Raise(rows, "OnDoubleClick");
             Assert.Equal(id, opened.displayID);
             Assert.Equal("#CHGHD2", UI.Find<UCComboBox>(opened, "cmbChargeHead").Value);
+            Assert.Equal("Bill Collection", UI.Find<UCComboBox>(opened, "cmbChargeHead").Text);
             Assert.Equal(2, Slabs(opened).Rows.Count);
 
             UI.Tool(opened, "Modify");
@@ -95,6 +102,103 @@ namespace Tests
             Assert.Equal(new object[] { 50m, 150m, 500m }, UI.Query("select Amount from ChargeConfigSlab where ChargeConfigId = '" + id + "' order by FAmount").Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(3, Slabs(opened).Rows.Count);
             Assert.Equal(3, UI.Find<UCComboBox>(opened, "cmbChargeType").Value);
+        }
+
+        [Fact]
+        public void ChargeTypeAccountAndHeadRules()
+        {
+            ChargesPrdDetail screen = NewCharge("#CHGHD1", 2);
+            UCCurrencyEditor value = UI.Find<UCCurrencyEditor>(screen, "currencyChargeValue");
+            UCUltraGrid grid = UI.Find<UCUltraGrid>(screen, "GridChargeSlab");
+            Assert.True(value.Visible && !grid.Enabled);
+            value.Value = 7.5m;
+            UCComboBox chargeType = UI.Find<UCComboBox>(screen, "cmbChargeType");
+            chargeType.Value = 3;
+            Raise(chargeType, "OnValidated");
+            Assert.True(!value.Visible && grid.Enabled);
+            Assert.Equal(0m, value.Value);
+
+            UCComboBox head = UI.Find<UCComboBox>(screen, "cmbChargeHead");
+            Assert.Equal(new[] { "#CHGHD2", "#CHGHD1" }, ((DataSet)head.DataSource).Tables[0].Rows.Cast<DataRow>().Select(r => r["BcChargeMastId"]));
+            UCComboBox group = UI.Find<UCComboBox>(screen, "cmbChargesGroup");
+            group.Value = "#CHGGRP2";
+            Raise(group, "OnValidated");
+            Assert.Equal(new[] { "#CHGHD3", "#CHGHD4" }, ((DataSet)head.DataSource).Tables[0].Rows.Cast<DataRow>().Select(r => r["BcChargeMastId"]));
+
+            UCComboBox subHead = UI.Find<UCComboBox>(screen, "cmbHasSubList");
+            SubAcno sub = UI.Find<SubAcno>(screen, "subAcno");
+            Assert.True(subHead.Visible && !subHead.Enabled && sub.Visible && sub.Enabled);
+            AcList account = UI.Find<AcList>(screen, "AcListAcMastId");
+            account.aclistValue = "#CHGAC1";
+            Raise(account, "OnValidated");
+            Assert.True(!subHead.Visible && !sub.Visible);
+            Assert.Null(sub.subAcnoValue);
+            head.Value = "#CHGHD3";
+            UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = new DateTime(2026, 6, 1);
+            Assert.Empty(UI.Tool(screen, "Save"));
+            DataRow saved = UI.Query("select * from ChargeConfig where BcChargeMastId = '#CHGHD3' and Dt = '2026-06-01'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("#CHGAC1", saved["AcMastId"]);
+            Assert.Equal(DBNull.Value, saved["AcSubId"]);
+        }
+
+        [Fact]
+        public void SaveOverAnotherUsersChangeAsksToOverwrite()
+        {
+            ChargesPrdDetail screen = NewCharge("#CHGHD1", 1);
+            UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = new DateTime(2026, 7, 1);
+            UCCurrencyEditor value = UI.Find<UCCurrencyEditor>(screen, "currencyChargeValue");
+            value.Value = 10m;
+            Assert.Empty(UI.Tool(screen, "Save"));
+            UI.Tool(screen, "Modify");
+            value.Value = 12m;
+            DBHelper.execute("update ChargeConfig set ChargeAmount = 11, edt = now() where ChargeConfigId = '" + screen.displayID + "'");
+            Assert.Equal("Concurrency", UI.Tool(screen, "Save", "No").Single().Split(':')[0]);
+            Assert.Equal(11m, UI.Query("select ChargeAmount from ChargeConfig where ChargeConfigId = '" + screen.displayID + "'").Rows[0][0]);
+            UI.Tool(screen, "Save", "Yes");
+            Assert.Equal(12m, UI.Query("select ChargeAmount from ChargeConfig where ChargeConfigId = '" + screen.displayID + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ConfigurationReportListsTheChargesOfGroupAndHead()
+        {
+            DBHelper.execute("insert into ChargeConfig (ChargeConfigId, Dt, BcChargeGroupId, BcChargeMastId, AcMastId, ChargeType, ChargeAmount) values"
+                + " ('RPT-CC1', '2026-05-01', '#CHGGRP2', '#CHGHD4', '#CHGAC1', 3, 0), ('RPT-CC2', '2026-05-01', '#CHGGRP2', '#CHGHD3', '#CHGAC1', 1, 40);"
+                + " insert into ChargeConfigSlab (ChargeConfigSlabId, ChargeConfigId, Name, FAmount, FInclude, TAmount, TInclude, Amount) values"
+                + " ('RPT-S1', 'RPT-CC1', 'RPT low', 0, 1, 5000, 0, 15), ('RPT-S2', 'RPT-CC1', 'RPT high', 5000, 1, 50000, 0, 30)");
+            ChargePrdReport report = UI.Open<ChargePrdReport>("Charges Configuration Report");
+            UI.Find<UCComboBox>(report, "cmbChargesGroup").Value = "#CHGGRP2";
+            UI.Find<UCComboBox>(report, "cmbChargeHead").Value = "#CHGHD4";
+            UI.Click(Button(report, "Go"));
+            Form viewer = WinUI.CrystalWin.Viewer.reportViewer.window;
+            Assert.Contains("REPTITLE:  Configuration Report", UI.Find<TextBox>(viewer, "txtTitles").Text);
+            DataGridView rows = UI.Find<DataGridView>(viewer, "gridReport");
+            Assert.Equal(new[] { "RPT low", "RPT high" }, rows.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["Slab"]));
+            Assert.All(rows.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("Clearing Handling", ((DataRowView)r.DataBoundItem)["ChargeHead"]));
+            viewer.Close();
+            UI.CloseAll();
+
+            // From the Charges screen's "..." button: the report comes as a dialog with the group and head preset.
+            ChargesPrdDetail screen = NewCharge("#CHGHD1", 1);
+            UCComboBox group = UI.Find<UCComboBox>(screen, "cmbChargesGroup");
+            group.Value = "#CHGGRP2";
+            Raise(group, "OnValidated");
+            UI.Find<UCComboBox>(screen, "cmbChargeHead").Value = "#CHGHD4";
+            string preset = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                ChargePrdReport dialog = Application.OpenForms.OfType<ChargePrdReport>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) { return; }
+                timer.Stop();
+                preset = UI.Find<UCComboBox>(dialog, "cmbChargesGroup").Text + " / " + UI.Find<UCComboBox>(dialog, "cmbChargeHead").Text;
+                ((IButtonControl)Button(dialog, "Go")).PerformClick();
+                dialog.Close();
+            };
+            timer.Start();
+            ((IButtonControl)UI.Find<UCButton>(screen, "CmdShowConfigurationRep")).PerformClick();
+            Assert.Equal("Clearing Charges / Clearing Handling", preset);
+            Assert.Equal(2, UI.Find<DataGridView>(WinUI.CrystalWin.Viewer.reportViewer.window, "gridReport").Rows.Count);
+            WinUI.CrystalWin.Viewer.reportViewer.window.Close();
         }
     }
 }

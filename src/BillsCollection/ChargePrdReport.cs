@@ -39,6 +39,7 @@ namespace BillsCollectionUI
             if (strChargeGroup != string.Empty)
             {
                 cmbChargesGroup.Value = strChargeGroup;
+                cmbChargesGroup_Validated(cmbChargesGroup, EventArgs.Empty);
             }
             if (strChargeHead != string.Empty)
             {
