@@ -548,7 +548,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void ApplyOverride()
         {
             UltraGridOverride o = this.DisplayLayout.Override;
-            this.View.AllowUserToAddRows = o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No;
+            this.View.AllowUserToAddRows = o.AllowUpdate != DefaultableBoolean.False && o.AllowAddNew != AllowAddNew.Default && o.AllowAddNew != AllowAddNew.No;
             this.View.AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
             this.View.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
             this.View.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
