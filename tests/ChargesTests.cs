@@ -93,14 +93,14 @@ namespace Tests
             Assert.Equal(id, opened.displayID);
             Assert.Equal("#CHGHD2", UI.Find<UCComboBox>(opened, "cmbChargeHead").Value);
             Assert.Equal("Bill Collection", UI.Find<UCComboBox>(opened, "cmbChargeHead").Text);
-            Assert.Equal(2, Slabs(opened).Rows.Count);
+            Assert.Equal(2, UI.Find<UCUltraGrid>(opened, "GridChargeSlab").Rows.FilteredInRowCount);
 
             UI.Tool(opened, "Modify");
             Slabs(opened).Select("Name = 'Above 10000'").Single()["Amount"] = 150m;
             AddSlab(opened, "Above 1 crore", 99999999, 999999999, 500);
             Assert.Empty(UI.Tool(opened, "Save"));
             Assert.Equal(new object[] { 50m, 150m, 500m }, UI.Query("select Amount from ChargeConfigSlab where ChargeConfigId = '" + id + "' order by FAmount").Rows.Cast<DataRow>().Select(r => r[0]));
-            Assert.Equal(3, Slabs(opened).Rows.Count);
+            Assert.Equal(3, UI.Find<UCUltraGrid>(opened, "GridChargeSlab").Rows.FilteredInRowCount);
             Assert.Equal(3, UI.Find<UCComboBox>(opened, "cmbChargeType").Value);
         }
 
