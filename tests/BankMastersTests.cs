@@ -15,12 +15,6 @@ namespace Tests
 
         private static T Get<T>(Control screen, string name) where T : Control { return UI.Find<T>(screen, name); }
 
-        // The event the user's leaving or entering a field raises (Mono's focus changes don't validate).
-        private static void Raise(Control control, string method)
-        {
-            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         private static string Scalar(string sql) { return UI.Query(sql).Rows[0][0].ToString(); }
 
         private static BankBranchMastDetail NewBranch(string bankId, string code, string name)
@@ -81,11 +75,11 @@ namespace Tests
             WinUI.Admin_Controls.AcList acList = Get<WinUI.Admin_Controls.AcList>(screen, "acListAcmastId");
             WinUI.Admin_Controls.SubAcno subAcno = Get<WinUI.Admin_Controls.SubAcno>(screen, "subAcno2");
             acList.aclistValue = "#AC1";
-            Raise(acList, "OnValidated");
-            Raise(subAcno, "OnEnter");
+            UI.Raise(acList, "OnValidated");
+            UI.Raise(subAcno, "OnEnter");
             Assert.Equal("#AC1", Get<UCComboBox>(screen, "cmbHasSubList").Value);
             subAcno.subAcnoValue = "#SA2";
-            Assert.Equal(new[] { "This A/c. has closed,Transaction restricted" }, UI.Dialogs(() => Raise(subAcno, "OnValidated")));
+            Assert.Equal(new[] { "This A/c. has closed,Transaction restricted" }, UI.Raise(subAcno, "OnValidated"));
             Assert.Null(subAcno.subAcnoValue);
             subAcno.subAcnoValue = "#SA1";
             UCComboBox village = Get<UCComboBox>(screen, "cmbVillageId");
@@ -105,9 +99,7 @@ namespace Tests
             BankBranchMastList list = UI.Screen<BankBranchMastList>();
             UCUltraGrid grid = Get<UCUltraGrid>(list, "gridFindresult");
             Assert.Equal("T5 Kochi Branch", ((DataSet)grid.DataSource).Tables[0].Select("OrgBrMastId = '" + id + "'").Single()["BrName"]);
-            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
-            view.CurrentCell = view.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["OrgBrMastId"].ToString() == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Raise(view, "OnDoubleClick");
+            UI.OpenRow(list, "OrgBrMastId", id);
             Assert.Equal("T5 Kochi Branch", Get<UCTextEditor>(screen, "txtBranchName").Text);
 
             UI.Tool(screen, "Modify");

@@ -15,12 +15,6 @@ namespace Tests
     {
         public void Dispose() { UI.CloseAll(); }
 
-        // The user leaves a field (its Validated handler runs) or enters one.
-        private static void Raise(Control control, string handler)
-        {
-            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         private static Control Button(Control parent, string text)
         {
             return parent.Controls.Cast<Control>().Select(c => c is IButtonControl && c.Text == text ? c : Button(c, text)).FirstOrDefault(c => c != null);
@@ -32,17 +26,17 @@ namespace Tests
             UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = new DateTime(2026, 4, 1);
             UCComboBox group = UI.Find<UCComboBox>(screen, "cmbChargesGroup");
             group.Value = "#CHGGRP1";
-            Raise(group, "OnValidated");
+            UI.Raise(group, "OnValidated");
             UI.Find<UCComboBox>(screen, "cmbChargeHead").Value = head;
             AcList account = UI.Find<AcList>(screen, "AcListAcMastId");
             account.aclistValue = "#CHGAC2";
-            Raise(account, "OnValidated");
+            UI.Raise(account, "OnValidated");
             SubAcno sub = UI.Find<SubAcno>(screen, "subAcno");
-            Raise(sub, "OnEnter");
+            UI.Raise(sub, "OnEnter");
             sub.subAcnoValue = "#CHGSUB1";
             UCComboBox chargeType = UI.Find<UCComboBox>(screen, "cmbChargeType");
             chargeType.Value = type;
-            Raise(chargeType, "OnValidated");
+            UI.Raise(chargeType, "OnValidated");
             return screen;
         }
 
@@ -86,10 +80,7 @@ namespace Tests
             ChargesPrdDetail opened = UI.Open<ChargesPrdDetail>("Charges Configuration");
             UI.Tool(opened, "Find");
             BcCommonList list = UI.Screen<BcCommonList>();
-            DataGridView rows = UI.Find<UCUltraGrid>(list, "gridFindresult").Controls.OfType<DataGridView>().Single();
-            DataGridViewRow listed = rows.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["ChargeConfigId"].ToString() == id);
-            rows.CurrentCell = listed.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Raise(rows, "OnDoubleClick");
+            UI.OpenRow(list, "ChargeConfigId", id);
             Assert.Equal(id, opened.displayID);
             Assert.Equal("#CHGHD2", UI.Find<UCComboBox>(opened, "cmbChargeHead").Value);
             Assert.Equal("Bill Collection", UI.Find<UCComboBox>(opened, "cmbChargeHead").Text);
@@ -114,7 +105,7 @@ namespace Tests
             value.Value = 7.5m;
             UCComboBox chargeType = UI.Find<UCComboBox>(screen, "cmbChargeType");
             chargeType.Value = 3;
-            Raise(chargeType, "OnValidated");
+            UI.Raise(chargeType, "OnValidated");
             Assert.True(!value.Visible && grid.Enabled);
             Assert.Equal(0m, value.Value);
 
@@ -122,7 +113,7 @@ namespace Tests
             Assert.Equal(new[] { "#CHGHD2", "#CHGHD1" }, ((DataSet)head.DataSource).Tables[0].Rows.Cast<DataRow>().Select(r => r["BcChargeMastId"]));
             UCComboBox group = UI.Find<UCComboBox>(screen, "cmbChargesGroup");
             group.Value = "#CHGGRP2";
-            Raise(group, "OnValidated");
+            UI.Raise(group, "OnValidated");
             Assert.Equal(new[] { "#CHGHD3", "#CHGHD4" }, ((DataSet)head.DataSource).Tables[0].Rows.Cast<DataRow>().Select(r => r["BcChargeMastId"]));
 
             UCComboBox subHead = UI.Find<UCComboBox>(screen, "cmbHasSubList");
@@ -130,7 +121,7 @@ namespace Tests
             Assert.True(subHead.Visible && !subHead.Enabled && sub.Visible && sub.Enabled);
             AcList account = UI.Find<AcList>(screen, "AcListAcMastId");
             account.aclistValue = "#CHGAC1";
-            Raise(account, "OnValidated");
+            UI.Raise(account, "OnValidated");
             Assert.True(!subHead.Visible && !sub.Visible);
             Assert.Null(sub.subAcnoValue);
             head.Value = "#CHGHD3";
@@ -181,7 +172,7 @@ namespace Tests
             ChargesPrdDetail screen = NewCharge("#CHGHD1", 1);
             UCComboBox group = UI.Find<UCComboBox>(screen, "cmbChargesGroup");
             group.Value = "#CHGGRP2";
-            Raise(group, "OnValidated");
+            UI.Raise(group, "OnValidated");
             UI.Find<UCComboBox>(screen, "cmbChargeHead").Value = "#CHGHD4";
             string preset = null;
             Timer timer = new Timer { Interval = 50 };

@@ -84,11 +84,9 @@ namespace Tests
             CcCloseList list = UI.Screen<CcCloseList>();
             Assert.Equal("Clear OUT Intimation Entry", list.Text);
             UCUltraGrid grid = UI.Find<UCUltraGrid>(list, "gridFindresult");
-            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
             DataRow[] rows = ((DataSet)grid.DataSource).Tables[0].Rows.Cast<DataRow>().ToArray();
             Assert.DoesNotContain(rows, r => r["mid"].ToString() != "M12");
-            view.CurrentCell = view.Rows[Array.FindIndex(rows, r => r["BillMastId"].ToString() == id)].Cells["Dt"];
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            UI.OpenRow(list, "BillMastId", id);
             Assert.Equal(new DateTime(2031, 1, 14), UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value);
 
             UI.Tool(screen, "Modify");

@@ -51,17 +51,6 @@ namespace Tests
             return UI.Query("select * from CCClHouseMast where CCClHouseMastId = '" + id + "'").Rows.Cast<DataRow>().SingleOrDefault();
         }
 
-        // Double-clicks the row of that id in the find list.
-        private static void OpenFromList(string id)
-        {
-            CCClHouseMastListForm list = UI.Screen<CCClHouseMastListForm>();
-            DataGridView view = UI.Find<UCUltraGrid>(list, "gridFindresult").Controls.OfType<DataGridView>().First();
-            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["CCClHouseMastId"].ToString() == id);
-            view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void AddFindModifyGroup()
         {
@@ -121,7 +110,7 @@ namespace Tests
             UI.Tool(screen, "Find");
             DataSet listed = (DataSet)UI.Find<UCUltraGrid>(UI.Screen<CCClHouseMastListForm>(), "gridFindresult").DataSource;
             Assert.Empty(listed.Tables[0].Select("CCClHouseMastId = 'CLHG-T2'"));
-            OpenFromList("CLH-T1");
+            UI.OpenRow(UI.Screen<CCClHouseMastListForm>(), "CCClHouseMastId", "CLH-T1");
             Assert.Equal("T7-0101", UI.Find<UCTextEditor>(screen, "txtClHouseNo").Text);
             Assert.Equal("CLHG-T2", UI.Find<UCComboBox>(screen, "CmbClHouseGroupId").Value);
             Assert.Equal(new DateTime(2026, 1, 1, 12, 30, 0).TimeOfDay, UI.Find<DateTimePicker>(screen, "dtpClOUTTime").Value.TimeOfDay);

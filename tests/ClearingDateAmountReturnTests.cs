@@ -21,17 +21,10 @@ namespace Tests
 
         public void Dispose() { UI.CloseAll(); }
 
-        // Raises a control's key or mouse event as the user's input does (Mono under Xvfb takes no SendKeys).
-        private static List<string> Input(Control control, string onEvent, EventArgs e, params string[] answers)
-        {
-            MethodInfo raise = typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance);
-            return UI.Dialogs(() => raise.Invoke(control, new object[] { e }), answers);
-        }
-
         // Ctrl+S on the screen (Change Clearing Date has no toolbar): the form previews the key.
         private static List<string> CtrlS(Form screen, params string[] answers)
         {
-            return Input(screen, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S), answers);
+            return UI.Raise(screen, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.S), answers);
         }
 
         private static CCChangeDtDetail ChangeDate(DateTime? from, DateTime? to)
@@ -119,10 +112,7 @@ namespace Tests
             screen = UI.Open<TotClINAmtDetail>("Clearing IN Amount");
             UI.Tool(screen, "Find");
             TotClINList list = UI.Screen<TotClINList>();
-            UCUltraGrid grid = UI.Find<UCUltraGrid>(list, "gridFindresult");
-            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
-            view.CurrentCell = view.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["CCClINAmtId"].ToString() == id).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Input(grid, "OnDoubleClick", EventArgs.Empty);
+            UI.OpenRow(list, "CCClINAmtId", id);
             Assert.Equal(id, screen.displayID);
             Assert.Equal(125000.50m, UI.Find<UCCurrencyEditor>(screen, "CurrancyAmount").Value);
 

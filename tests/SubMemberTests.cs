@@ -67,15 +67,6 @@ namespace Tests
             return ((DataSet)UI.Find<UCUltraGrid>(UI.Screen<CCSubMemberList>(), "gridFindresult").DataSource).Tables[0];
         }
 
-        private static void OpenFromList(string ccTrId)
-        {
-            DataGridView view = UI.Find<UCUltraGrid>(UI.Screen<CCSubMemberList>(), "gridFindresult").Controls.OfType<DataGridView>().Single();
-            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["CCTRID"].ToString() == ccTrId);
-            view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void EnterFindModifyDeleteClearingIn()
         {
@@ -94,7 +85,7 @@ namespace Tests
 
             UI.Tool(screen, "Find");
             Assert.Equal("SMTIN-JOB", Listed().Select("CCTRID = '" + id + "'").Single()["InstrumentNo"]);
-            OpenFromList(id);
+            UI.OpenRow(UI.Screen<CCSubMemberList>(), "CCTRID", id);
             Assert.Equal("SMT1B", UI.Find<UCComboBox>(screen, "cmbOrgBrMastId").Value);
             Assert.Equal("SMTIN-JOB", UI.Find<UCTextEditor>(screen, "txtInstrumentNo").Text);
 
@@ -127,7 +118,7 @@ namespace Tests
 
             UI.Tool(screen, "Find");
             Assert.Equal(3, Listed().Select("CCTRID = '" + id + "'").Single()["NoOfInstruments"]);
-            OpenFromList(id);
+            UI.OpenRow(UI.Screen<CCSubMemberList>(), "CCTRID", id);
             Assert.Equal("SMT2S", UI.Find<UCComboBox>(screen, "cmbSubBranchOrgBrMastId").Value);
 
             UI.Tool(screen, "Modify");

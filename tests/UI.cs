@@ -63,6 +63,23 @@ namespace Tests
             return Dialogs(() => button.PerformClick(), answers);
         }
 
+        // Raises a control's own event method (OnValidated, OnEnter, OnKeyDown, ...) as the user's focus change or key does:
+        // Mono under Xvfb moves no focus and takes no SendKeys.
+        public static List<string> Raise(Control control, string onEvent, EventArgs e = null, params string[] answers)
+        {
+            MethodInfo raise = typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance);
+            return Dialogs(() => raise.Invoke(control, new object[] { e ?? EventArgs.Empty }), answers);
+        }
+
+        // Double-clicks the row of a find list whose column holds that id.
+        public static void OpenRow(Form list, string column, string id)
+        {
+            DataGridView view = Find<Control>(list, "gridFindresult").Controls.OfType<DataGridView>().Single();
+            DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)[column].ToString() == id);
+            view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Raise(view, "OnDoubleClick");
+        }
+
         public static List<string> Click(Control control, params string[] answers)
         {
             return Dialogs(() => ((IButtonControl)control).PerformClick(), answers);
