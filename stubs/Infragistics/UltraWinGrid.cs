@@ -350,7 +350,7 @@ namespace Infragistics.Win.UltraWinGrid
         public virtual void BeginInit() { }
         public virtual void EndInit() { this.ApplyOverride(); }
         internal virtual bool DialogKey(Keys keyData) { return false; }
-        internal virtual int Entering(int row) { return row; }
+        internal virtual int Entering(int row, bool ask) { return row; }
         internal virtual void Entered() { }
         internal virtual void ApplyOverride() { }
         internal virtual void Rebind() { this.Bind(this.Table); }
@@ -480,7 +480,17 @@ namespace Infragistics.Win.UltraWinGrid
             internal GridView(UltraGridBase owner) { this.owner = owner; }
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
-                bool done = base.SetCurrentCellAddressCore(columnIndex, this.owner.Entering(rowIndex), setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+                if (this.owner.Entering(rowIndex, true) != rowIndex)
+                {
+                    // Stepping onto the new-row line: the row is made after this event, then the cell moves onto it.
+                    this.BeginInvoke(new MethodInvoker(() =>
+                    {
+                        int target = this.owner.Entering(rowIndex, false);
+                        this.BeginInvoke(new MethodInvoker(() => { if (target >= 0 && target < this.Rows.Count) { this.CurrentCell = this.Rows[target].Cells[Math.Max(columnIndex, 0)]; } }));
+                    }));
+                    return false;
+                }
+                bool done = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
                 this.owner.Entered();
                 return done;
             }
@@ -585,9 +595,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         // Entering the new-row line adds the row to the table at once (after BeforeRowInsert), as the template add-row does;
         // Mono's own new-row handling adds rows twice. A row so added that the user leaves unedited is taken out again.
-        internal override int Entering(int row)
+        internal override int Entering(int row, bool ask)
         {
             if (this.Binding || this.Table == null || !this.View.AllowUserToAddRows || row != this.View.NewRowIndex || row < 0) { return row; }
+            if (ask) { return -1; }
             if (this.added == null || this.added.RowState == DataRowState.Detached || this.touched)
             {
                 if (this.BeforeRowInsert != null) { this.BeforeRowInsert(this, new BeforeRowInsertEventArgs()); }
@@ -615,6 +626,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (this.View.IsCurrentCellInEditMode) { this.View.EndEdit(); }
             if (this.Source.DataSource != null) { this.Source.EndEdit(); }
+            if (this.added != null && !this.touched && this.added.RowState == DataRowState.Added)
+            {
+                // A new row the user stepped onto but did not type in is no row.
+                this.added.Table.Rows.Remove(this.added);
+                this.added = null;
+            }
         }
 
         private UltraGridCell Cell(int row, int column)

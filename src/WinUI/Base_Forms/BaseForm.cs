@@ -168,6 +168,7 @@ namespace WinUI.Base_Forms
             if (e.Control && e.KeyCode == Keys.S && this.entry != EntryEnum.View)
             {
                 e.Handled = true;
+                this.exitGridEdits(this);
                 this.save();
             }
         }
@@ -197,6 +198,15 @@ namespace WinUI.Base_Forms
             this.detailFormToolBar.Tools["Modify"].SharedProps.Enabled = shown;
             this.detailFormToolBar.Tools["Delete"].SharedProps.Enabled = shown;
             this.setGridsEditable(this, this.entry != EntryEnum.View);
+        }
+
+        private void exitGridEdits(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is UCUltraGrid) { ((UCUltraGrid)control).PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode); }
+                this.exitGridEdits(control);
+            }
         }
 
         private void setGridsEditable(Control parent, bool editable)
