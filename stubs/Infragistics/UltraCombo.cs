@@ -13,7 +13,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraCombo : UltraGridBase
     {
         private readonly TextBox box = new TextBox();
-        private readonly Button arrow = new Button { TabStop = false, FlatStyle = FlatStyle.Flat };
+        private readonly Button arrow = new Button { TabStop = false, FlatStyle = FlatStyle.Flat, Padding = Padding.Empty, Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 6.5f) };
         private readonly ToolStripDropDown drop = new ToolStripDropDown();
         private readonly ToolStripControlHost host;
         private object dataSource, value;

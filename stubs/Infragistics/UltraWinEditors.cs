@@ -26,7 +26,7 @@ namespace Infragistics.Win.UltraWinEditors
         internal EditorButtonsCollection(Control owner, Action<EditorButton> click) { this.owner = owner; this.click = click; }
         public void Add(EditorButton button)
         {
-            button.Button = new Button { Text = button.Text, Visible = button.Visible, Dock = DockStyle.Right, Width = 22, TabStop = false, FlatStyle = FlatStyle.Flat };
+            button.Button = new Button { Text = button.Text, Visible = button.Visible, Dock = DockStyle.Right, Width = 22, TabStop = false, FlatStyle = FlatStyle.Flat, Padding = Padding.Empty, Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 6.5f) };
             button.Button.Click += (s, e) => this.click(button);
             this.owner.Controls.Add(button.Button);
         }

@@ -101,7 +101,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 ButtonTool t = tool;
                 SharedProps p = t.SharedProps;
-                p.Button = new Button { Name = t.Key, Text = p.Caption, Enabled = p.Enabled, Visible = p.Visible, AutoSize = true, TabStop = false, Margin = new Padding(1) };
+                p.Button = new Button { Name = t.Key, Text = p.Caption, Enabled = p.Enabled, Visible = p.Visible, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(4, 0, 4, 0), TabStop = false, Margin = new Padding(1) };
                 p.Button.Click += (s, e) => this.Click(t);
                 this.area.Controls.Add(p.Button);
             }
