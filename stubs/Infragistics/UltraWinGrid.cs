@@ -412,7 +412,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (d == null)
             {
-                d = combo != null ? (DataGridViewColumn)ComboColumn(combo, dc.DataType) : new DataGridViewTextBoxColumn();
+                d = combo != null ? (DataGridViewColumn)ComboColumn(combo, dc.DataType) : new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                 d.DataPropertyName = d.Name = dc.ColumnName;
                 this.View.Columns.Add(d);
                 c.View = d;
@@ -468,10 +468,57 @@ namespace Infragistics.Win.UltraWinGrid
 
         private sealed class ComboCell : DataGridViewComboBoxCell
         {
+            public override Type EditType { get { return typeof(ComboEditor); } }
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 return Lookup(this.ColumnIndex, this.DataGridView, formattedValue, 1, 0) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
+        }
+
+        // Mono disposes a cell's editor as soon as its edit ends. Keys that X already sent to the editor's window
+        // (the window under the pointer gets them) are then dropped, and the next cell misses what was typed into it:
+        // so the editors here are disposed a moment later, when they are off the grid.
+        private sealed class TextCell : DataGridViewTextBoxCell
+        {
+            public override Type EditType { get { return typeof(TextEditor); } }
+            // The editor is the one the grid made from EditType (Mono's own cell would put a plain one in its place).
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                TextEditor editor = (TextEditor)this.DataGridView.EditingControl;
+                editor.EditingControlDataGridView = this.DataGridView;
+                editor.MaxLength = this.MaxInputLength;
+                editor.Text = Convert.ToString(initialFormattedValue);
+                editor.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
+                editor.PrepareEditingControlForEdit(true);
+            }
+        }
+
+        private sealed class TextEditor : DataGridViewTextBoxEditingControl
+        {
+            private bool later;
+            public TextEditor() { this.BorderStyle = System.Windows.Forms.BorderStyle.None; }
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing && !this.later) { this.later = true; DisposeLater(this); return; }
+                base.Dispose(disposing);
+            }
+        }
+
+        private sealed class ComboEditor : DataGridViewComboBoxEditingControl
+        {
+            private bool later;
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing && !this.later) { this.later = true; DisposeLater(this); return; }
+                base.Dispose(disposing);
+            }
+        }
+
+        private static void DisposeLater(Control editor)
+        {
+            Timer timer = new Timer { Interval = 1000 };
+            timer.Tick += (s, e) => { timer.Dispose(); editor.Dispose(); };
+            timer.Start();
         }
 
         internal sealed class GridView : DataGridView
