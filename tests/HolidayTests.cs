@@ -41,6 +41,12 @@ namespace Tests
             string id = UI.Query("select HolidayMastId from HolidayMast where RefNo = 'HOL-JOB'").Rows[0][0].ToString();
             Assert.Equal(2, UI.Query("select * from HoliDayDet where HolidayMastId = '" + id + "'").Rows.Count);
 
+            UI.Tool(screen, "Print");
+            System.Windows.Forms.Form viewer = WinUI.CrystalWin.Viewer.reportViewer.window;
+            Assert.Contains("REPTITLE: " + screen.Text, UI.Find<System.Windows.Forms.TextBox>(viewer, "txtTitles").Text);
+            Assert.Equal("HOL-JOB", UI.Find<System.Windows.Forms.DataGridView>(viewer, "gridReport").Rows[0].Cells["RefNo"].Value);
+            viewer.Close();
+
             UI.Tool(screen, "Find");
             BcCommonList list = UI.Screen<BcCommonList>();
             UCUltraGrid found = UI.Find<UCUltraGrid>(list, "gridFindresult");

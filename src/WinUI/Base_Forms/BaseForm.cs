@@ -329,13 +329,7 @@ namespace WinUI.Base_Forms
         // Prints the record shown: its data in the report viewer.
         protected virtual void print()
         {
-            if (this.baseTempDS == null) { return; }
-            CrystalDecisions.CrystalReports.Engine.ReportDocument report = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-            report.Load(WinUIHelper.getReportPath("modRepo\\BcRepo\\" + this.GetType().Name + ".rpt"));
-            report.SetDataSource(this.baseTempDS);
-            report.SetParameterValue("REPTITLE", this.Text);
-            WinUI.CrystalWin.Viewer.reportViewer.setGridDS(this.baseTempDS);
-            WinUI.CrystalWin.Viewer.reportViewer.showReport(report);
+            WinUI.CrystalWin.Viewer.reportViewer.showData(this.baseTempDS, this.Text, this.GetType().Name);
         }
 
         // Reads the lists again, and the record shown.

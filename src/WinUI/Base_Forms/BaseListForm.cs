@@ -122,7 +122,11 @@ namespace WinUI.Base_Forms
             if (!isNew) { this.childForm.showActive(); }
         }
 
-        protected virtual void print() { }
+        // Prints the list: its rows in the report viewer.
+        protected virtual void print()
+        {
+            WinUI.CrystalWin.Viewer.reportViewer.showData(this.listDS, this.Text, null);
+        }
 
         // Makes the child screen when there is none (or it was closed); true when it was made now.
         protected virtual bool instance()

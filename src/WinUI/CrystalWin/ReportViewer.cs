@@ -23,6 +23,18 @@ namespace WinUI.CrystalWin
             this.gridDS = ds;
         }
 
+        // Prints a screen's data: the report of that name (if any) over the DataSet, titled with the screen's caption.
+        public void showData(DataSet ds, string title, string reportName)
+        {
+            if (ds == null) { return; }
+            ReportDocument report = new ReportDocument();
+            if (reportName != null) { report.Load(WinUIHelper.getReportPath("modRepo\\BcRepo\\" + reportName + ".rpt")); }
+            report.SetDataSource(ds);
+            report.SetParameterValue("REPTITLE", title);
+            this.setGridDS(ds);
+            this.showReport(report);
+        }
+
         public void showReport(ReportDocument report)
         {
             this.window = new Form();
