@@ -29,8 +29,7 @@ namespace BIllsCollection
 
         public bool delete(CCClHouseMastDS ds, ErrorData errorData)
         {
-            SmUtils.TableHelper.deleteRows(ds.Tables["CCClHouseMast"]);
-            return DBHelper.save(ds, errorData, "CCClHouseMast");
+            return DBHelper.delete(ds, errorData, "CCClHouseMast");
         }
 
         public void postAnyWay(CCClHouseMastDS ds, EntryEnum entry)

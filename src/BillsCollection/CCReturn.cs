@@ -23,8 +23,7 @@ namespace BIllsCollection
 
         public bool delete(CCReturnDS ds, ErrorData errorData)
         {
-            SmUtils.TableHelper.deleteRows(ds.Tables["CCReturn"]);
-            return DBHelper.save(ds, errorData, "CCReturn");
+            return DBHelper.delete(ds, errorData, "CCReturn");
         }
 
         public void postAnyWay(CCReturnDS ds, EntryEnum entry)

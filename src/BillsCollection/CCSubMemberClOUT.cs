@@ -26,8 +26,7 @@ namespace BIllsCollection
 
         public bool delete(CCSubMemberClOUTDS ds, ErrorData errorData)
         {
-            foreach (DataTable table in ds.Tables) { SmUtils.TableHelper.deleteRows(table); }
-            return DBHelper.save(ds, errorData, "CCTr", "CCMast", "cctrack");
+            return DBHelper.delete(ds, errorData, "CCTr", "CCMast", "cctrack");
         }
 
         public void postAnyWay(CCSubMemberClOUTDS ds, EntryEnum entry)

@@ -23,8 +23,7 @@ namespace BIllsCollection
 
         public bool delete(TotClINAmtDS ds, ErrorData errorData)
         {
-            SmUtils.TableHelper.deleteRows(ds.Tables["CCCLINAmt"]);
-            return DBHelper.save(ds, errorData, "CCCLINAmt");
+            return DBHelper.delete(ds, errorData, "CCCLINAmt");
         }
 
         public void postAnyWay(TotClINAmtDS ds, EntryEnum entry)

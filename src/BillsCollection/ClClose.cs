@@ -25,8 +25,7 @@ namespace BIllsCollection
 
         public bool delete(CLCloseDS ds, ErrorData errorData)
         {
-            foreach (DataTable table in ds.Tables) { SmUtils.TableHelper.deleteRows(table); }
-            return DBHelper.save(ds, errorData, "BillMast", "CCTrack");
+            return DBHelper.delete(ds, errorData, "BillMast", "CCTrack");
         }
 
         public void postAnyWay(CLCloseDS ds, EntryEnum entry)

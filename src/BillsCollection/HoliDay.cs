@@ -24,8 +24,7 @@ namespace BIllsCollection
 
         public bool delete(HoliDayDS ds, ErrorData errorData)
         {
-            foreach (DataTable table in ds.Tables) { SmUtils.TableHelper.deleteRows(table); }
-            return DBHelper.save(ds, errorData, "HolidayMast", "HoliDayDet");
+            return DBHelper.delete(ds, errorData, "HolidayMast", "HoliDayDet");
         }
 
         public void postAnyWay(HoliDayDS ds, EntryEnum entry)

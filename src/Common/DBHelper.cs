@@ -131,6 +131,13 @@ namespace Common
             return true;
         }
 
+        // Deletes the record: every row of the named tables, in one transaction.
+        public static bool delete(DataSet ds, ErrorData errorData, params string[] tableNames)
+        {
+            foreach (string tableName in tableNames) { SmUtils.TableHelper.deleteRows(ds.Tables[tableName]); }
+            return save(ds, errorData, tableNames);
+        }
+
         // Keeps an entry whose warnings were not cleared, for approval: the DataSet as XML.
         public static void postForApproval(DataSet ds, string factTableName, EntryEnum entry)
         {

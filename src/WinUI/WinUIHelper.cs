@@ -36,6 +36,24 @@ namespace WinUI
             MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        // The signed-in user's right to open the screen of a menu item; says so when there is none.
+        public static bool permitted(string mid)
+        {
+            if (mid != null && new BusinessRules.MenuMast().getRight(Settings.userInfo.userId, mid) > 0) { return true; }
+            msgbox("You are not permitted to open this screen");
+            return false;
+        }
+
+        // The grids on a form, at any depth.
+        public static System.Collections.Generic.IEnumerable<UCUltraGrid> grids(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is UCUltraGrid) { yield return (UCUltraGrid)control; }
+                foreach (UCUltraGrid grid in grids(control)) { yield return grid; }
+            }
+        }
+
         // A find-result grid: read only, one row chosen at a time.
         public static void setListGridStyle(UCUltraGrid grid)
         {

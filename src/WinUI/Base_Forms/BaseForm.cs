@@ -168,7 +168,7 @@ namespace WinUI.Base_Forms
             if (e.Control && e.KeyCode == Keys.S && this.entry != EntryEnum.View)
             {
                 e.Handled = true;
-                this.exitGridEdits(this);
+                foreach (UCUltraGrid grid in WinUIHelper.grids(this)) { grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode); }
                 this.save();
             }
         }
@@ -197,41 +197,18 @@ namespace WinUI.Base_Forms
             this.detailFormToolBar.Tools["Save"].SharedProps.Enabled = this.entry != EntryEnum.View;
             this.detailFormToolBar.Tools["Modify"].SharedProps.Enabled = shown;
             this.detailFormToolBar.Tools["Delete"].SharedProps.Enabled = shown;
-            this.setGridsEditable(this, this.entry != EntryEnum.View);
-        }
-
-        private void exitGridEdits(Control parent)
-        {
-            foreach (Control control in parent.Controls)
+            bool editable = this.entry != EntryEnum.View;
+            foreach (UCUltraGrid grid in WinUIHelper.grids(this))
             {
-                if (control is UCUltraGrid) { ((UCUltraGrid)control).PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode); }
-                this.exitGridEdits(control);
-            }
-        }
-
-        private void setGridsEditable(Control parent, bool editable)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                UCUltraGrid grid = control as UCUltraGrid;
-                if (grid != null)
-                {
-                    grid.DisplayLayout.Override.AllowUpdate = editable ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
-                    grid.DisplayLayout.Override.AllowDelete = grid.DisplayLayout.Override.AllowUpdate;
-                    grid.DisplayLayout.Override.AllowAddNew = editable ? Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom : Infragistics.Win.UltraWinGrid.AllowAddNew.No;
-                }
-                this.setGridsEditable(control, editable);
+                grid.DisplayLayout.Override.AllowUpdate = editable ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
+                grid.DisplayLayout.Override.AllowDelete = grid.DisplayLayout.Override.AllowUpdate;
+                grid.DisplayLayout.Override.AllowAddNew = editable ? Infragistics.Win.UltraWinGrid.AllowAddNew.TemplateOnBottom : Infragistics.Win.UltraWinGrid.AllowAddNew.No;
             }
         }
 
         private bool permitted()
         {
-            MenuMast menuMast = new MenuMast();
-            if (this.mid == null || menuMast.getRight(Settings.userInfo.userId, this.mid) <= 0)
-            {
-                WinUIHelper.msgbox("You are not permitted to open this screen");
-                return false;
-            }
+            if (!WinUIHelper.permitted(this.mid)) { return false; }
             ConfigMast configMast = new ConfigMast();
             this.autoADD = configMast.getConfigNByID("#CMADDAFTERSAVE");
             this.autoPRINT = configMast.getConfigNByID("#CMPRINTAFTERSAVE");

@@ -1,8 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
-using BusinessRules;
-using Common;
 using Infragistics.Win.UltraWinToolbars;
 using WindowsControlLibraryInfragistic;
 
@@ -63,19 +62,9 @@ namespace WinUI.Base_Forms
         {
             get
             {
-                UCUltraGrid grid = findGrid(this);
+                UCUltraGrid grid = WinUIHelper.grids(this).FirstOrDefault();
                 return grid == null ? null : grid.DataSource as DataSet;
             }
-        }
-
-        private static UCUltraGrid findGrid(Control parent)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                UCUltraGrid grid = control as UCUltraGrid ?? findGrid(control);
-                if (grid != null) { return grid; }
-            }
-            return null;
         }
 
         private void listformToolBar_ToolClick(object sender, ToolClickEventArgs e)
@@ -91,10 +80,8 @@ namespace WinUI.Base_Forms
 
         public void showPermitted()
         {
-            MenuMast menuMast = new MenuMast();
-            if (this.mid == null || menuMast.getRight(Settings.userInfo.userId, this.mid) <= 0)
+            if (!WinUIHelper.permitted(this.mid))
             {
-                WinUIHelper.msgbox("You are not permitted to open this screen");
                 this.Dispose();
                 return;
             }
