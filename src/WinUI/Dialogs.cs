@@ -16,19 +16,26 @@ namespace WinUI
             ListBox list = new ListBox();
             list.Dock = DockStyle.Fill;
             foreach (DataRow row in errorData.Tables[0].Rows) { list.Items.Add(row["ErrorMsg"].ToString()); }
+            this.Controls.Add(list);
+            this.Controls.Add(buttonBar(DialogResult.Cancel, DialogResult.Ignore, DialogResult.OK));
+        }
+
+        // A dialog's row of buttons at its foot, right to left, each closing it with its result.
+        public static FlowLayoutPanel buttonBar(params DialogResult[] results)
+        {
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             buttons.Dock = DockStyle.Bottom;
             buttons.Height = 36;
             buttons.FlowDirection = FlowDirection.RightToLeft;
-            foreach (DialogResult result in new DialogResult[] { DialogResult.Cancel, DialogResult.Ignore, DialogResult.OK })
+            foreach (DialogResult result in results)
             {
                 Button button = new Button();
+                button.Name = "cmd" + result;
                 button.Text = result.ToString();
                 button.DialogResult = result;
                 buttons.Controls.Add(button);
             }
-            this.Controls.Add(list);
-            this.Controls.Add(buttons);
+            return buttons;
         }
     }
 
@@ -43,19 +50,8 @@ namespace WinUI
             Label label = new Label();
             label.Text = "This record was changed by another user after you opened it. Overwrite it with your changes?";
             label.Dock = DockStyle.Fill;
-            FlowLayoutPanel buttons = new FlowLayoutPanel();
-            buttons.Dock = DockStyle.Bottom;
-            buttons.Height = 36;
-            buttons.FlowDirection = FlowDirection.RightToLeft;
-            foreach (DialogResult result in new DialogResult[] { DialogResult.No, DialogResult.Yes })
-            {
-                Button button = new Button();
-                button.Text = result.ToString();
-                button.DialogResult = result;
-                buttons.Controls.Add(button);
-            }
             this.Controls.Add(label);
-            this.Controls.Add(buttons);
+            this.Controls.Add(ErrorList.buttonBar(DialogResult.No, DialogResult.Yes));
         }
     }
 }

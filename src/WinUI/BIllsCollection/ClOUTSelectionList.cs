@@ -29,22 +29,11 @@ namespace BillsCollectionUI
             this.gridSelection.Dock = DockStyle.Fill;
             this.gridSelection.AllowUserToAddRows = false;
             this.gridSelection.AllowUserToDeleteRows = false;
-            FlowLayoutPanel buttons = new FlowLayoutPanel();
-            buttons.Dock = DockStyle.Bottom;
-            buttons.Height = 36;
-            buttons.FlowDirection = FlowDirection.RightToLeft;
-            Button cmdCancel = new Button();
-            cmdCancel.Text = "Cancel";
-            cmdCancel.DialogResult = DialogResult.Cancel;
-            Button cmdOK = new Button();
-            cmdOK.Name = "cmdOK";
-            cmdOK.Text = "OK";
-            cmdOK.Click += new EventHandler(this.cmdOK_Click);
-            buttons.Controls.Add(cmdCancel);
-            buttons.Controls.Add(cmdOK);
+            FlowLayoutPanel buttons = WinUI.ErrorList.buttonBar(DialogResult.Cancel, DialogResult.OK);
+            buttons.Controls["cmdOK"].Click += new EventHandler(this.cmdOK_Click);
             this.Controls.Add(this.gridSelection);
             this.Controls.Add(buttons);
-            this.CancelButton = cmdCancel;
+            this.CancelButton = (Button)buttons.Controls["cmdCancel"];
             this.Load += new EventHandler(this.ClOUTSelectionList_Load);
         }
 
