@@ -45,6 +45,17 @@ namespace BillsCollectionUI
             this.ucGroupBox1.Location = new System.Drawing.Point(397, 263);
             this.lblSaveType.Location = new System.Drawing.Point(419, 245);
             this.cmbSaveType.Location = new System.Drawing.Point(481, 242);
+            this.txtEntBy.Location = new System.Drawing.Point(10, 295);
+            this.txtVerifiedBy.Location = new System.Drawing.Point(84, 295);
+            this.txtApprovedBy.Location = new System.Drawing.Point(166, 295);
+            this.txtLocation.Location = new System.Drawing.Point(248, 298);
+            this.txtPhid.Location = new System.Drawing.Point(298, 298);
+            this.lblEntBy.Location = new System.Drawing.Point(1, 301);
+            this.lblVerified.Location = new System.Drawing.Point(75, 301);
+            this.lblApproved.Location = new System.Drawing.Point(156, 301);
+            this.lblAt.Location = new System.Drawing.Point(242, 301);
+            this.lblPhId.Location = new System.Drawing.Point(292, 301);
+            this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Top, 0);
             // chkInActive
             this.chkInActive.Location = new System.Drawing.Point(521, 11);
             this.chkInActive.Name = "chkInActive";
@@ -230,6 +241,8 @@ namespace BillsCollectionUI
             this.currancyAmount.TabIndex = 25;
             this.currancyAmount.Enter += new System.EventHandler(this.currancyAmount_Enter);
             // CCSubMemberClINDetail
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(634, 300);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.chkInActive, this.ucUltraLabel64, this.dtpOpnDt, this.ucUltraLabel1, this.dtpDt, this.lblSection, this.cmbSection,
