@@ -14,18 +14,10 @@ namespace Tests
     {
         public void Dispose() { UI.CloseAll(); }
 
-        // Clearing OUT entries of a day (test data): ids prefix-1..n, one CCTr holding them.
-        private static void Entries(string prefix, DateTime day, string secId, int count)
+        // Clearing OUT entries of a day and section, saved on the Sub Member Clearing OUT screen; returns their CCMast ids.
+        private static string[] Entries(DateTime day, string secId, int count)
         {
-            UI.Query("delete from CCTrack where CCMastId like '" + prefix + "-%'; delete from CCMast where CCMastId like '" + prefix + "-%'; "
-                + "delete from CCTr where CcTrId = '" + prefix + "'; insert into CcTrType values ('#SMCLO', 'Sub Member Clearing OUT', '#CCTRTYPE') on conflict do nothing; "
-                + "insert into CCTr (CcTrId, CcTrTypeId, Dt, SecId) values ('" + prefix + "', '#SMCLO', '" + day.ToString("yyyy-MM-dd") + "', '" + secId + "'); select 1");
-            for (int i = 1; i <= count; i++)
-            {
-                UI.Query("insert into CCMast (CCMastId, CcTrId, CCBaseId, Dt, SecId, DocTrTypeId, DocTrTypeSubId, NoOfInstruments, Amount, VcNo) values ('"
-                    + prefix + "-" + i + "', '" + prefix + "', '" + prefix + "-" + i + "', '" + day.ToString("yyyy-MM-dd") + "', '" + secId
-                    + "', '#CCSMCLOUT', '#CCSMCLO', 1, " + (1000 * i) + ", " + i + "); select 1");
-            }
+            return Enumerable.Range(1, count).Select(i => SubMemberTests.SaveOut(day, secId, (9200 + i).ToString())).ToArray();
         }
 
         private static ClCloseDetail Open(string caption, DateTime dt)
@@ -70,13 +62,14 @@ namespace Tests
         [Fact]
         public void IntimateFindModifyDeleteClearingOut()
         {
-            Entries("CLI", new DateTime(2031, 1, 13), "#SEC1", 3);
+            string[] ids = Entries(new DateTime(2031, 1, 13), "#SEC1", 3);
             ClCloseDetail screen = Open("Clearing OUT Intimation", new DateTime(2031, 1, 14));
-            Assert.Equal(new[] { "CLI-1", "CLI-2", "CLI-3" }, Pick(screen, "CLI-1", "CLI-2"));
+            Assert.Equal(ids, Pick(screen, ids[0], ids[1]));
             Assert.Empty(UI.Tool(screen, "Save"));
-            DataTable tracks = Tracks("CCMastId like 'CLI-%'");
-            Assert.Equal(new[] { "CLI-1", "CLI-2" }, tracks.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
-            Assert.All(tracks.Rows.Cast<DataRow>(), r => { Assert.Equal(10, r["ActionType"]); Assert.Equal(1, r["CcIn"]); Assert.Equal("CLI", r["CcTrId"]); });
+            DataTable tracks = Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
+            Assert.Equal(new[] { ids[0], ids[1] }, tracks.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+            Assert.All(tracks.Rows.Cast<DataRow>(), r => { Assert.Equal(10, r["ActionType"]); Assert.Equal(1, r["CcIn"]); });
+            Assert.Equal(UI.Query("select CcTrId from CCMast where CCMastId = '" + ids[0] + "'").Rows[0][0], tracks.Rows[0]["CcTrId"]);
             string id = tracks.Rows[0]["BillMastId"].ToString();
             Assert.Equal(new DateTime(2031, 1, 14), UI.Query("select Dt from BillMast where BillMastId = '" + id + "'").Rows[0][0]);
 
@@ -90,37 +83,41 @@ namespace Tests
             Assert.Equal(new DateTime(2031, 1, 14), UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value);
 
             UI.Tool(screen, "Modify");
-            Assert.Equal(new[] { "CLI-3" }, Pick(screen, "CLI-3"));
+            Assert.Equal(new[] { ids[2] }, Pick(screen, ids[2]));
             Assert.Empty(UI.Tool(screen, "Save"));
-            Assert.Equal(new[] { "CLI-3" }, Tracks("BillMastId = '" + id + "'").Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+            Assert.Equal(new[] { ids[2] }, Tracks("BillMastId = '" + id + "'").Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
 
             UI.Tool(screen, "Delete", "Yes");
-            Assert.Equal(0, Tracks("CCMastId like 'CLI-%'").Rows.Count);
+            Assert.Equal(0, Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')").Rows.Count);
             Assert.Equal(0, UI.Query("select * from BillMast where BillMastId = '" + id + "'").Rows.Count);
         }
 
         [Fact]
         public void ReturnClearingOutWithReasons()
         {
-            Entries("CLR", new DateTime(2031, 2, 9), "#SEC1", 2);
+            string[] ids = Entries(new DateTime(2031, 2, 9), "#SEC1", 2);
             ClCloseDetail screen = Open("Clearing OUT Return", new DateTime(2031, 2, 10));
-            Pick(screen, "CLR-1=Funds insufficient", "CLR-2=Signature differs");
+            Assert.Equal(ids, Pick(screen, ids[0] + "=Funds insufficient", ids[1] + "=Signature differs"));
             Assert.Empty(UI.Tool(screen, "Save"));
-            DataTable tracks = Tracks("CCMastId like 'CLR-%'");
+            DataTable tracks = Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
             Assert.Equal(new[] { "Funds insufficient", "Signature differs" }, tracks.Rows.Cast<DataRow>().Select(r => r["ReturnReason"].ToString()));
             Assert.All(tracks.Rows.Cast<DataRow>(), r => Assert.Equal(11, r["ActionType"]));
         }
 
         [Fact]
-        public void ListsOnlyOpenEntriesOfTheDayBeforeAndRefusesBlanks()
+        public void ListsOnlyOpenEntriesOfTheDayBeforeAndSectionAndRefusesBlanks()
         {
             DateTime day = new DateTime(2031, 3, 9);
-            Entries("CLO", day, "#SEC1", 2);
-            Entries("CLP", day.AddDays(-1), "#SEC1", 1);
-            Entries("CLQ", day, "#SEC2", 1);
-            UI.Query("insert into BillMast (BillMastId, Dt) values ('CLO-BILL', '2031-03-10') on conflict do nothing; insert into CCTrack (CCTrackId, CCMastId, BillMastId, ActionType) values ('CLO-T', 'CLO-2', 'CLO-BILL', 11); select 1");
-            ClCloseDetail screen = Open("Clearing OUT Intimation", day.AddDays(1));
-            Assert.Equal(new[] { "CLO-1" }, Pick(screen));
+            string[] ids = Entries(day, "#SEC1", 2);
+            Entries(day.AddDays(-1), "#SEC1", 1);
+            string[] otherSection = Entries(day, "#SEC2", 1);
+            ClCloseDetail screen = Open("Clearing OUT Return", day.AddDays(1));
+            Pick(screen, ids[1] + "=Account closed");
+            Assert.Empty(UI.Tool(screen, "Save"));
+            screen = Open("Clearing OUT Intimation", day.AddDays(1));
+            Assert.Equal(new[] { ids[0] }, Pick(screen));
+            UI.Find<UCComboBox>(screen, "cmbSection").Value = "#SEC2";
+            Assert.Equal(otherSection, Pick(screen));
             Assert.Equal(new[] { "Select CLOUT List" }, UI.Tool(screen, "Save"));
 
             UI.Find<UCComboBox>(screen, "cmbSection").Value = null;

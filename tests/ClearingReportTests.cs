@@ -41,7 +41,7 @@ insert into CCTrack (CCTrackId, CCMastId, Dt, ActionType, Amount, Commission, Ne
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Name == "ReportViewer").ToList()) { form.Close(); }
         }
 
-        private static CCReportForm Report(string reportId, string tranType, object from, object to)
+        private static CCReportForm Report(string reportId, string tranType, object from, object to, string location = "#LOC11")
         {
             CCReportForm screen = UI.Open<CCReportForm>("Clearing Reports");
             ListBox list = UI.Find<ListBox>(screen, "listReportFormat");
@@ -50,7 +50,7 @@ insert into CCTrack (CCTrackId, CCMastId, Dt, ActionType, Amount, Commission, Ne
             UI.Find<UCComboBox>(screen, "CmbTransactionType").Value = tranType;
             UI.Find<UCDateTimeEditor>(screen, "dtpFromDt").Value = from;
             UI.Find<UCDateTimeEditor>(screen, "dtpToDt").Value = to;
-            UI.Find<UCComboBox>(screen, "cmbLocation").Value = "#LOC11";
+            UI.Find<UCComboBox>(screen, "cmbLocation").Value = location;
             UI.Find<UCDateTimeEditor>(screen, "dtpFromDt").Focus(); // leaving the list takes the report
             return screen;
         }
@@ -72,6 +72,23 @@ insert into CCTrack (CCTrackId, CCMastId, Dt, ActionType, Amount, Commission, Ne
             string titles = viewer.Text + "|" + UI.Find<TextBox>(viewer, "txtTitles").Text;
             screen.Close();
             return titles;
+        }
+
+        // Runs a report at the signed-in user's location; returns the viewer's rows.
+        internal static DataRow[] Rows(string reportId, string tranType, DateTime from, DateTime to)
+        {
+            CCReportForm screen = Report(reportId, tranType, from, to, Common.Settings.locationInfo.locationID);
+            Assert.Empty(Go(screen));
+            screen.Close();
+            return ((DataTable)UI.Find<DataGridView>(Viewer.reportViewer.window, "gridReport").DataSource).Rows.Cast<DataRow>().ToArray();
+        }
+
+        [Fact]
+        public void SubMemberClearingOutEntryIsListedAtTheUsersLocation()
+        {
+            SubMemberTests.SaveOut(new DateTime(2031, 6, 2), "#SEC1", "9301");
+            DataRow row = Rows("#CCCPBCL", "#CCCLO", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30)).Single();
+            Assert.Equal(new object[] { "Sub Test Bank One", 4200m }, new object[] { row["BankName"], row["Amount"] });
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace Tests
 {
     public class SubMemberTests : IDisposable
     {
-        public SubMemberTests()
+        static SubMemberTests()
         {
             DBHelper.execute("insert into OrgMast (OrgMastId, OrgCode, OrgName) values ('SMT1', 'SMT1', 'Sub Test Bank One'), ('SMT2', 'SMT2', 'Sub Test Bank Two') on conflict do nothing;"
                 + "insert into OrgBrMast (OrgBrMastId, OrgMastId, BrCode, BrName, Add1, Add2, Add3, IsSubMemNo) values "
@@ -59,6 +59,18 @@ namespace Tests
             Text(screen, "txtNoOfInstruments", "3");
             Text(screen, "txtVcNo", vcNo);
             UI.Find<UCCurrencyEditor>(screen, "currancyAmount").Value = 4200m;
+        }
+
+        // An entry saved on the Sub Member Clearing OUT screen for that date and section; returns its CCMast id.
+        internal static string SaveOut(DateTime day, string secId, string vcNo)
+        {
+            CCSubMemberClOutDetail screen = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
+            FillOut(screen, vcNo);
+            UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = day;
+            Set(screen, "cmbSection", secId);
+            Assert.Empty(UI.Tool(screen, "Save"));
+            screen.Close();
+            return UI.Query("select CCMastId from CCMast where CcTrId = '" + screen.displayID + "'").Rows[0][0].ToString();
         }
 
         // The find list's rows, and a double-click on the row of this entry.
@@ -120,6 +132,7 @@ namespace Tests
             Assert.Equal(3, Listed().Select("CCTRID = '" + id + "'").Single()["NoOfInstruments"]);
             UI.OpenRow(UI.Screen<CCSubMemberList>(), "CCTRID", id);
             Assert.Equal("SMT2S", UI.Find<UCComboBox>(screen, "cmbSubBranchOrgBrMastId").Value);
+            Assert.EndsWith("No: 9101", screen.Text);
 
             UI.Tool(screen, "Modify");
             Text(screen, "txtNoOfInstruments", "5");

@@ -16,11 +16,20 @@ namespace BIllsCollection
 
         public bool insert(CCSubMemberClOUTDS ds, ErrorData errorData)
         {
-            return DBHelper.save(ds, errorData, "CCTr", "CCMast", "cctrack");
+            return this.update(ds, errorData);
         }
 
+        // Each CCMast row and its track row take the entry's section and the user's location; BillNo is the voucher number as shown.
         public bool update(CCSubMemberClOUTDS ds, ErrorData errorData)
         {
+            object secId = ds.Tables["CCTr"].Rows[0]["SecId"];
+            foreach (DataRow row in ds.Tables["CCMast"].Select())
+            {
+                row["SecId"] = secId;
+                row["LocId"] = Settings.locationInfo.locationID;
+                row["BillNo"] = row["Pfix"].ToString() + row["VcNo"] + row["Sfix"];
+            }
+            foreach (DataRow row in ds.Tables["cctrack"].Select()) { row["SecId"] = secId; }
             return DBHelper.save(ds, errorData, "CCTr", "CCMast", "cctrack");
         }
 
