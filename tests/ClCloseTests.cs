@@ -20,9 +20,23 @@ namespace Tests
             return Enumerable.Range(1, count).Select(i => SubMemberTests.SaveOut(day, secId, (9200 + i).ToString())).ToArray();
         }
 
+        // A clearing OUT entry of 12 instruments as the bill-collection entry screens (not part of this program) leave it, at the user's location.
+        private static string BillEntry(string id, DateTime day)
+        {
+            UI.Query("insert into CCMast (CCMastId, Dt, SecId, LocId, DocTrTypeId, DocTrTypeSubId, OrgBrMastToId, NoOfInstruments, Amount, VcNo) values ('"
+                + id + "', '" + day.ToString("yyyy-MM-dd") + "', '#SEC1', '#LOC1', '#CCCLO', '#CCCLO', 'SMT1B', 12, 5000, 9299); select 1");
+            return id;
+        }
+
+        private static string[] ReportIds(string reportId, DateTime day)
+        {
+            return ClearingReportTests.Rows(reportId, "#CCCLO", day, day).Select(r => r["CCMastId"].ToString()).ToArray();
+        }
+
         private static ClCloseDetail Open(string caption, DateTime dt)
         {
             ClCloseDetail screen = UI.Open<ClCloseDetail>(caption);
+            Assert.True(UI.Find<UCComboBox>(screen, "cmbSection").Enabled, "the section can't be chosen");
             UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = dt;
             UI.Find<UCComboBox>(screen, "cmbSection").Value = "#SEC1";
             return screen;
@@ -62,16 +76,19 @@ namespace Tests
         [Fact]
         public void IntimateFindModifyDeleteClearingOut()
         {
-            string[] ids = Entries(new DateTime(2031, 1, 13), "#SEC1", 3);
+            string[] ids = Entries(new DateTime(2031, 1, 13), "#SEC1", 2).Concat(new[] { BillEntry("CLI-B", new DateTime(2031, 1, 13)) }).ToArray();
             ClCloseDetail screen = Open("Clearing OUT Intimation", new DateTime(2031, 1, 14));
-            Assert.Equal(ids, Pick(screen, ids[0], ids[1]));
+            Assert.Equal(ids, Pick(screen, ids[0], ids[2]));
             Assert.Empty(UI.Tool(screen, "Save"));
             DataTable tracks = Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
-            Assert.Equal(new[] { ids[0], ids[1] }, tracks.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
-            Assert.All(tracks.Rows.Cast<DataRow>(), r => { Assert.Equal(10, r["ActionType"]); Assert.Equal(1, r["CcIn"]); });
+            Assert.Equal(new[] { ids[0], ids[2] }, tracks.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+            Assert.All(tracks.Rows.Cast<DataRow>(), r => { Assert.Equal(9, r["ActionType"]); Assert.Equal(1, r["CcIn"]); });
             Assert.Equal(UI.Query("select CcTrId from CCMast where CCMastId = '" + ids[0] + "'").Rows[0][0], tracks.Rows[0]["CcTrId"]);
             string id = tracks.Rows[0]["BillMastId"].ToString();
             Assert.Equal(new DateTime(2031, 1, 14), UI.Query("select Dt from BillMast where BillMastId = '" + id + "'").Rows[0][0]);
+            Assert.Equal(new[] { "CLI-B" }, ReportIds("#CCCCO", new DateTime(2031, 1, 14)));
+            DataRow summary = ClearingReportTests.Rows("#CCCCOSUMMARY", "#CCCLO", new DateTime(2031, 1, 14), new DateTime(2031, 1, 14)).Single();
+            Assert.Equal(new object[] { "Sub Test Bank One", 12L }, new object[] { summary["BankName"], summary["NoOfInstruments"] });
 
             UI.Tool(screen, "Find");
             CcCloseList list = UI.Screen<CcCloseList>();
@@ -83,9 +100,9 @@ namespace Tests
             Assert.Equal(new DateTime(2031, 1, 14), UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value);
 
             UI.Tool(screen, "Modify");
-            Assert.Equal(new[] { ids[2] }, Pick(screen, ids[2]));
+            Assert.Equal(new[] { ids[1] }, Pick(screen, ids[1]));
             Assert.Empty(UI.Tool(screen, "Save"));
-            Assert.Equal(new[] { ids[2] }, Tracks("BillMastId = '" + id + "'").Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
+            Assert.Equal(new[] { ids[1] }, Tracks("BillMastId = '" + id + "'").Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
 
             UI.Tool(screen, "Delete", "Yes");
             Assert.Equal(0, Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')").Rows.Count);
@@ -95,13 +112,16 @@ namespace Tests
         [Fact]
         public void ReturnClearingOutWithReasons()
         {
-            string[] ids = Entries(new DateTime(2031, 2, 9), "#SEC1", 2);
+            string[] ids = Entries(new DateTime(2031, 2, 9), "#SEC1", 1).Concat(new[] { BillEntry("CLR-B", new DateTime(2031, 2, 9)) }).ToArray();
             ClCloseDetail screen = Open("Clearing OUT Return", new DateTime(2031, 2, 10));
             Assert.Equal(ids, Pick(screen, ids[0] + "=Funds insufficient", ids[1] + "=Signature differs"));
             Assert.Empty(UI.Tool(screen, "Save"));
             DataTable tracks = Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
             Assert.Equal(new[] { "Funds insufficient", "Signature differs" }, tracks.Rows.Cast<DataRow>().Select(r => r["ReturnReason"].ToString()));
             Assert.All(tracks.Rows.Cast<DataRow>(), r => Assert.Equal(11, r["ActionType"]));
+            Assert.Equal(new[] { "CLR-B" }, ReportIds("#RETINST", new DateTime(2031, 2, 9)));
+            UI.Tool(screen, "Delete", "Yes");
+            Assert.Empty(ReportIds("#RETINST", new DateTime(2031, 2, 9)));
         }
 
         [Fact]
@@ -116,8 +136,6 @@ namespace Tests
             Assert.Empty(UI.Tool(screen, "Save"));
             screen = Open("Clearing OUT Intimation", day.AddDays(1));
             Assert.Equal(new[] { ids[0] }, Pick(screen));
-            UI.Find<UCComboBox>(screen, "cmbSection").Value = "#SEC2";
-            Assert.Equal(otherSection, Pick(screen));
             Assert.Equal(new[] { "Select CLOUT List" }, UI.Tool(screen, "Save"));
 
             UI.Find<UCComboBox>(screen, "cmbSection").Value = null;
@@ -126,6 +144,12 @@ namespace Tests
             UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value = null;
             Assert.Equal(new[] { "Select Date" }, UI.Click(UI.Find<UCButton>(screen, "cmdClOUTSelectionList")));
             Assert.Equal(new[] { "Date Should not be Blank" }, UI.Tool(screen, "Save"));
+
+            screen = Open("Clearing OUT Intimation", day.AddDays(1));
+            UI.Find<UCComboBox>(screen, "cmbSection").Value = "#SEC2";
+            Assert.Equal(otherSection, Pick(screen, otherSection[0]));
+            Assert.Empty(UI.Tool(screen, "Save"));
+            Assert.Equal("#SEC2", UI.Query("select BillMast.SecId from BillMast join CCTrack using (BillMastId) where CCMastId = '" + otherSection[0] + "'").Rows[0][0]);
         }
     }
 }

@@ -88,7 +88,7 @@ insert into CCTrack (CCTrackId, CCMastId, Dt, ActionType, Amount, Commission, Ne
         {
             SubMemberTests.SaveOut(new DateTime(2031, 6, 2), "#SEC1", "9301");
             DataRow row = Rows("#CCCPBCL", "#CCCLO", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30)).Single();
-            Assert.Equal(new object[] { "Sub Test Bank One", 4200m }, new object[] { row["BankName"], row["Amount"] });
+            Assert.Equal(new object[] { "Sub Test Bank One", 4200m, 3L }, new object[] { row["BankName"], row["Amount"], row["NoOfInstruments"] });
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace BIllsCollection
 
         public DataSet getClearingPoolStt(string condi)
         {
-            return DBHelper.getDataSet("select OrgMast.OrgName as BankName, OrgbrMast.BrName, count(*) as NoOfInstruments, sum(ccmast.Amount) as Amount"
+            return DBHelper.getDataSet("select OrgMast.OrgName as BankName, OrgbrMast.BrName, sum(ccmast.NoOfInstruments) as NoOfInstruments, sum(ccmast.Amount) as Amount"
                 + fromCCMast(otherBranch) + " where " + condi + " group by OrgMast.OrgName, OrgbrMast.BrName order by 1, 2");
         }
 
@@ -78,7 +78,7 @@ namespace BIllsCollection
 
         private DataSet getRealisedSummary(string branch, string condi)
         {
-            return DBHelper.getDataSet("select cctrack.Dt as RealisedDt, OrgMast.OrgName as BankName, count(*) as NoOfInstruments, sum(cctrack.Amount) as Amount,"
+            return DBHelper.getDataSet("select cctrack.Dt as RealisedDt, OrgMast.OrgName as BankName, sum(ccmast.NoOfInstruments) as NoOfInstruments, sum(cctrack.Amount) as Amount,"
                 + " sum(cctrack.Commission) as Commission, sum(cctrack.NetAmount) as NetAmount" + fromCCMast(branch)
                 + " join CCTrack cctrack on cctrack.CCMastId = ccmast.CCMastId where " + condi + " group by cctrack.Dt, OrgMast.OrgName order by 1, 2");
         }
@@ -91,7 +91,7 @@ namespace BIllsCollection
 
         public DataSet GetClearingBook(string condi)
         {
-            return DBHelper.getDataSet("select ccmast.Dt, ClHouse.ClHouseNo, DocTrType.Name as TranType, count(*) as NoOfInstruments, sum(ccmast.Amount) as Amount"
+            return DBHelper.getDataSet("select ccmast.Dt, ClHouse.ClHouseNo, DocTrType.Name as TranType, sum(ccmast.NoOfInstruments) as NoOfInstruments, sum(ccmast.Amount) as Amount"
                 + fromCCMast(otherBranch) + " left join CCClHouseMast ClHouse on ClHouse.CCClHouseMastId = ccmast.ClHouseNo where " + condi
                 + " group by ccmast.Dt, ClHouse.ClHouseNo, DocTrType.Name order by 1, 2, 3");
         }

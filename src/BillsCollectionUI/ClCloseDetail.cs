@@ -168,6 +168,7 @@ namespace BillsCollectionUI
             BusinessRules.BusinessHelper.SetPrimaryId(clCloseDS);
             BusinessRules.BusinessHelper.CreateBlank(clCloseDS, "BillMast", BusinessRules.BusinessHelper.getTranNumber());
 
+            buildCombo();
             setControls();
         }
 
@@ -176,6 +177,7 @@ namespace BillsCollectionUI
             if(base.modify())
             {
                 base.modifyRefresh();
+                buildCombo();
             }    
             return true;
         }

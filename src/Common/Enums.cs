@@ -30,7 +30,7 @@ namespace Common
     public class EnumHelper
     {
         public enum userprevilage { onlyview = 1 }
-        public enum CCTrackActionType { Close = 10, CloseReturn = 11 }
+        public enum CCTrackActionType { Close = 9, CloseReturn = 11 }
         public enum ErrResponseType { Statement = 1, Warning = 2 }
     }
 }

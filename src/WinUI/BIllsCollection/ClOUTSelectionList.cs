@@ -39,7 +39,7 @@ namespace BillsCollectionUI
 
         protected virtual string getCondition()
         {
-            return "ccMast.DocTrTypeSubId = '#CCSMCLO'";
+            return "ccMast.DocTrTypeSubId in ('#CCCLO', '#CCSMCLO')";
         }
 
         private void ClOUTSelectionList_Load(object sender, EventArgs e)
