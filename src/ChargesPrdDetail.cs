@@ -129,7 +129,6 @@ namespace BillsCollectionUI
             cmbChargeType.Value = dRow["ChargeType"];
             currencyChargeValue.Value = decimal.Parse(dRow["ChargeAmount"] == null || dRow["ChargeAmount"] == DBNull.Value ? "0" : dRow["ChargeAmount"].ToString());
             cmbChargesGroup_Validated(cmbChargesGroup, EventArgs.Empty);
-            subAcno_Enter(subAcno, EventArgs.Empty);
             cmbChargeType_Validated(cmbChargeType, EventArgs.Empty);
 
             switch (entry)

@@ -46,6 +46,17 @@ namespace Tests
             for (int i = 0; i < pickers.Length; i++) { UI.Find<DateTimePicker>(screen, pickers[i]).Value = new DateTime(2026, 1, 1, 9 + i, 30, 0); }
         }
 
+        // The user picks an account with sub-accounts, then its sub-account "Clearing Adjustment Main".
+        private static void SubAccount(Form screen)
+        {
+            AcList acList = UI.Find<AcList>(screen, "acListAcmastId");
+            acList.aclistValue = "#AC1";
+            UI.Raise(acList, "OnValidated");
+            SubAcno sub = UI.Find<SubAcno>(screen, "subAcno2");
+            UI.Raise(sub, "OnEnter");
+            sub.subAcnoValue = "#SA1";
+        }
+
         private static DataRow House(string id)
         {
             return UI.Query("select * from CCClHouseMast where CCClHouseMastId = '" + id + "'").Rows.Cast<DataRow>().SingleOrDefault();
@@ -55,15 +66,19 @@ namespace Tests
         public void AddFindModifyGroup()
         {
             ClHouseGroupDetail screen = NewGroup("CLHG-T1", "T7 Group One");
+            SubAccount(screen);
             Assert.Empty(UI.Tool(screen, "Save"));
             DataRow saved = House("CLHG-T1");
             Assert.Equal("T7 Group One", saved["ClHouseNo"]);
             Assert.Equal(1, saved["Type"]);
-            Assert.Equal("#CLHADJ", saved["AcMastId"]);
+            Assert.Equal(new object[] { "#AC1", "#SA1" }, new object[] { saved["AcMastId"], saved["AcSubId"] });
 
+            screen = UI.Open<ClHouseGroupDetail>("Clearing House Group");
             UI.Tool(screen, "Find");
             DataSet listed = (DataSet)UI.Find<UCUltraGrid>(UI.Screen<CCClHouseMastListForm>(), "gridFindresult").DataSource;
             Assert.Equal("T7 Group One", listed.Tables[0].Select("CCClHouseMastId = 'CLHG-T1'").Single()["ClHouseNo"]);
+            UI.OpenRow(UI.Screen<CCClHouseMastListForm>(), "CCClHouseMastId", "CLHG-T1");
+            Assert.Equal("Clearing Adjustment Main", UI.Find<UCComboBox>(screen, "cmbSubAc").Text);
 
             UI.Tool(screen, "Modify");
             Assert.False(UI.Find<UCTextEditor>(screen, "TxtInternalID").Enabled);
@@ -94,19 +109,20 @@ namespace Tests
             Assert.Equal("CLHG-T2", UI.Find<UCComboBox>(screen, "CmbClHouseGroupId").Value);
 
             FillHouse(screen, "CLH-T1", "CLHG-T2", "T7-0101", "#SDAY", "#SDAY");
+            SubAccount(screen);
             CheckBox inVoucher = UI.Find<CheckBox>(screen, "chkIsCLINReturnVouhcer");
             CheckBox outVoucher = UI.Find<CheckBox>(screen, "chkIsCLOUTReturnVouhcer");
             Assert.True(inVoucher.Enabled && outVoucher.Enabled);
             inVoucher.Checked = false; outVoucher.Checked = true;
             Assert.Empty(UI.Tool(screen, "Save"));
             DataRow saved = House("CLH-T1");
-            Assert.Equal(new object[] { "T7-0101", "#SDAY", "1", "#SDAY", "CLHG-T2", 2, (short)0, (short)1, "#CLHADJ" },
+            Assert.Equal(new object[] { "T7-0101", "#SDAY", "1", "#SDAY", "CLHG-T2", 2, (short)0, (short)1, "#SA1" },
                 new object[] { saved["ClHouseNo"], saved["ClearingType"], saved["WkHoliday"], saved["ClOUTRetIntimationOn"], saved["CCClHouseMastGroupId"],
-                    saved["Type"], saved["IsINRetVo"], saved["IsOUTRetVo"], saved["AcMastId"] });
+                    saved["Type"], saved["IsINRetVo"], saved["IsOUTRetVo"], saved["AcSubId"] });
             Assert.Equal(new DateTime(2026, 1, 1, 9, 30, 0).TimeOfDay, DateTime.Parse(saved["ClINTM"].ToString()).TimeOfDay);
             Assert.Equal(new DateTime(2026, 1, 1, 14, 30, 0).TimeOfDay, DateTime.Parse(saved["ClOUTEntryTTM"].ToString()).TimeOfDay);
 
-            UI.Tool(screen, "Add");
+            screen = UI.Open<CCClHouseMastDetail>("Clearing House Master");
             UI.Tool(screen, "Find");
             DataSet listed = (DataSet)UI.Find<UCUltraGrid>(UI.Screen<CCClHouseMastListForm>(), "gridFindresult").DataSource;
             Assert.Empty(listed.Tables[0].Select("CCClHouseMastId = 'CLHG-T2'"));
@@ -114,7 +130,8 @@ namespace Tests
             Assert.Equal("T7-0101", UI.Find<UCTextEditor>(screen, "txtClHouseNo").Text);
             Assert.Equal("CLHG-T2", UI.Find<UCComboBox>(screen, "CmbClHouseGroupId").Value);
             Assert.Equal(new DateTime(2026, 1, 1, 12, 30, 0).TimeOfDay, UI.Find<DateTimePicker>(screen, "dtpClOUTTime").Value.TimeOfDay);
-            Assert.False(inVoucher.Checked);
+            Assert.False(UI.Find<CheckBox>(screen, "chkIsCLINReturnVouhcer").Checked);
+            Assert.Equal("Clearing Adjustment Main", UI.Find<UCComboBox>(screen, "cmbSubAc").Text);
 
             UI.Tool(screen, "Modify");
             Assert.False(UI.Find<UCTextEditor>(screen, "txtInternalID").Enabled);

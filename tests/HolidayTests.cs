@@ -45,6 +45,8 @@ namespace Tests
             System.Windows.Forms.Form viewer = WinUI.CrystalWin.Viewer.reportViewer.window;
             Assert.Contains("REPTITLE: " + screen.Text, UI.Find<System.Windows.Forms.TextBox>(viewer, "txtTitles").Text);
             Assert.Equal("HOL-JOB", UI.Find<System.Windows.Forms.DataGridView>(viewer, "gridReport").Rows[0].Cells["RefNo"].Value);
+            Assert.Equal(new object[] { "Independence Day", "Clearing off" }, UI.Find<System.Windows.Forms.DataGridView>(UI.Find<System.Windows.Forms.GroupBox>(viewer, "HoliDayDet"), "gridReport")
+                .Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells["Remark"].Value));
             viewer.Close();
 
             UI.Tool(screen, "Find");

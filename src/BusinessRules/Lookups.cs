@@ -53,6 +53,11 @@ namespace BusinessRules
             return Convert.ToInt32(DBHelper.getScalar("select coalesce(max(IsDisabled), 0) from SubAc where SubAcId = " + DBHelper.quote(subAcId)));
         }
 
+        public string getAcMastId(string subAcId)
+        {
+            return DBHelper.getScalar("select AcMastId from SubAc where SubAcId = " + DBHelper.quote(subAcId)).ToString();
+        }
+
         public DataSet getSubAcList(string acMastId)
         {
             return DBHelper.getDataSet("select SubAcId, Name from SubAc where AcMastId = " + DBHelper.quote(acMastId) + " order by Name");

@@ -68,10 +68,15 @@ namespace WinUI.Admin_Controls
             this.cmbSubAc.Value = acSubId;
         }
 
+        // Setting the value loads the sub-accounts of its head, so that its name shows.
         public object subAcnoValue
         {
             get { return this.cmbSubAc.Value; }
-            set { this.cmbSubAc.Value = value; }
+            set
+            {
+                if (value != null && value.ToString() != string.Empty) { this.searchPfix = new SubAccount().getAcMastId(value.ToString()); }
+                this.cmbSubAc.Value = value;
+            }
         }
 
         public string searchedValue

@@ -50,14 +50,28 @@ namespace WinUI.CrystalWin
             List<string> lines = new List<string>();
             foreach (KeyValuePair<string, object> parameter in report.Parameters) { lines.Add(parameter.Key + ": " + parameter.Value); }
             titles.Text = string.Join("\r\n", lines);
-            DataGridView grid = new DataGridView();
-            grid.Name = "gridReport";
-            grid.Dock = DockStyle.Fill;
-            grid.ReadOnly = true;
-            grid.AllowUserToAddRows = false;
-            DataSet data = this.gridDS ?? report.DataSource;
-            if (data != null && data.Tables.Count > 0) { grid.DataSource = data.Tables[0]; }
-            this.window.Controls.Add(grid);
+            // One grid of rows for each table of the data, under the table's name.
+            TableLayoutPanel tables = new TableLayoutPanel();
+            tables.Dock = DockStyle.Fill;
+            tables.ColumnCount = 1;
+            DataSet data = this.gridDS ?? report.DataSource ?? new DataSet();
+            foreach (DataTable table in data.Tables)
+            {
+                GroupBox box = new GroupBox();
+                box.Name = table.TableName;
+                box.Text = table.TableName;
+                box.Dock = DockStyle.Fill;
+                DataGridView grid = new DataGridView();
+                grid.Name = "gridReport";
+                grid.Dock = DockStyle.Fill;
+                grid.ReadOnly = true;
+                grid.AllowUserToAddRows = false;
+                grid.DataSource = table;
+                box.Controls.Add(grid);
+                tables.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / data.Tables.Count));
+                tables.Controls.Add(box);
+            }
+            this.window.Controls.Add(tables);
             this.window.Controls.Add(titles);
             this.window.Show();
         }
