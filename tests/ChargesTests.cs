@@ -28,12 +28,7 @@ namespace Tests
             group.Value = "#CHGGRP1";
             UI.Raise(group, "OnValidated");
             UI.Find<UCComboBox>(screen, "cmbChargeHead").Value = head;
-            AcList account = UI.Find<AcList>(screen, "AcListAcMastId");
-            account.aclistValue = "#CHGAC2";
-            UI.Raise(account, "OnValidated");
-            SubAcno sub = UI.Find<SubAcno>(screen, "subAcno");
-            UI.Raise(sub, "OnEnter");
-            sub.subAcnoValue = "#CHGSUB1";
+            UI.SubAccount(screen, "AcListAcMastId", "#CHGAC2", "subAcno", "#CHGSUB1");
             UCComboBox chargeType = UI.Find<UCComboBox>(screen, "cmbChargeType");
             chargeType.Value = type;
             UI.Raise(chargeType, "OnValidated");

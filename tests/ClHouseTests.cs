@@ -46,17 +46,6 @@ namespace Tests
             for (int i = 0; i < pickers.Length; i++) { UI.Find<DateTimePicker>(screen, pickers[i]).Value = new DateTime(2026, 1, 1, 9 + i, 30, 0); }
         }
 
-        // The user picks an account with sub-accounts, then its sub-account "Clearing Adjustment Main".
-        private static void SubAccount(Form screen)
-        {
-            AcList acList = UI.Find<AcList>(screen, "acListAcmastId");
-            acList.aclistValue = "#AC1";
-            UI.Raise(acList, "OnValidated");
-            SubAcno sub = UI.Find<SubAcno>(screen, "subAcno2");
-            UI.Raise(sub, "OnEnter");
-            sub.subAcnoValue = "#SA1";
-        }
-
         private static DataRow House(string id)
         {
             return UI.Query("select * from CCClHouseMast where CCClHouseMastId = '" + id + "'").Rows.Cast<DataRow>().SingleOrDefault();
@@ -66,7 +55,7 @@ namespace Tests
         public void AddFindModifyGroup()
         {
             ClHouseGroupDetail screen = NewGroup("CLHG-T1", "T7 Group One");
-            SubAccount(screen);
+            UI.SubAccount(screen, "acListAcmastId", "#AC1", "subAcno2", "#SA1"); // sub-account "Clearing Adjustment Main"
             Assert.Empty(UI.Tool(screen, "Save"));
             DataRow saved = House("CLHG-T1");
             Assert.Equal("T7 Group One", saved["ClHouseNo"]);
@@ -109,7 +98,7 @@ namespace Tests
             Assert.Equal("CLHG-T2", UI.Find<UCComboBox>(screen, "CmbClHouseGroupId").Value);
 
             FillHouse(screen, "CLH-T1", "CLHG-T2", "T7-0101", "#SDAY", "#SDAY");
-            SubAccount(screen);
+            UI.SubAccount(screen, "acListAcmastId", "#AC1", "subAcno2", "#SA1"); // sub-account "Clearing Adjustment Main"
             CheckBox inVoucher = UI.Find<CheckBox>(screen, "chkIsCLINReturnVouhcer");
             CheckBox outVoucher = UI.Find<CheckBox>(screen, "chkIsCLOUTReturnVouhcer");
             Assert.True(inVoucher.Enabled && outVoucher.Enabled);

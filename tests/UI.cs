@@ -71,6 +71,17 @@ namespace Tests
             return Dialogs(() => raise.Invoke(control, new object[] { e ?? EventArgs.Empty }), answers);
         }
 
+        // The user picks an account, leaves it, enters the sub-account picker (its list loads) and picks a sub-account.
+        public static void SubAccount(Form screen, string acList, string account, string subAcno, string subAccount)
+        {
+            WinUI.Admin_Controls.AcList list = Find<WinUI.Admin_Controls.AcList>(screen, acList);
+            list.aclistValue = account;
+            Raise(list, "OnValidated");
+            WinUI.Admin_Controls.SubAcno sub = Find<WinUI.Admin_Controls.SubAcno>(screen, subAcno);
+            Raise(sub, "OnEnter");
+            sub.subAcnoValue = subAccount;
+        }
+
         // Double-clicks the row of a find list whose column holds that id.
         public static void OpenRow(Form list, string column, string id)
         {
