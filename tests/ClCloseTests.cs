@@ -73,6 +73,12 @@ namespace Tests
             return UI.Query("select CCMastId, BillMastId, ActionType, CcIn, ReturnReason, CcTrId from CCTrack where " + where + " order by CCMastId");
         }
 
+        // The track rows of those entries that a voucher holds.
+        private static DataTable Held(string[] ids)
+        {
+            return Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
+        }
+
         [Fact]
         public void IntimateFindModifyDeleteClearingOut()
         {
@@ -80,7 +86,7 @@ namespace Tests
             ClCloseDetail screen = Open("Clearing OUT Intimation", new DateTime(2031, 1, 14));
             Assert.Equal(ids, Pick(screen, ids[0], ids[2]));
             Assert.Empty(UI.Tool(screen, "Save"));
-            DataTable tracks = Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
+            DataTable tracks = Held(ids);
             Assert.Equal(new[] { ids[0], ids[2] }, tracks.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
             Assert.All(tracks.Rows.Cast<DataRow>(), r => { Assert.Equal(9, r["ActionType"]); Assert.Equal(1, r["CcIn"]); });
             Assert.Equal(UI.Query("select CcTrId from CCMast where CCMastId = '" + ids[0] + "'").Rows[0][0], tracks.Rows[0]["CcTrId"]);
@@ -105,7 +111,7 @@ namespace Tests
             Assert.Equal(new[] { ids[1] }, Tracks("BillMastId = '" + id + "'").Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
 
             UI.Tool(screen, "Delete", "Yes");
-            Assert.Equal(0, Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')").Rows.Count);
+            Assert.Equal(0, Held(ids).Rows.Count);
             Assert.Equal(0, UI.Query("select * from BillMast where BillMastId = '" + id + "'").Rows.Count);
         }
 
@@ -116,7 +122,7 @@ namespace Tests
             ClCloseDetail screen = Open("Clearing OUT Return", new DateTime(2031, 2, 10));
             Assert.Equal(ids, Pick(screen, ids[0] + "=Funds insufficient", ids[1] + "=Signature differs"));
             Assert.Empty(UI.Tool(screen, "Save"));
-            DataTable tracks = Tracks("BillMastId is not null and CCMastId in ('" + string.Join("', '", ids) + "')");
+            DataTable tracks = Held(ids);
             Assert.Equal(new[] { "Funds insufficient", "Signature differs" }, tracks.Rows.Cast<DataRow>().Select(r => r["ReturnReason"].ToString()));
             Assert.All(tracks.Rows.Cast<DataRow>(), r => Assert.Equal(11, r["ActionType"]));
             Assert.Equal(new[] { "CLR-B" }, ReportIds("#RETINST", new DateTime(2031, 2, 9)));
