@@ -14,6 +14,8 @@ create table UserRights (
     Rights int not null default 1,
     primary key (UserId, MenuItemId)
 );
+-- The numbers in the program's ids (Utility.GenerateId), shared by every workstation.
+create sequence IdSeq;
 create table ConfigMast (ConfigId varchar(40) primary key, N numeric not null default 0);
 create table Section (SecId varchar(40) primary key, Name varchar(100) not null, LocId varchar(40));
 

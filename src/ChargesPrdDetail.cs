@@ -23,6 +23,7 @@ namespace BillsCollectionUI
         public ChargesPrdDetail(string paramDisplayID)
             : base(paramDisplayID)
         {
+            InitializeComponent();
         }
 
 
@@ -444,8 +445,9 @@ namespace BillsCollectionUI
                         if (frmCnc.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(chargesPrdDS);
-                            chargesPrdDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
+                            chargesPrdDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
                             save();
+                            chargesPrdDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 
                             return;
                         }

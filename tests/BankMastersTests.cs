@@ -99,8 +99,14 @@ namespace Tests
             BankBranchMastList list = UI.Screen<BankBranchMastList>();
             UCUltraGrid grid = Get<UCUltraGrid>(list, "gridFindresult");
             Assert.Equal("T5 Kochi Branch", ((DataSet)grid.DataSource).Tables[0].Select("OrgBrMastId = '" + id + "'").Single()["BrName"]);
+            Assert.Equal(Infragistics.Win.UltraWinGrid.RowSelectorHeaderStyle.None, grid.DisplayLayout.Override.RowSelectorHeaderStyle);
+            UI.Raise(grid, "OnEnter");
+            Assert.Null(list.AcceptButton); // Enter on the grid opens the row instead of searching again
+            UI.OpenRow(list, "OrgBrMastId", "#BR1", true);
+            Assert.Equal("Kottayam Main", Get<UCTextEditor>(screen, "txtBranchName").Text);
             UI.OpenRow(list, "OrgBrMastId", id);
             Assert.Equal("T5 Kochi Branch", Get<UCTextEditor>(screen, "txtBranchName").Text);
+            Assert.Equal("T5 Kochi Branch", Get<UCTextEditor>(UI.OpenById<BankBranchMastDetail>(screen, id), "txtBranchName").Text);
 
             UI.Tool(screen, "Modify");
             Get<CheckBox>(screen, "chkIsSubMember").Checked = false;

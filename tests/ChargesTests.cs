@@ -80,6 +80,7 @@ namespace Tests
             Assert.Equal("#CHGHD2", UI.Find<UCComboBox>(opened, "cmbChargeHead").Value);
             Assert.Equal("Bill Collection", UI.Find<UCComboBox>(opened, "cmbChargeHead").Text);
             Assert.Equal(2, UI.Find<UCUltraGrid>(opened, "GridChargeSlab").Rows.FilteredInRowCount);
+            Assert.Equal("#CHGHD2", UI.Find<UCComboBox>(UI.OpenById<ChargesPrdDetail>(opened, id), "cmbChargeHead").Value);
 
             UI.Tool(opened, "Modify");
             Slabs(opened).Select("Name = 'Above 10000'").Single()["Amount"] = 150m;

@@ -104,6 +104,7 @@ namespace Tests
             Assert.DoesNotContain(rows, r => r["mid"].ToString() != "M12");
             UI.OpenRow(list, "BillMastId", id);
             Assert.Equal(new DateTime(2031, 1, 14), UI.Find<UCDateTimeEditor>(screen, "dtpDt").Value);
+            Assert.Equal(new DateTime(2031, 1, 14), UI.Find<UCDateTimeEditor>(UI.OpenById<ClCloseDetail>(screen, id), "dtpDt").Value);
 
             UI.Tool(screen, "Modify");
             Assert.Equal(new[] { ids[1] }, Pick(screen, ids[1]));

@@ -46,6 +46,16 @@ namespace Tests
             for (int i = 0; i < pickers.Length; i++) { UI.Find<DateTimePicker>(screen, pickers[i]).Value = new DateTime(2026, 1, 1, 9 + i, 30, 0); }
         }
 
+        // A group saved on its screen, then a clearing house of it saved on the Clearing House Master, which stays open.
+        private static CCClHouseMastDetail SavedHouse(string group, string groupName, string id, string no)
+        {
+            Assert.Empty(UI.Tool(NewGroup(group, groupName), "Save"));
+            CCClHouseMastDetail screen = UI.Open<CCClHouseMastDetail>("Clearing House Master");
+            FillHouse(screen, id, group, no, "#NDAY", "#NDAY");
+            Assert.Empty(UI.Tool(screen, "Save"));
+            return screen;
+        }
+
         private static DataRow House(string id)
         {
             return UI.Query("select * from CCClHouseMast where CCClHouseMastId = '" + id + "'").Rows.Cast<DataRow>().SingleOrDefault();
@@ -61,6 +71,7 @@ namespace Tests
             Assert.Equal("T7 Group One", saved["ClHouseNo"]);
             Assert.Equal(1, saved["Type"]);
             Assert.Equal(new object[] { "#AC1", "#SA1" }, new object[] { saved["AcMastId"], saved["AcSubId"] });
+            Assert.Equal("T7 Group One", UI.Find<UCTextEditor>(UI.OpenById<ClHouseGroupDetail>(screen, "CLHG-T1"), "txtClHouseGroupName").Text);
 
             screen = UI.Open<ClHouseGroupDetail>("Clearing House Group");
             UI.Tool(screen, "Find");
@@ -110,6 +121,7 @@ namespace Tests
                     saved["Type"], saved["IsINRetVo"], saved["IsOUTRetVo"], saved["AcSubId"] });
             Assert.Equal(new DateTime(2026, 1, 1, 9, 30, 0).TimeOfDay, DateTime.Parse(saved["ClINTM"].ToString()).TimeOfDay);
             Assert.Equal(new DateTime(2026, 1, 1, 14, 30, 0).TimeOfDay, DateTime.Parse(saved["ClOUTEntryTTM"].ToString()).TimeOfDay);
+            Assert.Equal("T7-0101", UI.Find<UCTextEditor>(UI.OpenById<CCClHouseMastDetail>(screen, "CLH-T1"), "txtClHouseNo").Text);
 
             screen = UI.Open<CCClHouseMastDetail>("Clearing House Master");
             UI.Tool(screen, "Find");
@@ -131,6 +143,33 @@ namespace Tests
             UI.Tool(screen, "Delete", "Yes");
             Assert.Null(House("CLH-T1"));
             Assert.True(screen.IsDisposed);
+        }
+
+        // #CM336 opens the screen on the latest clearing house; Reset starts the new entry again; #CMADDAFTERSAVE starts one after a save.
+        [Fact]
+        public void LatestHouseResetAndAddAfterSave()
+        {
+            CCClHouseMastDetail screen = SavedHouse("CLHG-T8", "T7 Group Eight", "CLH-T8", "T7-0801");
+            UI.Query("insert into CCClHouseMast (CCClHouseMastId, ClHouseNo, Type) values ('CLH-T8N', 'T7 Unstamped', 2);"
+                + " update ConfigMast set N = 1 where ConfigId in ('#CM336', '#CMADDAFTERSAVE'); select 1");
+            try
+            {
+                screen = UI.Open<CCClHouseMastDetail>("Clearing House Master");
+                Assert.Equal("CLH-T8", screen.displayID);
+                UI.Tool(screen, "Add");
+                UI.Find<UCTextEditor>(screen, "txtClHouseNo").Text = "T7-0900";
+                UI.Tool(screen, "Reset");
+                Assert.Equal("", UI.Find<UCTextEditor>(screen, "txtClHouseNo").Text);
+                FillHouse(screen, "CLH-T9", "CLHG-T8", "T7-0901", "#NDAY", "#NDAY");
+                Assert.Empty(UI.Tool(screen, "Save"));
+                Assert.Equal("T7-0901", House("CLH-T9")["ClHouseNo"]);
+                Assert.Null(screen.displayID);
+                Assert.Equal("", UI.Find<UCTextEditor>(screen, "txtClHouseNo").Text);
+            }
+            finally
+            {
+                UI.Query("update ConfigMast set N = 0 where ConfigId in ('#CM336', '#CMADDAFTERSAVE'); delete from CCClHouseMast where CCClHouseMastId = 'CLH-T8N'; select 1");
+            }
         }
 
         [Fact]
@@ -194,10 +233,7 @@ namespace Tests
         [Fact]
         public void ChangeBySomeoneElseAsksBeforeOverwriting()
         {
-            Assert.Empty(UI.Tool(NewGroup("CLHG-T6", "T7 Group Six"), "Save"));
-            CCClHouseMastDetail screen = UI.Open<CCClHouseMastDetail>("Clearing House Master");
-            FillHouse(screen, "CLH-T6", "CLHG-T6", "T7-0601", "#NDAY", "#NDAY");
-            Assert.Empty(UI.Tool(screen, "Save"));
+            CCClHouseMastDetail screen = SavedHouse("CLHG-T6", "T7 Group Six", "CLH-T6", "T7-0601");
             UI.Tool(screen, "Modify");
             UI.Find<UCTextEditor>(screen, "txtClHouseNo").Text = "T7-0602";
             Common.DBHelper.execute("update CCClHouseMast set ClHouseNo = 'T7-OTHER', edt = now() where CCClHouseMastId = 'CLH-T6'");

@@ -43,16 +43,21 @@ namespace Tests
         [Fact]
         public void ChangeClearingDateMovesTheEntriesOfTheType()
         {
-            UI.Query("insert into CCTr (CcTrId, CcTrTypeId, Dt, SecId) values ('T9TR1', '#CLOUT', '2031-01-13', '#SEC1'), ('T9TR2', '#CLIN', '2031-01-13', '#SEC1');"
-                + " insert into CCMast (CCMastId, CcTrId, Dt, Amount) values ('T9CM1', 'T9TR1', '2031-01-13', 500);"
+            AddHouses();
+            UI.Query("insert into CCTr (CcTrId, CcTrTypeId, Dt, SecId) values ('T9TR1', '#CLOUT', '2031-01-13', '#SEC1'), ('T9TR2', '#CLIN', '2031-01-13', '#SEC1'),"
+                + " ('T9TR4', '#CLOUT', '2031-01-13', '#SEC2'), ('T9TR5', '#CLOUT', '2031-01-13', '#SEC1');"
+                + " insert into CCMast (CCMastId, CcTrId, Dt, Amount, ClHouseNo) values ('T9CM1', 'T9TR1', '2031-01-13', 500, 'T9H1'), ('T9CM5', 'T9TR5', '2031-01-13', 600, 'T9H2');"
                 + " insert into CCTrack (CCTrackId, CcTrId, CCMastId, Dt, CcOut) values ('T9TK1', 'T9TR1', 'T9CM1', '2031-01-13', 1); select 1");
             CCChangeDtDetail screen = ChangeDate(new DateTime(2031, 1, 13), new DateTime(2031, 1, 14));
             Assert.Equal("#CLOUT", UI.Find<UCComboBox>(screen, "CmbTransactionType").Value);
+            Assert.Equal("#SEC1", UI.Find<UCComboBox>(screen, "cmbSection").Value);
+            UI.Find<UCComboBox>(screen, "cmbClHouseNo").Value = "T9H1";
             Assert.Equal(new[] { "Update Sucessfully" }, CtrlS(screen));
             Assert.Equal("2031-01-14", Dt("select Dt from CCTr where CcTrId = 'T9TR1'"));
             Assert.Equal("2031-01-14", Dt("select Dt from CCMast where CCMastId = 'T9CM1'"));
             Assert.Equal("2031-01-14", Dt("select Dt from CCTrack where CCTrackId = 'T9TK1'"));
-            Assert.Equal("2031-01-13", Dt("select Dt from CCTr where CcTrId = 'T9TR2'"));
+            Assert.Equal(new[] { "2031-01-13", "2031-01-13", "2031-01-13" },
+                new[] { "T9TR2", "T9TR4", "T9TR5" }.Select(id => Dt("select Dt from CCTr where CcTrId = '" + id + "'")));
         }
 
         [Fact]
@@ -115,6 +120,7 @@ namespace Tests
             UI.OpenRow(list, "CCClINAmtId", id);
             Assert.Equal(id, screen.displayID);
             Assert.Equal(125000.50m, UI.Find<UCCurrencyEditor>(screen, "CurrancyAmount").Value);
+            Assert.Equal(125000.50m, UI.Find<UCCurrencyEditor>(UI.OpenById<TotClINAmtDetail>(screen, id), "CurrancyAmount").Value);
 
             UI.Tool(screen, "Modify");
             UI.Find<UCCurrencyEditor>(screen, "CurrancyAmount").Value = 99000m;
@@ -149,6 +155,7 @@ namespace Tests
             Assert.Equal(new DateTime(2031, 3, 5), saved["Dt"]);
             Assert.Equal(saved["CCReturnId"].ToString(), screen.displayID);
             Assert.False(screen.IsDisposed);
+            Assert.Equal("T9 Funds insufficient", UI.Find<UCTextEditor>(UI.OpenById<CcReturnDetail>(screen, screen.displayID), "txtReason").Text);
 
             UI.Tool(screen, "Modify");
             UI.Find<UCTextEditor>(screen, "txtReason").Text = "T9 Signature differs";

@@ -30,7 +30,8 @@ insert into CCMast (CCMastId, Dt, SecId, LocId, DocTrTypeId, DocTrTypeSubId, Org
  ('R11M2', '2031-03-03', '#SEC1', '#LOC11', '#CCCLO', '#CCCLO', null, 'R11BR2', '110002', 2000, 1, null, null),
  ('R11M3', '2031-03-04', '#SEC1', '#LOC11', '#CCCLO', '#CCCLO', null, 'R11BR3', '110003', 3000, 0, null, null),
  ('R11M4', '2031-03-02', '#SEC1', '#LOC11', '#CCCLI', '#CCCLI', 'R11BR1', null, '110004', 500, 0, null, null),
- ('R11M5', '2031-04-10', '#SEC1', '#LOC11', '#CCCLO', '#CCCLO', null, 'R11BR1', '110005', 9000, 0, null, null) on conflict do nothing;
+ ('R11M5', '2031-04-10', '#SEC1', '#LOC11', '#CCCLO', '#CCCLO', null, 'R11BR1', '110005', 9000, 0, null, null),
+ ('R11M6', '2031-03-06', '#SEC2', '#LOC11', '#CCCLO', '#CCCLO', null, 'R11BR1', '110006', 6000, 0, null, null) on conflict do nothing;
 insert into CCTrack (CCTrackId, CCMastId, Dt, ActionType, Amount, Commission, NetAmount) values
  ('R11T1', 'R11M1', '2031-03-05', 9, 1000, 10, 990), ('R11T2', 'R11M4', '2031-03-05', 13, 500, 0, 500), ('R11T3', 'R11M2', '2031-03-05', 5, 2000, 0, 2000) on conflict do nothing;");
         }
@@ -123,6 +124,16 @@ insert into CCTrack (CCTrackId, CCMastId, Dt, ActionType, Amount, Commission, Ne
             Assert.Equal(new[] { "R11M2=2000" }, rows);
             Assert.Contains("CLEARING BOOK STATEMENT", Run("#CLB", null, out rows));
             Assert.Equal(new[] { "R11 House=1000", "=500", "=2000", "=3000" }, rows);
+        }
+
+        [Fact]
+        public void SectionAndLocationBothFilter()
+        {
+            CCReportForm screen = Report("#CCCIO", "#CCCLO", new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
+            UI.Find<UCComboBox>(screen, "cmbSection").Value = "#SEC2";
+            Assert.Empty(Go(screen));
+            DataTable data = (DataTable)UI.Find<DataGridView>(Viewer.reportViewer.window, "gridReport").DataSource;
+            Assert.Equal(new[] { "R11M6" }, data.Rows.Cast<DataRow>().Select(r => r["CCMastId"].ToString()));
         }
 
         [Fact]

@@ -40,6 +40,7 @@ namespace Tests
             Assert.Empty(UI.Tool(screen, "Save"));
             string id = UI.Query("select HolidayMastId from HolidayMast where RefNo = 'HOL-JOB'").Rows[0][0].ToString();
             Assert.Equal(2, UI.Query("select * from HoliDayDet where HolidayMastId = '" + id + "'").Rows.Count);
+            Assert.Equal("HOL-JOB", UI.Find<UCTextEditor>(UI.OpenById<HoliDayDetail>(screen, id), "txtRefNo").Text);
 
             UI.Tool(screen, "Print");
             System.Windows.Forms.Form viewer = WinUI.CrystalWin.Viewer.reportViewer.window;
@@ -91,6 +92,11 @@ namespace Tests
             Assert.Contains("changed by another user", UI.Tool(screen, "Save", "Yes").First());
             Assert.Equal(0, UI.Query("select * from HolidayMast where RefNo = 'HOL-THEIRS'").Rows.Count);
             Assert.Equal(1, UI.Query("select * from HolidayMast where RefNo = 'HOL-MINE'").Rows.Count);
+
+            // Deleted by another user meanwhile: each overwrite asks again, until the user gives up.
+            UI.Tool(screen, "Modify");
+            UI.Query("delete from HoliDayDet where HolidayMastId = '" + screen.displayID + "'; delete from HolidayMast where RefNo = 'HOL-MINE'; select 1");
+            Assert.Equal(3, UI.Tool(screen, "Save", "Yes", "Yes", "No").Count);
         }
     }
 }

@@ -83,6 +83,7 @@ namespace Tests
         public void EnterFindModifyDeleteClearingIn()
         {
             CCSubMemberClINDetail screen = UI.Open<CCSubMemberClINDetail>("Sub Member Clearing IN");
+            UI.Tool(screen, "Reset");
             FillIn(screen, "SMTIN-JOB");
             Assert.Equal("Main Road", UI.Find<UCTextEditor>(screen, "txtAdd1").Text);
             Assert.Equal("Sub Test Member Branch", UI.Find<UCComboBox>(screen, "cmbSubBrOrgBrMastName").Text);
@@ -94,6 +95,7 @@ namespace Tests
                     mast["InstrumentType"], mast["NoOfInstruments"], mast["Amount"], mast["DocTrTypeId"], mast["DocTrTypeSubId"] });
             Assert.Equal("#SMCLI", UI.Query("select CcTrTypeId from CCTr where CcTrId = '" + id + "'").Rows[0][0]);
             Assert.Equal(1, UI.Query("select CcIn from CCTrack where CcTrId = '" + id + "' and CcOut = 0").Rows[0][0]);
+            Assert.Equal("SMTIN-JOB", UI.Find<UCTextEditor>(UI.OpenById<CCSubMemberClINDetail>(screen, id), "txtInstrumentNo").Text);
 
             UI.Tool(screen, "Find");
             Assert.Equal("SMTIN-JOB", Listed().Select("CCTRID = '" + id + "'").Single()["InstrumentNo"]);
@@ -117,6 +119,7 @@ namespace Tests
         public void EnterFindModifyDeleteClearingOut()
         {
             CCSubMemberClOutDetail screen = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
+            UI.Tool(screen, "Reset");
             FillOut(screen, "9101");
             Assert.Equal("Market", UI.Find<UCTextEditor>(screen, "txtAdd2").Text);
             Assert.Empty(UI.Tool(screen, "Save"));
@@ -127,6 +130,7 @@ namespace Tests
                     mast["NoOfInstruments"], mast["Amount"], mast["DocTrTypeId"] });
             Assert.Equal("#SMCLO", UI.Query("select CcTrTypeId from CCTr where CcTrId = '" + id + "'").Rows[0][0]);
             Assert.Equal(1, UI.Query("select CcOut from CCTrack where CcTrId = '" + id + "' and CcIn = 0").Rows[0][0]);
+            Assert.EndsWith("No: 9101", UI.OpenById<CCSubMemberClOutDetail>(screen, id).Text);
 
             UI.Tool(screen, "Find");
             Assert.Equal(3, Listed().Select("CCTRID = '" + id + "'").Single()["NoOfInstruments"]);
@@ -168,6 +172,11 @@ namespace Tests
                 () => Set(screenIn, "cmbSection", "#SEC1"), () => Set(screenIn, "cmbOrgMastId", "SMT1"), () => Set(screenIn, "cmbOrgBrMastId", "SMT1B"),
                 () => Set(screenIn, "cmbSubBrOrgMastId", "SMT2"), () => Set(screenIn, "cmbSubBrOrgBrMastId", "SMT2S"), () => Set(screenIn, "cmbInstrumentType", "#56DD"),
                 () => Text(screenIn, "txtInstrumentNo", "SMTIN-MSG"), () => { });
+            UI.Find<UCCurrencyEditor>(screenIn, "currancyAmount").Value = 0m;
+            Assert.Equal(new[] { "Amount Should Not be Blank" }, UI.Tool(screenIn, "Save"));
+            UI.Find<UCCurrencyEditor>(screenIn, "currancyAmount").Value = 10m;
+            Text(screenIn, "txtVcNo", "9X");
+            Assert.Equal(new[] { "Voucher No Should be a Number" }, UI.Tool(screenIn, "Save"));
 
             CCSubMemberClOutDetail screenOut = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
             Text(screenOut, "txtNoOfInstruments", "");
@@ -178,6 +187,14 @@ namespace Tests
                 () => Set(screenOut, "cmbSection", "#SEC1"), () => Set(screenOut, "cmbOrgMastId", "SMT1"), () => Set(screenOut, "cmbOrgbrMastId", "SMT1B"),
                 () => Set(screenOut, "cmbSubBrOrgMastId", "SMT2"), () => Set(screenOut, "cmbSubBranchOrgBrMastId", "SMT2S"),
                 () => Text(screenOut, "txtNoOfInstruments", "1"), () => { });
+            UI.Find<UCCurrencyEditor>(screenOut, "currancyAmount").Value = 0m;
+            Assert.Equal(new[] { "Amount Should Not be Blank" }, UI.Tool(screenOut, "Save"));
+            UI.Find<UCCurrencyEditor>(screenOut, "currancyAmount").Value = 10m;
+            Text(screenOut, "txtNoOfInstruments", "two");
+            Assert.Equal(new[] { "No of Instrument Should be a Number" }, UI.Tool(screenOut, "Save"));
+            Text(screenOut, "txtNoOfInstruments", "2");
+            Text(screenOut, "txtVcNo", "9X");
+            Assert.Equal(new[] { "Voucher No Should be a Number" }, UI.Tool(screenOut, "Save"));
         }
 
         [Fact]
@@ -195,8 +212,9 @@ namespace Tests
             Assert.StartsWith("Concurrency", UI.Tool(screen, "Save", "Yes").Single());
             Assert.Equal(7, UI.Query("select NoOfInstruments from CCMast where CcTrId = '" + id + "'").Rows[0][0]);
         }
-        // Presses the combo's "New" button; in the Bank Branch Master dialog it opens, the user enters a branch, saves and closes it.
-        private static List<string> NewBranch(UCComboBox combo, string code, string name)
+        // Presses the combo's "New" button; in the Bank Branch Master dialog it opens, the user enters a branch (a sub member of
+        // State Bank's clearing when subMember), saves and closes it.
+        private static List<string> NewBranch(UCComboBox combo, string code, string name, bool subMember = false)
         {
             List<string> seen = null;
             Timer timer = new Timer { Interval = 50 };
@@ -210,6 +228,8 @@ namespace Tests
                 UI.Find<UCTextEditor>(dialog, "txtBranchCode").Text = code;
                 UI.Find<UCTextEditor>(dialog, "txtBranchName").Text = name;
                 UI.Find<UCComboBox>(dialog, "cmbWeeklyHoliday").Value = "1";
+                UI.Find<CheckBox>(dialog, "chkIsSubMember").Checked = subMember;
+                if (subMember) { UI.Find<UCComboBox>(dialog, "cmbClearingMainBKId").Value = "#BK1"; }
                 seen = UI.Tool(dialog, "Save");
                 seen.Add(UI.Find<UCComboBox>(dialog, "cmbBankCode").Value.ToString());
                 dialog.Close();
@@ -230,8 +250,18 @@ namespace Tests
 
             CCSubMemberClOutDetail screenOut = UI.Open<CCSubMemberClOutDetail>("Sub Member Clearing OUT");
             Set(screenOut, "cmbSubBrOrgMastId", "SMT2");
-            Assert.Equal(new[] { "SMT2" }, NewBranch(UI.Find<UCComboBox>(screenOut, "cmbSubBranchOrgBrMastId"), "0082", "Sub Test New Branch Out"));
+            Assert.Equal(new[] { "SMT2" }, NewBranch(UI.Find<UCComboBox>(screenOut, "cmbSubBranchOrgBrMastId"), "0082", "Sub Test New Branch Out", true));
             Assert.Equal(UI.Query("select OrgBrMastId from OrgBrMast where BrName = 'Sub Test New Branch Out' order by OrgBrMastId desc").Rows[0][0], UI.Find<UCComboBox>(screenOut, "cmbSubBranchOrgBrMastId").Value);
+
+            // A branch that is no sub member is not offered as a sub-member branch.
+            foreach (UCComboBox subBranch in new[] { UI.Find<UCComboBox>(screenOut, "cmbSubBranchOrgBrMastId"), UI.Find<UCComboBox>(screenIn, "cmbSubBrOrgBrMastId") })
+            {
+                Set(subBranch.FindForm(), "cmbSubBrOrgMastId", "SMT2");
+                NewBranch(subBranch, subBranch.FindForm() == screenIn ? "0083" : "0084", "Sub Test Plain Branch");
+                DataTable listed = ((DataSet)subBranch.DataSource).Tables[0];
+                Assert.Empty(listed.Select("BrName = 'Sub Test Plain Branch'"));
+                Assert.NotEmpty(listed.Select("BrName = 'Sub Test Member Branch'"));
+            }
         }
     }
 }

@@ -82,13 +82,26 @@ namespace Tests
             sub.subAcnoValue = subAccount;
         }
 
-        // Double-clicks the row of a find list whose column holds that id.
-        public static void OpenRow(Form list, string column, string id)
+        // Double-clicks the row of a find list whose column holds that id (or presses Enter on it).
+        public static void OpenRow(Form list, string column, string id, bool enter = false)
         {
-            DataGridView view = Find<Control>(list, "gridFindresult").Controls.OfType<DataGridView>().Single();
+            Control grid = Find<Control>(list, "gridFindresult");
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
             DataGridViewRow row = view.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)[column].ToString() == id);
             view.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            Raise(view, "OnDoubleClick");
+            if (enter) { Raise(grid, "OnKeyPress", new KeyPressEventArgs('\r')); } else { Raise(view, "OnDoubleClick"); }
+        }
+
+        // The screen made with its constructor that takes a record's id, shown as the menu shows that screen.
+        public static T OpenById<T>(Form screen, string id) where T : WinUI.Base_Forms.BaseForm
+        {
+            T form = (T)Activator.CreateInstance(typeof(T), id);
+            form.MdiParent = Main;
+            form.mid = ((WinUI.Base_Forms.BaseForm)screen).mid;
+            form.entityID = ((WinUI.Base_Forms.BaseForm)screen).entityID;
+            form.showPermitted();
+            Application.DoEvents();
+            return form;
         }
 
         public static List<string> Click(Control control, params string[] answers)

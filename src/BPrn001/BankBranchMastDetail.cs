@@ -82,8 +82,9 @@ namespace BillsCollectionUI
             OrgMastId = string.Empty;
             InitializeComponent();
         }
-        public BankBranchMastDetail(string paramDisplayID): base(paramDisplayID)
+        public BankBranchMastDetail(string paramDisplayID): this()
         {
+            displayID = paramDisplayID;
         }
 
 
@@ -324,7 +325,7 @@ namespace BillsCollectionUI
                 return true;
             }
             else
-                return true;
+                return false;
         }
         protected override bool delete()
         {
@@ -488,8 +489,9 @@ namespace BillsCollectionUI
                         if (cl.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(bankBranchMastDS);
-                            bankBranchMastDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
+                            bankBranchMastDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
                             save();
+                            bankBranchMastDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else

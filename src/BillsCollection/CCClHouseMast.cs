@@ -44,7 +44,7 @@ namespace BIllsCollection
 
         public string getLastClHouseMastID(int type)
         {
-            object value = DBHelper.getScalar("select CCClHouseMastId from CCClHouseMast where Type = " + type + " order by edt desc limit 1");
+            object value = DBHelper.getScalar("select CCClHouseMastId from CCClHouseMast where Type = " + type + " order by edt desc nulls last limit 1");
             return value == System.DBNull.Value ? null : value.ToString();
         }
     }

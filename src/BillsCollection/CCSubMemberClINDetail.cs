@@ -66,10 +66,17 @@ namespace BillsCollectionUI
                 txtInstrumentNo.Focus();
                 return false;
             }
-            if (currancyAmount.Value < 0)
+            if (currancyAmount.Value <= 0)
             {
                 MessageBox.Show("Amount Should Not be Blank");
                 currancyAmount.Focus();
+                return false;
+            }
+            int number;
+            if (txtVcNo.Text != String.Empty && !int.TryParse(txtVcNo.Text, out number))
+            {
+                MessageBox.Show("Voucher No Should be a Number");
+                txtVcNo.Focus();
                 return false;
             }
             return true;
@@ -200,8 +207,9 @@ namespace BillsCollectionUI
                             txtSfix.Enabled = false;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        WinUI.WinUIHelper.showException(ex);
                     }
                 }
             }
@@ -321,10 +329,10 @@ namespace BillsCollectionUI
 
                 if (cmbSubBrOrgMastId.Value != null && cmbSubBrOrgMastId.Value != System.DBNull.Value && cmbSubBrOrgMastId.Value.ToString() != String.Empty)
                 {
-                    cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "'");
+                    cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "' and isSubMemNo = 1");
                 }
                 else {
-                    cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrList();
+                    cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("isSubMemNo = 1");
                 }
                 cmbSubBrOrgBrMastId.Value = childForm.displayID;
             }

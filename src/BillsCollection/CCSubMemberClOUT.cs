@@ -19,7 +19,8 @@ namespace BIllsCollection
             return this.update(ds, errorData);
         }
 
-        // Each CCMast row and its track row take the entry's section and the user's location; BillNo is the voucher number as shown.
+        // Each CCMast row takes the entry's section and the user's location, its track row the section (a track keeps no location);
+        // BillNo is the voucher number as shown.
         public bool update(CCSubMemberClOUTDS ds, ErrorData errorData)
         {
             object secId = ds.Tables["CCTr"].Rows[0]["SecId"];

@@ -60,6 +60,7 @@ namespace BillsCollectionUI
 
 		public CCClHouseMastDetail(string paramDisplayID):base(paramDisplayID)
 		{
+			InitializeComponent();
 		}
 
 		private void CCClHouseMastDetailForm_Load(object sender, System.EventArgs e)
@@ -412,7 +413,8 @@ namespace BillsCollectionUI
 							if(autoPRINT ==1)
 								this.print();
 						}
-						view();
+						if(autoADD==1)
+							this.add();
 					}
 				}
 				catch(Common.DALException dalException)
@@ -423,8 +425,9 @@ namespace BillsCollectionUI
 						if(concurrencyLog.ShowDialog()==DialogResult.Yes)
 						{
 							BusinessRules.BusinessHelper.createBlankForEmptyTables(this.ccClHouseMastDS);
-							this.ccClHouseMastDS.ExtendedProperties.Add("UpdateDatasetOverwrite",true);
+							this.ccClHouseMastDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
 							this.save();
+							this.ccClHouseMastDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 						}
 					}
 					else
@@ -479,10 +482,10 @@ namespace BillsCollectionUI
 		protected override void reset()
 		{
 			//ok this method refresh all the controls.
-			base.reset ();
-			this.setControls ();
 			BindingContext[ccClHouseMastDS,"ccClHouseMast"].CancelCurrentEdit();
 			ccClHouseMastDS.RejectChanges();
+			base.reset ();
+			this.setControls ();
 		}
 		protected override void back()
 		{

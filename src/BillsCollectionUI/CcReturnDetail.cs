@@ -37,6 +37,7 @@ namespace BillsCollectionUI
 
 		public CcReturnDetail(string paramDisplayID) : base(paramDisplayID)
 		{
+			InitializeComponent();
 		}
 
 		public static void loadlist(System.Windows.Forms.Form mainForm, string menuID)
@@ -208,6 +209,7 @@ namespace BillsCollectionUI
                                     {
                                         ErrorList errorList = new ErrorList(_errorData, ccReturnDS);
                                         DialogResult dlgresult = errorList.ShowDialog();
+                                        errorList.Dispose();
                                         if (dlgresult == DialogResult.OK)
                                         {
                                             isSaved = saveToBusiness(_errorData);
@@ -251,8 +253,9 @@ namespace BillsCollectionUI
                             if (concurrencyLog.ShowDialog() == DialogResult.Yes)
                             {
                                 BusinessHelper.createBlankForEmptyTables(ccReturnDS);
-                                ccReturnDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
+                                ccReturnDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
                                 save();
+                                ccReturnDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                             }
                         }
                         else

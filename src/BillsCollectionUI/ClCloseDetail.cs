@@ -35,7 +35,7 @@ namespace BillsCollectionUI
         public ClCloseDetail(string paramDisplayID)
             : base(paramDisplayID)
         {
-
+            InitializeComponent();
         }
 
         public static void loadlist(Form mainForm, string menuID, string strEntiryID)

@@ -182,51 +182,53 @@ namespace Common
             List<string> columns = dbColumns(connection, tableName);
             string key = table.Columns[0].ColumnName;
             bool versioned = columns.Contains("edt");
-            NpgsqlCommand command = new NpgsqlCommand();
-            command.Connection = connection;
-            if (row.RowState == DataRowState.Deleted)
+            using (NpgsqlCommand command = new NpgsqlCommand())
             {
-                command.CommandText = "delete from " + tableName + " where " + key + " = @key";
-                command.Parameters.AddWithValue("key", row[key, DataRowVersion.Original]);
-                command.ExecuteNonQuery();
-                return;
-            }
-            List<string> names = new List<string>();
-            foreach (string column in columns)
-            {
-                if (table.Columns.Contains(column) && column != "edt")
+                command.Connection = connection;
+                if (row.RowState == DataRowState.Deleted)
                 {
-                    names.Add(column);
-                    object value = row[column];
-                    command.Parameters.AddWithValue("p" + names.Count, value == null ? DBNull.Value : value);
+                    command.CommandText = "delete from " + tableName + " where " + key + " = @key";
+                    command.Parameters.AddWithValue("key", row[key, DataRowVersion.Original]);
+                    command.ExecuteNonQuery();
+                    return;
                 }
-            }
-            if (versioned)
-            {
-                names.Add("edt");
-                command.Parameters.AddWithValue("p" + names.Count, now);
-            }
-            if (row.RowState == DataRowState.Added)
-            {
-                List<string> values = new List<string>();
-                for (int i = 1; i <= names.Count; i++) { values.Add("@p" + i); }
-                command.CommandText = "insert into " + tableName + " (" + string.Join(", ", names) + ") values (" + string.Join(", ", values) + ")";
-                command.ExecuteNonQuery();
-                return;
-            }
-            List<string> sets = new List<string>();
-            for (int i = 0; i < names.Count; i++) { sets.Add(names[i] + " = @p" + (i + 1)); }
-            command.CommandText = "update " + tableName + " set " + string.Join(", ", sets) + " where " + key + " = @key";
-            command.Parameters.AddWithValue("key", row[key, DataRowVersion.Original]);
-            if (versioned && !overwrite && table.Columns.Contains("edt"))
-            {
-                command.CommandText += " and edt is not distinct from @edt";
-                object original = row["edt", DataRowVersion.Original];
-                command.Parameters.Add(new NpgsqlParameter("edt", NpgsqlTypes.NpgsqlDbType.Timestamp) { Value = original });
-            }
-            if (command.ExecuteNonQuery() == 0)
-            {
-                throw new DALException("The record was changed by another user after you read it.", DALException.DALExceptionCode.Concurrency);
+                List<string> names = new List<string>();
+                foreach (string column in columns)
+                {
+                    if (table.Columns.Contains(column) && column != "edt")
+                    {
+                        names.Add(column);
+                        object value = row[column];
+                        command.Parameters.AddWithValue("p" + names.Count, value == null ? DBNull.Value : value);
+                    }
+                }
+                if (versioned)
+                {
+                    names.Add("edt");
+                    command.Parameters.AddWithValue("p" + names.Count, now);
+                }
+                if (row.RowState == DataRowState.Added)
+                {
+                    List<string> values = new List<string>();
+                    for (int i = 1; i <= names.Count; i++) { values.Add("@p" + i); }
+                    command.CommandText = "insert into " + tableName + " (" + string.Join(", ", names) + ") values (" + string.Join(", ", values) + ")";
+                    command.ExecuteNonQuery();
+                    return;
+                }
+                List<string> sets = new List<string>();
+                for (int i = 0; i < names.Count; i++) { sets.Add(names[i] + " = @p" + (i + 1)); }
+                command.CommandText = "update " + tableName + " set " + string.Join(", ", sets) + " where " + key + " = @key";
+                command.Parameters.AddWithValue("key", row[key, DataRowVersion.Original]);
+                if (versioned && !overwrite && table.Columns.Contains("edt"))
+                {
+                    command.CommandText += " and edt is not distinct from @edt";
+                    object original = row["edt", DataRowVersion.Original];
+                    command.Parameters.Add(new NpgsqlParameter("edt", NpgsqlTypes.NpgsqlDbType.Timestamp) { Value = original });
+                }
+                if (command.ExecuteNonQuery() == 0)
+                {
+                    throw new DALException("The record was changed by another user after you read it.", DALException.DALExceptionCode.Concurrency);
+                }
             }
         }
     }

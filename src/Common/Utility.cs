@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.Globalization;
-using System.Threading;
 
 namespace Common
 {
     public static class Utility
     {
-        private static int sequence;
-
         // Copies every row of source into the table of the same name in target.
         public static void dumpDSToDS(DataSet source, DataSet target)
         {
@@ -36,11 +33,12 @@ namespace Common
             return dt.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
         }
 
-        // A new id, unique and growing with time, for a row of the named table.
+        // A new id, unique and growing with time, for a row of the named table: the UTC time, then the next number of the
+        // database's id sequence, which every workstation shares.
         public static string GenerateId(string tableName)
         {
-            int next = Interlocked.Increment(ref sequence) % 10000;
-            return DateTime.Now.ToString("yyMMddHHmmssfff", CultureInfo.InvariantCulture) + next.ToString("D4");
+            long next = Convert.ToInt64(DBHelper.getScalar("select nextval('IdSeq')"));
+            return DateTime.UtcNow.ToString("yyMMddHHmmssfff", CultureInfo.InvariantCulture) + next.ToString("D10");
         }
     }
 }

@@ -33,7 +33,8 @@ namespace BillsCollectionUI
 		}
 
 		public TotClINAmtDetail(string paramDisplayID) : base(paramDisplayID)
-		{			
+		{
+			InitializeComponent();
 		}
 
 		public static void loadlist(Form mainForm, string menuID)
@@ -275,6 +276,7 @@ namespace BillsCollectionUI
 								ErrorList errList = new ErrorList(errorData,totClINDS);
 								
 								DialogResult errorResult = errList.ShowDialog();
+								errList.Dispose();
 								if(errorResult == DialogResult.OK)
 								{
 									isSaved = saveToBusiness(errorData);
@@ -319,11 +321,14 @@ namespace BillsCollectionUI
 					{
 						ConcurrencyLog currConcurrencyLog = new ConcurrencyLog();
 						
-						if(currConcurrencyLog.ShowDialog() == DialogResult.Yes)
+						DialogResult overwrite = currConcurrencyLog.ShowDialog();
+						currConcurrencyLog.Dispose();
+						if(overwrite == DialogResult.Yes)
 						{
 							BusinessRules.BusinessHelper.createBlankForEmptyTables(totClINDS);
-							totClINDS.ExtendedProperties.Add("UpdateDatasetOverwrite",true);    
+							totClINDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
 							save();
+							totClINDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 							return;
 						}
 					}
@@ -463,6 +468,7 @@ namespace BillsCollectionUI
 		{
 			ChequeStatus checkStatus = new ChequeStatus();
 			checkStatus.ShowDialog();
+			checkStatus.Dispose();
 
 		}
 

@@ -60,6 +60,7 @@ namespace WinUI
             grid.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.False;
             grid.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             grid.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.No;
+            grid.DisplayLayout.Override.SelectTypeRow = Infragistics.Win.UltraWinGrid.SelectType.Single;
         }
 
         // Numbers to the right.

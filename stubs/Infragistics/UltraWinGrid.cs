@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
     public enum ViewStyleBand { Default, OutlookGroupBy }
     public enum CellClickAction { Default, EditAndSelectText, RowSelect }
     public enum ScrollBounds { Default, ScrollToFill, ScrollToLastItem }
-    public enum SelectType { Default, None, Extended }
+    public enum SelectType { Default, None, Single, Extended }
     public enum AllowAddNew { Default, No, Yes, TemplateOnBottom, FixedAddRowOnTop }
     public enum TabNavigation { NextCell, NextControlOnLastCell }
     public enum SortIndicator { Default, Ascending, Disabled }
@@ -111,6 +111,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal Action Changed;
         private AllowAddNew allowAddNew;
         private DefaultableBoolean allowDelete, allowUpdate, rowSelectors;
+        private SelectType selectTypeRow;
         public AllowAddNew AllowAddNew { get { return this.allowAddNew; } set { this.allowAddNew = value; this.Changed(); } }
         public DefaultableBoolean AllowDelete { get { return this.allowDelete; } set { this.allowDelete = value; this.Changed(); } }
         public DefaultableBoolean AllowUpdate { get { return this.allowUpdate; } set { this.allowUpdate = value; this.Changed(); } }
@@ -130,7 +131,7 @@ namespace Infragistics.Win.UltraWinGrid
         public SelectType SelectTypeCell { get; set; }
         public SelectType SelectTypeCol { get; set; }
         public SelectType SelectTypeGroupByRow { get; set; }
-        public SelectType SelectTypeRow { get; set; }
+        public SelectType SelectTypeRow { get { return this.selectTypeRow; } set { this.selectTypeRow = value; this.Changed(); } }
     }
 
     // The first band given to BandsSerializer becomes Bands[0], replacing the band made before it.
@@ -627,6 +628,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.View.AllowUserToDeleteRows = o.AllowDelete != DefaultableBoolean.False;
             this.View.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
             this.View.RowHeadersVisible = o.RowSelectors != DefaultableBoolean.False;
+            this.View.MultiSelect = o.SelectTypeRow != SelectType.Single;
             this.View.SelectionMode = this.View.ReadOnly ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
             this.Binding = false;
         }

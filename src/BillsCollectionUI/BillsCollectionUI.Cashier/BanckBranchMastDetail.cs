@@ -61,7 +61,7 @@ namespace BillsCollectionUI
             if (this.chkIsClHouseMember.Checked && txtOrgUniqueCode.Text ==string.Empty )
             {
                 MessageBox.Show("Unique Code Should Not be blank");
-                this.chkIsClHouseMember.Focus();
+                this.txtOrgUniqueCode.Focus();
                 return false;
             }
             
@@ -126,6 +126,13 @@ namespace BillsCollectionUI
                 cmbClHouseNo.Visible = true;
                 lblMemberNo.Visible = true;
                 txtClHMemberNo.Visible = true;
+            }
+            else
+            {
+                lblClHouseNo.Visible = false;
+                cmbClHouseNo.Visible = false;
+                lblMemberNo.Visible = false;
+                txtClHMemberNo.Visible = false;
             }
         }
 
@@ -337,6 +344,7 @@ namespace BillsCollectionUI
                     placeList.setControls(string.Empty, (this.bankBranchMastDS.Tables["OrgBrMast"].Rows[0]["locid"].ToString()));
                 }
                 placeList.ShowDialog(); 
+                placeList.Dispose();
             }
         }
         private void placeList_OnsubIdandName(string strPlaceMastId, string strPlaceName, string strTaluk, string strDist)

@@ -37,6 +37,7 @@ namespace BillsCollectionUI
         public HoliDayDetail(String paramDisplayID)
             : base(paramDisplayID)
         {
+            InitializeComponent();
         }
         public static void loadlist(Form mainForm, string menuID, string strEntityID)
         {
@@ -353,8 +354,9 @@ namespace BillsCollectionUI
                         if (concurLog.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessHelper.createBlankForEmptyTables(holiDayDS);
-                            holiDayDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
+                            holiDayDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
                             save();
+                            holiDayDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else

@@ -51,6 +51,7 @@ namespace BillsCollectionUI
         public CCChangeDtDetail(string paramDisplayID)
             : base(paramDisplayID)
         {
+            InitializeComponent();
         }
         #endregion
 
@@ -302,6 +303,9 @@ namespace BillsCollectionUI
             string whereClause1;
 
             whereClause1 = "cctr.CCTrtypeId = '" + CmbTransactionType.Value.ToString().Replace("'", "''") + "' and ccTr.dt = '" + fromDt.Replace("'", "''") + "'" ;
+            whereClause1 += " and ccTr.SecId = '" + cmbSection.Value.ToString().Replace("'", "''") + "'";
+            if (cmbClHouseNo.Value != null && cmbClHouseNo.Value != DBNull.Value && cmbClHouseNo.Value.ToString() != string.Empty)
+                whereClause1 += " and ccTr.CcTrId in (select CcTrId from CCMast where ClHouseNo = '" + cmbClHouseNo.Value.ToString().Replace("'", "''") + "')";
             CcTrMast tr = new CcTrMast();
             bool res = tr.updateNewDate(whereClause1, toOldDt);
                                        

@@ -101,8 +101,9 @@ namespace BillsCollectionUI
 							txtSfix.Enabled= false;
 						}
 					}
-					catch
+					catch (Exception ex)
 					{
+						WinUI.WinUIHelper.showException(ex);
 					}
 				}
 			}
@@ -257,11 +258,11 @@ namespace BillsCollectionUI
                 BankBranchMast myBankBranchMast = new BankBranchMast();
                 if (cmbSubBrOrgMastId.Value != null && cmbSubBrOrgMastId.Value != System.DBNull.Value && cmbSubBrOrgMastId.Value.ToString() != string.Empty)
                 {
-                    this.cmbSubBranchOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "'");
+                    this.cmbSubBranchOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "' and isSubMemNo = 1");
                 }
                 else
                 {
-                    this.cmbSubBranchOrgBrMastId.DataSource = myBankBranchMast.getBankBrList();
+                    this.cmbSubBranchOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("isSubMemNo = 1");
                 }
                 cmbSubBranchOrgBrMastId.Value = bankBranchDetail.displayID;
             }	

@@ -1725,11 +1725,12 @@ namespace BillsCollectionUI {
 				{
 					cmbCollectedThroughBkBrName.DataSource  = obj.getBankBrLisByCondi("OrgbrMast.OrgMastId = '"+cmbCollectedThroughBkCode.Value.ToString().Replace("'","''")+"'");
 
-					cmbCollectedThroughBkBrCode.DataSource = obj.getBankBrList();
+					cmbCollectedThroughBkBrCode.DataSource = cmbCollectedThroughBkBrName.DataSource;
 				}
 				else
 				{
 					cmbCollectedThroughBkBrName.DataSource  = obj.getBankBrList();
+					cmbCollectedThroughBkBrCode.DataSource = cmbCollectedThroughBkBrName.DataSource;
 				}
 				cmbCollectedThroughBkBrName.Value = ofrmBankBrMastDet.displayID;
 				cmbCollectedThroughBkBrCode.Value = ofrmBankBrMastDet.displayID;
@@ -1756,11 +1757,12 @@ namespace BillsCollectionUI {
 					{
 						cmbBkBranchName.DataSource  = obj.getBankBrLisByCondi("OrgbrMast.OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
 
-						cmbBkBranchCode.DataSource  = obj.getBankBrList();
+						cmbBkBranchCode.DataSource  = cmbBkBranchName.DataSource;
 					}
 					else
 					{
 						cmbBkBranchName.DataSource  = obj.getBankBrList();
+						cmbBkBranchCode.DataSource  = cmbBkBranchName.DataSource;
 					}
 					cmbBkBranchName.Value = ofrmBankBrMastDet.displayID;
 					cmbBkBranchCode.Value = ofrmBankBrMastDet.displayID;

@@ -21,7 +21,9 @@ namespace BillsCollectionUI
 
         public CCSubMemberClINDetail(string paramDisplayID)
             : base(paramDisplayID)
-        { }
+        {
+            InitializeComponent();
+        }
         #endregion Constructor 
 
         #region Methods 
@@ -442,8 +444,9 @@ namespace BillsCollectionUI
                         {
 
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(ccSubMemberClOUTDS);
-                            this.ccSubMemberClOUTDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
+                            this.ccSubMemberClOUTDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
                             save();
+                            this.ccSubMemberClOUTDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else
@@ -487,8 +490,8 @@ namespace BillsCollectionUI
 
         protected override void reset()
         {
-            base.reset();
             ccSubMemberClOUTDS.RejectChanges();
+            base.reset();
         }
 
         protected override void back()

@@ -358,6 +358,8 @@ namespace BillsCollectionUI
 			this.gridFindresult.DoubleClickCell += new Infragistics.Win.UltraWinGrid.DoubleClickCellEventHandler(this.gridFindresult_DoubleClickCell);
 			this.gridFindresult.DoubleClick += new System.EventHandler(this.gridFindresult_DoubleClick);
 			this.gridFindresult.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridFindresult_KeyDown);
+			this.gridFindresult.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.gridFindresult_KeyPress);
+			this.gridFindresult.Enter += new System.EventHandler(this.gridFindresult_Enter);
 			// 
 			// panel1
 			// 
@@ -448,6 +450,7 @@ namespace BillsCollectionUI
 			this.Name = "BankBranchMastList";
 			this.Text = "BankBranchMastList";
 			this.Deactivate += new System.EventHandler(this.BankBranchMastList_Deactivate);
+			this.Load += new System.EventHandler(this.MidCommonList_Load);
 			this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaRight, 0);
 			this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaLeft, 0);
 			this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaBottom, 0);

@@ -269,7 +269,7 @@ namespace BillsCollectionUI
 				&&	this.cmbLocation.Value!=System.DBNull.Value 
 				&&	this.cmbLocation.Text!=string.Empty)
 			{
-				strLocSecCondition="CCMAst.LocId ='"+sqlValue(this.cmbLocation.Value)+"'";
+				strLocSecCondition+=" and CCMAst.LocId ='"+sqlValue(this.cmbLocation.Value)+"'";
 			}
 		}
 

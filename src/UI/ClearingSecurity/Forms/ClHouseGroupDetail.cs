@@ -39,7 +39,9 @@ namespace BillsCollectionUI
 		}
 
 		public ClHouseGroupDetail(string paramDisplayID):base(paramDisplayID)
-		{}
+		{
+			InitializeComponent();
+		}
 
 		public static void loadlist(Form mainForm,string  menuID)
 		{
@@ -301,8 +303,9 @@ namespace BillsCollectionUI
 					if( log.ShowDialog()== DialogResult.Yes)
 					{
 						BusinessHelper.createBlankForEmptyTables(ccClHouseMastDS);
-						ccClHouseMastDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true );
+						ccClHouseMastDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
 						save(); 
+						ccClHouseMastDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 						return ;
 					}
 				}

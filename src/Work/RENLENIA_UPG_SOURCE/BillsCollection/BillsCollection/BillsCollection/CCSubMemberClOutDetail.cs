@@ -52,6 +52,7 @@ namespace BillsCollectionUI
         public CCSubMemberClOutDetail(string paramDisplayID)
             : base(paramDisplayID)
         {
+            InitializeComponent();
         }
         private void CCSubMemberClOutDetail_Load(object sender, System.EventArgs e)
         {
@@ -431,8 +432,9 @@ namespace BillsCollectionUI
                         if (clog.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(ccSubMemberClOUTDS);
-                            ccSubMemberClOUTDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
+                            ccSubMemberClOUTDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
                             save();
+                            ccSubMemberClOUTDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else
@@ -480,8 +482,8 @@ namespace BillsCollectionUI
         protected override void reset()
         {
 
-            base.reset();
             ccSubMemberClOUTDS.RejectChanges();
+            base.reset();
         }
         protected override void back()
         {
@@ -554,11 +556,24 @@ namespace BillsCollectionUI
                 txtNoOfInstruments.Focus();
                 return false;
             }
+            int number;
+            if (!int.TryParse(txtNoOfInstruments.Text, out number))
+            {
+                MessageBox.Show("No of Instrument Should be a Number");
+                txtNoOfInstruments.Focus();
+                return false;
+            }
            
-            if (currancyAmount.Value < 0)
+            if (currancyAmount.Value <= 0)
             {
                 MessageBox.Show("Amount Should Not be Blank");
                 currancyAmount.Focus();
+                return false;
+            }
+            if (txtVcNo.Text != String.Empty && !int.TryParse(txtVcNo.Text, out number))
+            {
+                MessageBox.Show("Voucher No Should be a Number");
+                txtVcNo.Focus();
                 return false;
             }
             /*===========================*/
