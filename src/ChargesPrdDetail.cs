@@ -445,9 +445,8 @@ namespace BillsCollectionUI
                         if (frmCnc.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(chargesPrdDS);
-                            chargesPrdDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+                            chargesPrdDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
                             save();
-                            chargesPrdDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 
                             return;
                         }

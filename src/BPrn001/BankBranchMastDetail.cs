@@ -489,9 +489,8 @@ namespace BillsCollectionUI
                         if (cl.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(bankBranchMastDS);
-                            bankBranchMastDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+                            bankBranchMastDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
                             save();
-                            bankBranchMastDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else

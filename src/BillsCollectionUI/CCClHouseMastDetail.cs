@@ -425,9 +425,8 @@ namespace BillsCollectionUI
 						if(concurrencyLog.ShowDialog()==DialogResult.Yes)
 						{
 							BusinessRules.BusinessHelper.createBlankForEmptyTables(this.ccClHouseMastDS);
-							this.ccClHouseMastDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+							this.ccClHouseMastDS.ExtendedProperties.Add("UpdateDatasetOverwrite",true);
 							this.save();
-							this.ccClHouseMastDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 						}
 					}
 					else

@@ -253,9 +253,8 @@ namespace BillsCollectionUI
                             if (concurrencyLog.ShowDialog() == DialogResult.Yes)
                             {
                                 BusinessHelper.createBlankForEmptyTables(ccReturnDS);
-                                ccReturnDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+                                ccReturnDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
                                 save();
-                                ccReturnDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                             }
                         }
                         else

@@ -7,7 +7,7 @@ namespace Common
 {
     // The program's data access: plain SQL on PostgreSQL. A save writes the changed rows of a DataSet in one transaction;
     // a row changed by someone else since it was read (its edt differs) raises DALException with the concurrency code,
-    // unless the DataSet carries the extended property UpdateDatasetOverwrite.
+    // unless the DataSet carries the extended property UpdateDatasetOverwrite, which holds for the next save alone.
     public static class DBHelper
     {
         public static NpgsqlConnection open()
@@ -88,6 +88,7 @@ namespace Common
         {
             bool overwrite = ds.ExtendedProperties.ContainsKey("UpdateDatasetOverwrite")
                 && Convert.ToBoolean(ds.ExtendedProperties["UpdateDatasetOverwrite"]);
+            ds.ExtendedProperties.Remove("UpdateDatasetOverwrite");
             DateTime now = new DateTime(DateTime.Now.Ticks / 10 * 10);
             List<DataRow> stamped = new List<DataRow>();
             using (NpgsqlConnection connection = open())
@@ -127,7 +128,6 @@ namespace Common
                 if (row.Table.Columns.Contains("edt")) { row["edt"] = now; }
             }
             foreach (string tableName in tableNames) { ds.Tables[tableName].AcceptChanges(); }
-            ds.ExtendedProperties.Remove("UpdateDatasetOverwrite");
             return true;
         }
 

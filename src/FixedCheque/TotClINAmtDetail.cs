@@ -326,9 +326,8 @@ namespace BillsCollectionUI
 						if(overwrite == DialogResult.Yes)
 						{
 							BusinessRules.BusinessHelper.createBlankForEmptyTables(totClINDS);
-							totClINDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+							totClINDS.ExtendedProperties.Add("UpdateDatasetOverwrite",true);    
 							save();
-							totClINDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 							return;
 						}
 					}

@@ -354,9 +354,8 @@ namespace BillsCollectionUI
                         if (concurLog.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessHelper.createBlankForEmptyTables(holiDayDS);
-                            holiDayDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+                            holiDayDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
                             save();
-                            holiDayDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else

@@ -444,9 +444,8 @@ namespace BillsCollectionUI
                         {
 
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(ccSubMemberClOUTDS);
-                            this.ccSubMemberClOUTDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+                            this.ccSubMemberClOUTDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
                             save();
-                            this.ccSubMemberClOUTDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else

@@ -303,9 +303,8 @@ namespace BillsCollectionUI
 					if( log.ShowDialog()== DialogResult.Yes)
 					{
 						BusinessHelper.createBlankForEmptyTables(ccClHouseMastDS);
-						ccClHouseMastDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+						ccClHouseMastDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true );
 						save(); 
-						ccClHouseMastDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
 						return ;
 					}
 				}

@@ -432,9 +432,8 @@ namespace BillsCollectionUI
                         if (clog.ShowDialog() == DialogResult.Yes)
                         {
                             BusinessRules.BusinessHelper.createBlankForEmptyTables(ccSubMemberClOUTDS);
-                            ccSubMemberClOUTDS.ExtendedProperties["UpdateDatasetOverwrite"] = true;
+                            ccSubMemberClOUTDS.ExtendedProperties.Add("UpdateDatasetOverwrite", true);
                             save();
-                            ccSubMemberClOUTDS.ExtendedProperties.Remove("UpdateDatasetOverwrite");
                         }
                     }
                     else
