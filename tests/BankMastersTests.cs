@@ -163,7 +163,7 @@ namespace Tests
             det.Rows.Add("T5D1", "#BK1", "#BR1", null, null);
 
             BcBkDetail dialog = new BcBkDetail(parent, "T5D1");
-            dialog.entry = EntryEnum.AddEntry;
+            dialog.entry = EntryEnum.Add;
             dialog.Show();
             Application.DoEvents();
             Assert.Equal("KK Road", Get<UCTextEditor>(dialog, "txtBkAdd1").Text);
@@ -178,7 +178,7 @@ namespace Tests
             foreach (string answer in new[] { "OK", "Cancel" })
             {
                 dialog = new BcBkDetail(parent, "T5D1");
-                dialog.entry = EntryEnum.EditEntry;
+                dialog.entry = EntryEnum.Modify;
                 dialog.Show();
                 Application.DoEvents();
                 Get<UCComboBox>(dialog, "cmbCollectedThroughBkCode").Value = "#BK1";

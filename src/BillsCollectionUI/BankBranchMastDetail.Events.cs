@@ -198,7 +198,7 @@ namespace BillsCollectionUI
                 Common.Model.Account acmastModel = acmotdDao.getAcProperties(acListAcmastId.aclistValue.ToString());
                 if (acmastModel.hassubac == 1)
                 {
-                    if (entry == EntryEnum.Edit || entry == EntryEnum.New)
+                    if (entry == EntryEnum.Modify || entry == EntryEnum.Add)
                     {
                         cmbHasSubList.Value = acListAcmastId.aclistValue;
                         cmbHasSubList.Enabled = false;
@@ -211,7 +211,7 @@ namespace BillsCollectionUI
 
                 else if (acmastModel.linksub == 1)
                 {
-                    if (entry == EntryEnum.Edit || entry == EntryEnum.New)
+                    if (entry == EntryEnum.Modify || entry == EntryEnum.Add)
                     {
                         cmbHasSubList.Enabled = true;
                         subAcno2.Enabled = true;
@@ -331,7 +331,7 @@ namespace BillsCollectionUI
 
        private void showPlaceListForm()
         {
-            if (entry == EntryEnum.Edit || entry == EntryEnum.New)
+            if (entry == EntryEnum.Modify || entry == EntryEnum.Add)
             {
                 PlaceList placeList = new PlaceList();
                 placeList.OnsubIdandName += new PlaceList.subIdandName(placeList_OnsubIdandName);
@@ -363,7 +363,7 @@ namespace BillsCollectionUI
         private void cmbBankCode_Validated(object sender, EventArgs e)
         {
             cmbBankName.Value = cmbBankCode.Value;
-            if (entry == EntryEnum.New && cmbBankCode .Value != null && cmbBankCode .Value != DBNull.Value && cmbBankCode .Value.ToString() != string.Empty)
+            if (entry == EntryEnum.Add && cmbBankCode .Value != null && cmbBankCode .Value != DBNull.Value && cmbBankCode .Value.ToString() != string.Empty)
             {
                 BankBranchMast lObjbankBranchMast = new BankBranchMast();
                 this.txtBranchCode.Text = lObjbankBranchMast.getBigBranchCodeByOrgBrMastID(cmbBankCode.Value.ToString());
@@ -389,7 +389,7 @@ namespace BillsCollectionUI
         private void cmbBankCode_ValueChanged(object sender, EventArgs e)
         {
             cmbBankName.Value = cmbBankCode.Value;
-            if (entry == EntryEnum.New && cmbBankCode.Value != null && cmbBankCode.Value != DBNull.Value && cmbBankCode.Value.ToString() != string.Empty)
+            if (entry == EntryEnum.Add && cmbBankCode.Value != null && cmbBankCode.Value != DBNull.Value && cmbBankCode.Value.ToString() != string.Empty)
             {
                 BankBranchMast lObjbankBranchMast = new BankBranchMast();
                 this.txtBranchCode.Text = lObjbankBranchMast.getBigBranchCodeByOrgBrMastID(cmbBankCode.Value.ToString());
@@ -416,7 +416,7 @@ namespace BillsCollectionUI
         #region subacno
         private void subAcno2_Validated(object sender, System.EventArgs e)
         {
-            if (entry == EntryEnum.New || entry == EntryEnum.Edit)
+            if (entry == EntryEnum.Add || entry == EntryEnum.Modify)
             {
                 if (subAcno2.searchedValue != null && subAcno2.searchedValue != string.Empty)
                 {

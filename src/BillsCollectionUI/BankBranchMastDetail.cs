@@ -415,7 +415,7 @@ namespace BillsCollectionUI
                             txtErrorDatas.Visible = true;
                             for (int i = 0; i < ed.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(ed.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
+                                if (int.Parse(ed.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
                                 {
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + (i).ToString() + ". " + ed.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
                                 }
@@ -423,7 +423,7 @@ namespace BillsCollectionUI
 
                             for (int i = 0; i < ed.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(ed.Tables[0].Rows[i]["Responsetype"].ToString()) != 2)
+                                if (int.Parse(ed.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)EnumHelper.ErrResponseType.Warning)
                                 {
                                     flagResponse = false;
                                     break;
@@ -483,7 +483,7 @@ namespace BillsCollectionUI
                 }
                 catch (Common.DALException dex)
                 {
-                    if ((Common.DALException.DALExceptionCode)dex.ErrorCode == DALException.DALExceptionCode.concurrencyProb)
+                    if ((Common.DALException.DALExceptionCode)dex.ErrorCode == DALException.DALExceptionCode.Concurrency)
                     {
                         ConcurrencyLog cl = new ConcurrencyLog();
                         if (cl.ShowDialog() == DialogResult.Yes)
@@ -513,7 +513,7 @@ namespace BillsCollectionUI
         {
             bool saveStatus = false;
             BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
-            if (this.saveMode == SaveModeEnum.Online || this.saveMode == SaveModeEnum.Normalmode)
+            if (this.saveMode == SaveModeEnum.Normal)
             {
                 switch (entry)
                 {

@@ -183,7 +183,7 @@ namespace BillsCollectionUI
                         for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                         {
                             txtErrorDatas.Text = txtErrorDatas.Text + i + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
-                            status = status && Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == 2;
+                            status = status && Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Warning;
                         }
                         if (status)
                         {
@@ -222,7 +222,7 @@ namespace BillsCollectionUI
                 }
                 catch (DALException dalEx)
                 {
-                    if (dalEx.ErrorCode == DALException.DALExceptionCode.concurrencyProb)
+                    if (dalEx.ErrorCode == DALException.DALExceptionCode.Concurrency)
                     {
                         if (new ConcurrencyLog().ShowDialog() == DialogResult.Yes)
                         {

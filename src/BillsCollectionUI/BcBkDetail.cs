@@ -1277,7 +1277,7 @@ namespace BillsCollectionUI {
 		/// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
 		private void BcBkDetail_Load(object sender, System.EventArgs e)
 		{
-			if (entry == Common.EntryEnum.AddEntry || entry == Common.EntryEnum.EditEntry)
+			if (entry == Common.EntryEnum.Add || entry == Common.EntryEnum.Modify)
 			{
 				cmdOk.Visible = true;
 			}
@@ -1301,7 +1301,7 @@ namespace BillsCollectionUI {
 		/// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
 		private void cmdOk_Click(object sender, System.EventArgs e)
 		{
-			if(entry == Common.EntryEnum.AddEntry || entry == Common.EntryEnum.EditEntry)
+			if(entry == Common.EntryEnum.Add || entry == Common.EntryEnum.Modify)
 			{
 				if(this.saveData())
 				{
@@ -1443,7 +1443,7 @@ namespace BillsCollectionUI {
 					txtCollectedThroughPhoneNo.Text =string.Empty;					
 				}
 			}
-			if( entry != Common.EntryEnum.QueryEntry)
+			if( entry != Common.EntryEnum.View)
 			{
 				this.EnableControls(true);
 			}
@@ -1739,7 +1739,7 @@ namespace BillsCollectionUI {
 
 		private void cmbBkBranchName_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
 		{
-			if(this.entry == Common.EntryEnum.AddEntry || entry == Common.EntryEnum.EditEntry)
+			if(this.entry == Common.EntryEnum.Add || entry == Common.EntryEnum.Modify)
 			{
 				BusinessRules.MenuMast ObjMenuMast = new BusinessRules.MenuMast();
 				BankBranchMastDetail ofrmBankBrMastDet = new BankBranchMastDetail();
@@ -1772,7 +1772,7 @@ namespace BillsCollectionUI {
 
 		private void BcBkDetail_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			if(this.entry == Common.EntryEnum.AddEntry || entry == Common.EntryEnum.EditEntry)
+			if(this.entry == Common.EntryEnum.Add || entry == Common.EntryEnum.Modify)
 			{
 				if(!isOkClicked && e.CloseReason == CloseReason.UserClosing)
 				{

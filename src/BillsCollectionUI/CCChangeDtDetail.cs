@@ -95,7 +95,7 @@ namespace BillsCollectionUI
         {
             base.view();
 
-            if (action != ActionEnum.ADD)
+            if (action != ActionEnum.Add)
                 fill();
 
             setControls();
@@ -203,9 +203,9 @@ namespace BillsCollectionUI
             bool dataCallResultFlag = false;
             switch (entry)
             {
-                case EntryEnum.ADD://AddNew
+                case EntryEnum.Add://AddNew
                     break;
-                case EntryEnum.MOD://Save
+                case EntryEnum.Modify://Save
                     break;
             }	//depending on the actions.
 

@@ -122,7 +122,7 @@ namespace BillsCollectionUI
 			base.view ();
 			this.ccClHouseMastDS.Clear();
 			
-			if(this.action==Common.ActionEnum.undo)
+			if(this.action==Common.ActionEnum.Modify)
 			{
 				Common.Utility.dumpDSToDS(modifiedDS,this.ccClHouseMastDS);
 				baseTempDS=this.ccClHouseMastDS;
@@ -185,10 +185,10 @@ namespace BillsCollectionUI
 
 			switch(this.entry)
 			{
-				case Common.EntryEnum.add :
+				case Common.EntryEnum.Add :
 					this.Text = "Clearing House Master. ";
 					break;
-				case Common.EntryEnum.view :
+				case Common.EntryEnum.View :
 					this.Text = "Clearing House Master. Clearing No: "+ dRow["clhouseNo"].ToString();
 					break;
 			}
@@ -365,12 +365,12 @@ namespace BillsCollectionUI
 							this.txtErrorDatas.Visible=true;
 							for(int i=0;i<errorData.Tables[0].Rows.Count;i++)
 							{
-								if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())==1)
+								if(int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString())==(int)EnumHelper.ErrResponseType.Statement)
 									this.txtErrorDatas.Text=this.txtErrorDatas.Text.ToString()+i.ToString()+". "+errorData.Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
 							}
 							for(int j=0;j<errorData.Tables[0].Rows.Count;j++)
 							{
-								if(int.Parse(errorData.Tables[0].Rows[j]["Responsetype"].ToString())!=2)
+								if(int.Parse(errorData.Tables[0].Rows[j]["Responsetype"].ToString())!=(int)EnumHelper.ErrResponseType.Warning)
 								{
 									fatalError=false;
 									break;
@@ -419,7 +419,7 @@ namespace BillsCollectionUI
 				}
 				catch(Common.DALException dalException)
 				{
-					if(dalException.ErrorCode == DALException.DALExceptionCode.concurrencyProblem)
+					if(dalException.ErrorCode == DALException.DALExceptionCode.Concurrency)
 					{	
 						WinUI.ConcurrencyLog concurrencyLog = new WinUI.ConcurrencyLog();
 						if(concurrencyLog.ShowDialog()==DialogResult.Yes)
@@ -451,17 +451,17 @@ namespace BillsCollectionUI
 			bool flag = false;
 			BIllsCollection.CCClHouseMast ccClHouseMast = new BIllsCollection.CCClHouseMast();
 					
-			if(this.saveMode == Common.SaveModeEnum.directsave || this.saveMode == Common.SaveModeEnum.fromLower)
+			if(this.saveMode == Common.SaveModeEnum.Normal)
 			{
 				switch(this.entry)
 				{
 							
-					case Common.EntryEnum.add :
+					case Common.EntryEnum.Add :
 							
 						flag = ccClHouseMast.insert(ccClHouseMastDS,errorData);
 						break;
 							
-					case Common.EntryEnum.modify :
+					case Common.EntryEnum.Modify :
 							
 						flag = ccClHouseMast.update(ccClHouseMastDS,errorData);
 						break;
@@ -469,7 +469,7 @@ namespace BillsCollectionUI
 				}
 					
 			}
-			else if(this.saveMode == Common.SaveModeEnum.toUpper)
+			else if(this.saveMode == Common.SaveModeEnum.Draftmode)
 			{
 				WinUI.WinUIHelper.msgbox("Entry mode not implimented..");
 			}
@@ -651,7 +651,7 @@ namespace BillsCollectionUI
 				
 				if(accountModel.hassubac == 1)
 				{
-					if(this.entry == Common.EntryEnum.add || this.entry == Common.EntryEnum.modify)
+					if(this.entry == Common.EntryEnum.Add || this.entry == Common.EntryEnum.Modify)
 					{
 						this.cmbHasSubList.Value = this.acListAcmastId.aclistValue;
 						this.cmbHasSubList.Enabled = false;
@@ -665,7 +665,7 @@ namespace BillsCollectionUI
 				
 				else if(accountModel.linksub == 1)
 				{
-					if(this.entry == Common.EntryEnum.add || this.entry == Common.EntryEnum.modify)
+					if(this.entry == Common.EntryEnum.Add || this.entry == Common.EntryEnum.Modify)
 					{
 						this.cmbHasSubList.Enabled = true;
 						
@@ -703,7 +703,7 @@ namespace BillsCollectionUI
 
 		private void subAcno2_Validated(object sender, System.EventArgs e)
 		{
-			if(this.entry == Common.EntryEnum.add || this.entry == Common.EntryEnum.modify)
+			if(this.entry == Common.EntryEnum.Add || this.entry == Common.EntryEnum.Modify)
 			{
 				if(this.subAcno2.searchedValue!=null && this.subAcno2.searchedValue!=string.Empty && !this.subAcno2.searchedValue.Equals(this.subAcno2.oldSearchedValue))
 				{
@@ -742,7 +742,7 @@ namespace BillsCollectionUI
 
 		private void cmbCleartype_Validated(object sender, System.EventArgs e)
 		{
-			if(this.entry == Common.EntryEnum.add)
+			if(this.entry == Common.EntryEnum.Add)
 			{
 				if(this.cmbCleartype.Value!=null && cmbReturnIntimationOn.Value!=null && this.cmbCleartype.Value.ToString() == "#SDAY" && this.cmbReturnIntimationOn.Value.ToString() == "#SDAY")
 				{
@@ -762,7 +762,7 @@ namespace BillsCollectionUI
 
 		private void cmbReturnIntimationOn_Validated(object sender, System.EventArgs e)
 		{
-			if(this.entry == Common.EntryEnum.add)
+			if(this.entry == Common.EntryEnum.Add)
 			{
 				if(this.cmbCleartype.Value!=null && cmbReturnIntimationOn.Value!=null && this.cmbCleartype.Value.ToString() == "#SDAY" && this.cmbReturnIntimationOn.Value.ToString() == "#SDAY")
 				{

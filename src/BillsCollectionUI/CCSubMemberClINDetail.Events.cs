@@ -167,7 +167,7 @@ namespace BillsCollectionUI
 
         private void checkNumberFeature(string strVcSubType)
         {
-            if (entry == Common.EntryEnum.NEW || entry == Common.EntryEnum.MODIFY)
+            if (entry == Common.EntryEnum.Add || entry == Common.EntryEnum.Modify)
             {
 
                 if (strVcSubType != String.Empty && strVcSubType != null && dtpDt.Value != null)
@@ -191,7 +191,7 @@ namespace BillsCollectionUI
                             txtPfix.Enabled = (myNumber.enablePfix == 1);
                             txtSfix.Enabled = (myNumber.enableSfix == 1);
 
-                            if (entry == Common.EntryEnum.NEW)
+                            if (entry == Common.EntryEnum.Add)
                             {
                                 txtSfix.Value = myNumber.sPfix;
                                 txtPfix.Value = myNumber.pPfix;

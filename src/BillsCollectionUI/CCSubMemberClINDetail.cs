@@ -82,7 +82,7 @@ namespace BillsCollectionUI
         {
             base.view();
             ccSubMemberClOUTDS.Clear();
-            if (this.action == ActionEnum.Add)
+            if (this.action == ActionEnum.Modify)
             {
                 Common.Utility.dumpDSToDS(this.modifiedDS, ccSubMemberClOUTDS);
                 baseTempDS = ccSubMemberClOUTDS;
@@ -379,7 +379,7 @@ namespace BillsCollectionUI
                             txtErrorDatas.Visible = true;
                             for (int i=0; i < errors.Tables[0].Rows.Count;i++)
                             {
-                                if (int.Parse(errors.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
+                                if (int.Parse(errors.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
                                 { 
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i + ". " + errors.Tables[0].Rows[i]["ErrorMsg"].ToString() + Environment.NewLine;
                                 }
@@ -387,7 +387,7 @@ namespace BillsCollectionUI
                             
                             for (int i=0; i < errors.Tables[0].Rows.Count;i++)
                             {
-                                if (int.Parse(errors.Tables[0].Rows[i]["Responsetype"].ToString())!=2)
+                                if (int.Parse(errors.Tables[0].Rows[i]["Responsetype"].ToString())!=(int)EnumHelper.ErrResponseType.Warning)
                                 {
                                     onlyWarnings = false;
                                     break;
@@ -468,7 +468,7 @@ namespace BillsCollectionUI
         {
             bool saved = false;
             BIllsCollection.CCSubMemberClOUT dmin = new BIllsCollection.CCSubMemberClOUT();
-            if (this.saveMode == Common.SaveModeEnum.Save || this.saveMode == Common.SaveModeEnum.Others)
+            if (this.saveMode == Common.SaveModeEnum.Normal)
             {
                 switch (entry)
                 {
@@ -480,7 +480,7 @@ namespace BillsCollectionUI
                         break;
                 }
             }
-            else if (this.saveMode == Common.SaveModeEnum.Approve)
+            else if (this.saveMode == Common.SaveModeEnum.Draftmode)
             {
                 WinUIHelper.msgbox("Entry mode not implimented..");
             }

@@ -67,7 +67,7 @@ namespace BillsCollectionUI
 
 		private void checkNumberFeature(string strVcSubType)
 		{
-			if ((entry == EntryEnum.DisplayEntry) || (entry == EntryEnum.InsertEntry))
+			if ((entry == EntryEnum.Add) || (entry == EntryEnum.Modify))
 			{
 				if ((strVcSubType!= string.Empty)  && (strVcSubType!= null) && (dtpDt.Value != null))
 				{
@@ -86,7 +86,7 @@ namespace BillsCollectionUI
 							txtVcNo.Enabled = true;
 							txtPfix.Enabled= (myNumber.enablePfix ==1);
 							txtSfix.Enabled= (myNumber.enableSfix ==1);
-							if (entry== EntryEnum.DisplayEntry)
+							if (entry== EntryEnum.Add)
 							{
 								txtSfix.Value =myNumber.sPfix;
 								txtPfix.Value =myNumber.pPfix;

@@ -158,14 +158,14 @@ namespace BillsCollectionUI
          
             switch (entry)
             {
-                case Common.EntryEnum.New:
+                case Common.EntryEnum.Add:
                     dtpDt.Value = Settings.userInfo.today;
                     dtpOpnDt.Value = Settings.userInfo.today;
                     
                     dtpOpnDt.Enabled = true;
                     this.Text = "SubMember Clearing OUT Master.";
                     break;
-                case Common.EntryEnum.Any:
+                case Common.EntryEnum.View:
                     dtpOpnDt.Enabled = false;
                     this.Text = "SubMember Clearing OUT Master. No: " + mastRow["BillNo"].ToString();
                     break;
@@ -372,14 +372,14 @@ namespace BillsCollectionUI
                             bool isX = true;
                             txtErrorDatas.Visible = true;
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
-                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
+                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
                                 {
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
 
                                 }
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != 2)
+                                if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)EnumHelper.ErrResponseType.Warning)
                                 {
                                     isX = false;
                                     break;
@@ -426,7 +426,7 @@ namespace BillsCollectionUI
                 }
                 catch (Common.DALException ex)
                 {
-                    if (ex.ErrorCode == Common.DALException.DALExceptionCode.RowModified)
+                    if (ex.ErrorCode == Common.DALException.DALExceptionCode.Concurrency)
                     {
                         WinUI.ConcurrencyLog clog = new WinUI.ConcurrencyLog();
                         if (clog.ShowDialog() == DialogResult.Yes)
@@ -460,11 +460,11 @@ namespace BillsCollectionUI
 
             CCSubMemberClOUT blClt = new CCSubMemberClOUT();
 
-            if (saveMode == Common.SaveModeEnum.Normal || saveMode == Common.SaveModeEnum.CommitWithoutApproval)
+            if (saveMode == Common.SaveModeEnum.Normal)
             {
                 switch (entry)
                 {
-                    case Common.EntryEnum.New:
+                    case Common.EntryEnum.Add:
                         isSaved = blClt.insert(ccSubMemberClOUTDS, errorData);
                         break;
                     case Common.EntryEnum.Modify:
@@ -472,7 +472,7 @@ namespace BillsCollectionUI
                         break;
                 }
             }
-            else if (saveMode == Common.SaveModeEnum.CommitWithApproval)
+            else if (saveMode == Common.SaveModeEnum.Draftmode)
             {
                 WinUI.WinUIHelper.msgbox("Entry mode not implimented..");
             }

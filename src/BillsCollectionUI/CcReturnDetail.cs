@@ -57,7 +57,7 @@ namespace BillsCollectionUI
 		{
 			base.view();
 			ccReturnDS.Clear();
-			if(action == ActionEnum.Edit)
+			if(action == ActionEnum.Modify)
 			{
 				Utility.dumpDSToDS(modifiedDS,ccReturnDS);
 				baseTempDS = ccReturnDS;
@@ -194,12 +194,12 @@ namespace BillsCollectionUI
                                     txtErrorDatas.Visible = true;
                                     for (int i = 0; i < _errorData.Tables[0].Rows.Count; i++)
                                     {
-                                        if (int.Parse(_errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)ErrorReportingTypeEnum.Avoidable)
+                                        if (int.Parse(_errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
                                             txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i + ". " + _errorData.Tables[0].Rows[i]["ErrorMsg"] + "\r\n";
                                     }
                                     for (int i = 0; i < _errorData.Tables[0].Rows.Count; i++)
                                     {
-                                        if (int.Parse(_errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)ErrorReportingTypeEnum.Re_Submit)
+                                        if (int.Parse(_errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)EnumHelper.ErrResponseType.Warning)
                                         {
                                             informUser = false;
                                             break;
@@ -247,7 +247,7 @@ namespace BillsCollectionUI
                     }
                     catch (DALException dale)
                     {
-                        if (dale.ErrorCode == DALException.DALExceptionCode.ValidationConflict)
+                        if (dale.ErrorCode == DALException.DALExceptionCode.Concurrency)
                         {
                             ConcurrencyLog concurrencyLog = new ConcurrencyLog();
                             if (concurrencyLog.ShowDialog() == DialogResult.Yes)
@@ -287,11 +287,11 @@ namespace BillsCollectionUI
 				this.DialogResult = DialogResult.OK;
 				return true;
 			}
-			if (saveMode == SaveModeEnum.Data || saveMode == SaveModeEnum.Both)
+			if (saveMode == SaveModeEnum.Normal)
 			{
 				switch(entry)
 				{
-					case (EntryEnum.New):						
+					case (EntryEnum.Add):						
 						isSaved = ccreturn.insert(ccReturnDS,errorData);
 						break;
 					case (EntryEnum.Modify):
@@ -299,7 +299,7 @@ namespace BillsCollectionUI
 						break;
 				}
 			}
-			else if (saveMode == SaveModeEnum.XML) 
+			else if (saveMode == SaveModeEnum.Draftmode) 
 			{
 				WinUIHelper.msgbox("Entry mode not implimented..");
 			}

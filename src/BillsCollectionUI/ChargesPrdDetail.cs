@@ -85,7 +85,7 @@ namespace BillsCollectionUI
         {
             base.view();
             chargesPrdDS.Clear();
-            if (action == ActionEnum.modify)
+            if (action == ActionEnum.Modify)
             {
                 Common.Utility.dumpDSToDS(modifiedDS, chargesPrdDS);
 
@@ -134,7 +134,7 @@ namespace BillsCollectionUI
 
             switch (entry)
             {
-                case EntryEnum.add:
+                case EntryEnum.Add:
                     cmbChargesGroup.Focus();
                     break;
             }
@@ -179,7 +179,7 @@ namespace BillsCollectionUI
                 Common.Model.Account acProperties = objAccount.getAcProperties(AcListAcMastId.aclistValue.ToString());
                 if (acProperties.hassubac == 1)
                 {
-                    if (entry == EntryEnum.add || entry == EntryEnum.modify)
+                    if (entry == EntryEnum.Add || entry == EntryEnum.Modify)
                     {
                         cmbHasSubList.Value = AcListAcMastId.aclistValue;
                         cmbHasSubList.Enabled = false;
@@ -192,7 +192,7 @@ namespace BillsCollectionUI
                 }
                 else if (acProperties.linksub == 1)
                 {
-                    if (entry == EntryEnum.add || entry == EntryEnum.modify)
+                    if (entry == EntryEnum.Add || entry == EntryEnum.Modify)
                     {
                         cmbHasSubList.Enabled = true;
                         subAcno.Enabled = true;
@@ -385,7 +385,7 @@ namespace BillsCollectionUI
                             txtErrorDatas.Visible = true;
                             for (int i = 0; i < errorData.ds.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(errorData.ds.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)ErrorData.ErrorTypeRepType.DisplayMessage)
+                                if (int.Parse(errorData.ds.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
                                 {
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i + ". " + errorData.ds.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
 
@@ -393,7 +393,7 @@ namespace BillsCollectionUI
                             }
                             for (int i = 0; i < errorData.ds.Tables[0].Rows.Count; i++)
                             {
-                                if (int.Parse(errorData.ds.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)ErrorData.ErrorTypeRepType.Notification)
+                                if (int.Parse(errorData.ds.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)EnumHelper.ErrResponseType.Warning)
                                 {
                                     allNotify = false;
                                     break;
@@ -439,7 +439,7 @@ namespace BillsCollectionUI
                 }
                 catch (Common.DALException ex)
                 {
-                    if (ex.ErrorCode == DALException.DALExceptionCode.ConcurrencyError)
+                    if (ex.ErrorCode == DALException.DALExceptionCode.Concurrency)
                     {
                         WinUI.ConcurrencyLog frmCnc = new WinUI.ConcurrencyLog();
                         if (frmCnc.ShowDialog() == DialogResult.Yes)
@@ -471,14 +471,14 @@ namespace BillsCollectionUI
         {
             bool valid = false;
             BIllsCollection.ChargesPrd objChargesPrd = new BIllsCollection.ChargesPrd();
-            if (saveMode == SaveModeEnum.Direct || saveMode == SaveModeEnum.DirectNotify)
+            if (saveMode == SaveModeEnum.Normal)
             {
                 switch (entry)
                 {
-                    case EntryEnum.add:
+                    case EntryEnum.Add:
                         valid = objChargesPrd.insert(chargesPrdDS, errorData);
                         break;
-                    case EntryEnum.modify:
+                    case EntryEnum.Modify:
                         valid = objChargesPrd.update(chargesPrdDS, errorData);
                         break;
                 }

@@ -84,7 +84,7 @@ namespace BillsCollectionUI
 
             clCloseDS.Clear();
 
-            if (this.action == ActionEnum.PHYSICALDELETE)
+            if (this.action == ActionEnum.Modify)
             {
                 Utility.dumpDSToDS(modifiedDS, clCloseDS);
 
@@ -125,11 +125,11 @@ namespace BillsCollectionUI
 
             switch (entry)
             {
-                case EntryEnum.ADD:
+                case EntryEnum.Add:
                     this.cmbSection.Value = Common.Settings.locationInfo.SecID;
                     this.dtpDt.Value = Settings.userInfo.today;
                     break;
-                case EntryEnum.MODIFY:
+                case EntryEnum.Modify:
                     break;
             }
         }
@@ -418,20 +418,20 @@ namespace BillsCollectionUI
             bool b = false;
             BIllsCollection.ClClose clClose = new ClClose();
 
-            if (this.saveMode == SaveModeEnum.APPROVE || this.saveMode == SaveModeEnum.NORMAL)
+            if (this.saveMode == SaveModeEnum.Normal)
             {
                 switch (entry)
                 {
-                    case EntryEnum.ADD:
+                    case EntryEnum.Add:
                         b = clClose.insert(clCloseDS, errorData);
                         break;
-                    case EntryEnum.MODIFY:
+                    case EntryEnum.Modify:
                         b = clClose.update(clCloseDS, errorData);
                         break;
                 }
             }
             else
-                if (this.saveMode == SaveModeEnum.VERIFY)
+                if (this.saveMode == SaveModeEnum.Draftmode)
                 {
                     WinUIHelper.msgbox("Entry mode not implimented..");
                 }

@@ -67,7 +67,7 @@ namespace BillsCollectionUI
 		{	
 			base.view();
 			ccClHouseMastDS.Clear();
-			if (action==ActionEnum.modify)
+			if (action==ActionEnum.Modify)
 			{
 				Common.Utility.dumpDSToDS(modifiedDS,ccClHouseMastDS);
 				baseTempDS =ccClHouseMastDS;
@@ -106,7 +106,7 @@ namespace BillsCollectionUI
 			subAcno2.subAcnoValue=ccClHouseMastRow["AcSubID"];
 			switch (entry)
 			{
-				case EntryEnum.New :
+				case EntryEnum.Add :
 					TxtInternalID.Enabled  =true;
 					TxtInternalID.Focus();
 					break ;
@@ -238,13 +238,13 @@ namespace BillsCollectionUI
 						txtErrorDatas.Visible=true;
 						for(int errorCounter=0;errorCounter<errD.Tables[0].Rows.Count;errorCounter++)
 						{	
-							if(int.Parse(errD.Tables[0].Rows[errorCounter]["Responsetype"].ToString())==(int)BusinessApp.ErrorValidationEnum.HelpNeeded )
+							if(int.Parse(errD.Tables[0].Rows[errorCounter]["Responsetype"].ToString())==(int)EnumHelper.ErrResponseType.Statement )
 								txtErrorDatas.Text =txtErrorDatas.Text.ToString()+errorCounter+ ". "+errD.Tables[0].Rows[errorCounter]["ErrorMsg"].ToString()+"\r\n";
 					
 						}
 						for( int errorCounter=0;errorCounter<errD.Tables[0].Rows.Count;errorCounter++)
 						{ 
-							if(int.Parse(errD.Tables[0].Rows[errorCounter]["Responsetype"].ToString())!=(int)BusinessApp.ErrorValidationEnum.Override)
+							if(int.Parse(errD.Tables[0].Rows[errorCounter]["Responsetype"].ToString())!=(int)EnumHelper.ErrResponseType.Warning)
 							{
 								IgnoreEnabled=false;
 								break;
@@ -330,11 +330,11 @@ namespace BillsCollectionUI
 			bool success=false;
 			ClHouseGroup clinth= new ClHouseGroup();
 
-			if (saveMode==SaveModeEnum.Complete || saveMode==SaveModeEnum.SaveAndTransfer)
+			if (saveMode==SaveModeEnum.Normal)
 			{
 				switch (entry)
 				{
-					case EntryEnum.New :
+					case EntryEnum.Add :
 						success=clinth.insert(ccClHouseMastDS,errorData);
 						break ;
 					case EntryEnum.Modify:
@@ -342,7 +342,7 @@ namespace BillsCollectionUI
 						break ;
 				}
 			}
-			else if(saveMode==SaveModeEnum.SaveAsTransaction)
+			else if(saveMode==SaveModeEnum.Draftmode)
 			{
 				WinUIHelper.msgbox("Entry mode not implimented..");
 			}
@@ -749,7 +749,7 @@ namespace BillsCollectionUI
 
                 if (acNomModel.hassubac == 1)
                 {
-                    if (entry == EntryEnum.New || entry == EntryEnum.Modify )
+                    if (entry == EntryEnum.Add || entry == EntryEnum.Modify )
                     {
                         cmbHasSubList.Value = acListAcmastId.aclistValue;
                         cmbHasSubList.Enabled = false;
@@ -762,7 +762,7 @@ namespace BillsCollectionUI
                 }
                 else if (acNomModel.linksub == 1)
                 {
-                    if (entry == EntryEnum.New || entry == EntryEnum.Modify )
+                    if (entry == EntryEnum.Add || entry == EntryEnum.Modify )
                     {
                         cmbHasSubList.Enabled = true;
                         subAcno2.Enabled = true;
@@ -794,7 +794,7 @@ namespace BillsCollectionUI
 
         private void subAcno2_Validated(object sender, EventArgs e)
         {
-            if (entry == EntryEnum.New || entry == EntryEnum.Modify )
+            if (entry == EntryEnum.Add || entry == EntryEnum.Modify )
             {
                 if (subAcno2.searchedValue != null && subAcno2.searchedValue != string.Empty)
                 {

@@ -117,7 +117,7 @@ namespace BillsCollectionUI
                    
                     break;
 
-                case EntryEnum.Edit:
+                case EntryEnum.Modify:
                     break;
             }
         }
@@ -280,7 +280,7 @@ namespace BillsCollectionUI
                               txtErrorDatas.Visible = true;
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                             {
-                                if (Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == 1)
+                                if (Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
                                 {
                                     txtErrorDatas.Text = txtErrorDatas.Text.ToString() + i + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
                                 }
@@ -288,7 +288,7 @@ namespace BillsCollectionUI
                             }
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                             {
-                                if (Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != 2)
+                                if (Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)EnumHelper.ErrResponseType.Warning)
                                 {
                                     status = false;
                                     break;
@@ -348,7 +348,7 @@ namespace BillsCollectionUI
                 }
                 catch (DALException dalEx)
                 {
-                    if (dalEx.ErrorCode == DALException.DALExceptionCode.Updation_TimeStampException)
+                    if (dalEx.ErrorCode == DALException.DALExceptionCode.Concurrency)
                     {
                         ConcurrencyLog concurLog = new ConcurrencyLog();
                         if (concurLog.ShowDialog() == DialogResult.Yes)
@@ -382,7 +382,7 @@ namespace BillsCollectionUI
         {
             bool statusSave = false;
             HoliDay  holiDayBA = new HoliDay();
-            if (saveMode == SaveModeEnum.Send || saveMode == SaveModeEnum.Normal)
+            if (saveMode == SaveModeEnum.Normal)
             {
                 switch (entry)
                 {
@@ -392,12 +392,12 @@ namespace BillsCollectionUI
                         
                         break;
 
-                    case EntryEnum.Edit:
+                    case EntryEnum.Modify:
                         statusSave = holiDayBA.update(holiDayDS, errorData);
                         break;
                 }
             }
-            if (saveMode == SaveModeEnum.Cache)
+            if (saveMode == SaveModeEnum.Draftmode)
             {
                  WinUI.WinUIHelper.msgbox("Entry mode not implimented..");
             }

@@ -64,7 +64,7 @@ namespace BillsCollectionUI
 			base.view();
 			totClINDS.Clear();
 
-			if(action == ActionEnum.Cancel)
+			if(action == ActionEnum.Modify)
 			{
 				Common.Utility.dumpDSToDS(modifiedDS, totClINDS);
 				baseTempDS = totClINDS; 
@@ -106,11 +106,11 @@ namespace BillsCollectionUI
 			txtRemarks.Text= dr["Remark"].ToString();
 			switch (entry)
 			{
-				case EntryEnum.New:
+				case EntryEnum.Add:
                     dtpDt.Value = Common.Settings.userInfo.today;
 					dtpDt.Focus();
 					break;
-				case EntryEnum.Cancel:
+				case EntryEnum.Modify:
 					break;
 			
 			}
@@ -255,7 +255,7 @@ namespace BillsCollectionUI
 							
 							for(int i=0;i<errorData.Tables[0].Rows.Count;i++)
 							{
-								if(Int32.Parse( errorData.Tables[0].Rows[i]["Responsetype"].ToString() ) == 1)
+								if(Int32.Parse( errorData.Tables[0].Rows[i]["Responsetype"].ToString() ) == (int)EnumHelper.ErrResponseType.Statement)
 								{
 									txtErrorDatas.Text = txtErrorDatas.Text.ToString() +i+". "+ errorData.Tables[0].Rows[i]["ErrorMsg"].ToString()+"\r\n";
 								}
@@ -264,7 +264,7 @@ namespace BillsCollectionUI
 							
 							for(int i=0;i<errorData.Tables[0].Rows.Count;i++)
 							{
-								if(Int32.Parse( errorData.Tables[0].Rows[i]["Responsetype"].ToString() ) !=2)
+								if(Int32.Parse( errorData.Tables[0].Rows[i]["Responsetype"].ToString() ) != (int)EnumHelper.ErrResponseType.Warning)
 								{
 									onlyWarnings = false;
 									break;
@@ -317,7 +317,7 @@ namespace BillsCollectionUI
 
 				catch(Common.DALException dalEx)
 				{
-					if(dalEx.ErrorCode == DALException.DALExceptionCode.ConcurrencyException)
+					if(dalEx.ErrorCode == DALException.DALExceptionCode.Concurrency)
 					{
 						ConcurrencyLog currConcurrencyLog = new ConcurrencyLog();
 						
@@ -352,12 +352,12 @@ namespace BillsCollectionUI
 			bool isSaved=false;
 
             BIllsCollection.CcTotClINAmt currCcTotClINAmt = new BIllsCollection.CcTotClINAmt();
-			if(saveMode == SaveModeEnum.Update || saveMode == SaveModeEnum.Replica)
+			if(saveMode == SaveModeEnum.Normal)
 			{
 				
 				switch(entry)
 				{
-					case EntryEnum.New:
+					case EntryEnum.Add:
                         isSaved = currCcTotClINAmt.insert(totClINDS, errorData);  
 						break;
 					case EntryEnum.Modify:
@@ -365,7 +365,7 @@ namespace BillsCollectionUI
 						break;
 				}
 			}
-			else if(saveMode == SaveModeEnum.Discard)
+			else if(saveMode == SaveModeEnum.Draftmode)
 			{
 				WinUIHelper.msgbox("Entry mode not implimented..");
 			}

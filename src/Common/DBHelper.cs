@@ -119,7 +119,7 @@ namespace Common
                 catch (PostgresException ex)
                 {
                     transaction.Rollback();
-                    errorData.add(1, ex.MessageText);
+                    errorData.add((int)EnumHelper.ErrResponseType.Statement, ex.MessageText);
                     return false;
                 }
             }

@@ -3,11 +3,9 @@ using System.Data;
 
 namespace Common
 {
-    // The errors a business class reports: one row a message, Responsetype 1 = shown, 2 = a warning the user may override.
+    // The errors a business class reports: one row a message, Responsetype (EnumHelper.ErrResponseType) Statement = shown, Warning = the user may override.
     public class ErrorData : DataSet
     {
-        public enum ErrorTypeRepType { DisplayMessage = 1, Notification = 2 }
-
         public ErrorData()
         {
             DataTable table = this.Tables.Add("ErrorData");
@@ -28,8 +26,7 @@ namespace Common
         public enum DALExceptionCode
         {
             Other = 0,
-            Concurrency = 1, concurrencyProb = Concurrency, Updation_TimeStampException = Concurrency, concurrencyProblem = Concurrency,
-            ValidationConflict = Concurrency, RowModified = Concurrency, ConcurrencyError = Concurrency, ConcurrencyException = Concurrency
+            Concurrency = 1
         }
 
         private DALExceptionCode errorCode;

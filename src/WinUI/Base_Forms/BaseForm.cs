@@ -268,7 +268,7 @@ namespace WinUI.Base_Forms
         protected virtual void add()
         {
             this.entry = EntryEnum.Add;
-            this.action = ActionEnum.ADD;
+            this.action = ActionEnum.Add;
             this.displayID = null;
             this.txtErrorDatas.Text = "";
             this.txtErrorDatas.Visible = false;
