@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinEditors;
 using BusinessRules;
 using BIllsCollection;
 using WinUI.Base_Forms;
-using WinUI.Global_UI;
 using System.Data.SqlClient;
 using Common;
 

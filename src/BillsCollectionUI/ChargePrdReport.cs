@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using BIllsCollection;
-using WinComm;
 using WinUI;
 using WinUI.Base_Forms;
 using WinUI.CrystalWin;

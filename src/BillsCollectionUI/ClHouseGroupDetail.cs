@@ -9,8 +9,6 @@ using System.Data ;
 using WindowsControlLibraryInfragistic ;
 using WinUI ;
 using WinUI.Base_Forms ;
-using WinUI.Validations ;
-using WinUI.CustomControls ;
 
 using BIllsCollection ;
 using BusinessRules ;

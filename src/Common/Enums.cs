@@ -14,10 +14,3 @@ namespace Common
         public enum ErrResponseType { Statement = 1, Warning = 2 }
     }
 }
-
-namespace Common.ConstForms { internal class NamespaceMarker { } }
-namespace Common.Errors { internal class NamespaceMarker { } }
-namespace WinComm { internal class NamespaceMarker { } }
-namespace WinUI.Global_UI { internal class NamespaceMarker { } }
-namespace WinUI.Validations { internal class NamespaceMarker { } }
-namespace WinUI.CustomControls { internal class NamespaceMarker { } }
