@@ -483,7 +483,7 @@ namespace BillsCollectionUI
                         break;
                 }
             }
-            else if (saveMode == SaveModeEnum.Normal)
+            else if (saveMode == SaveModeEnum.Draftmode)
             {
                 WinUI.WinUIHelper.msgbox("Entry mode not implimented..");
             }
