@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Common;
 using System.Data.SqlClient;
-using Infragistics.Shared;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win;

@@ -5,8 +5,6 @@ using BIllsCollection;
 using WinUI;
 using WinUI.Base_Forms;
 using WinUI.CrystalWin;
-using CrystalDecisions;
-using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using BusinessRules;
 

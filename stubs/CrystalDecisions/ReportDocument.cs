@@ -33,13 +33,3 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
     }
 }
-
-namespace CrystalDecisions.Shared
-{
-    public enum ExportFormatType { NoFormat }
-}
-
-namespace CrystalDecisions
-{
-    internal class NamespaceMarker { }
-}

@@ -99,10 +99,9 @@ namespace Infragistics.Win.UltraWinToolbars
             this.area.Visible = this.visible;
             foreach (ButtonTool tool in this.Tools)
             {
-                ButtonTool t = tool;
-                SharedProps p = t.SharedProps;
-                p.Button = new Button { Name = t.Key, Text = p.Caption, Enabled = p.Enabled, Visible = p.Visible, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(4, 0, 4, 0), TabStop = false, Margin = new Padding(1) };
-                p.Button.Click += (s, e) => this.Click(t);
+                SharedProps p = tool.SharedProps;
+                p.Button = new Button { Name = tool.Key, Text = p.Caption, Enabled = p.Enabled, Visible = p.Visible, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(4, 0, 4, 0), TabStop = false, Margin = new Padding(1) };
+                p.Button.Click += (s, e) => this.Click(tool);
                 this.area.Controls.Add(p.Button);
             }
         }
@@ -136,12 +135,7 @@ namespace Infragistics.Win.UltraWinDock
 #pragma warning disable 67
         public event PaneButtonEventHandler AfterPaneButtonClick;
 #pragma warning restore 67
-        // A pane is a control docked on a side of HostControl; panes stay pinned, so FlyIn has nothing to do.
-        public void DockControl(Control pane, DockStyle side)
-        {
-            pane.Dock = side;
-            this.HostControl.Controls.Add(pane);
-        }
+        // Panes stay pinned, so FlyIn has nothing to do.
         public void FlyIn() { }
         public void BeginInit() { }
         public void EndInit() { }

@@ -1,12 +1,7 @@
-// Stand-in for the Infragistics WinForms controls (Infragistics.Win, .Misc, .UltraWinMaskedEdit, Infragistics.Shared),
+// Stand-in for the Infragistics WinForms controls (Infragistics.Win, .Misc, .UltraWinMaskedEdit),
 // written from the program's calls; not the Infragistics library.
 using System.Drawing;
 using System.Windows.Forms;
-
-namespace Infragistics.Shared
-{
-    public abstract class SubObjectBase { }
-}
 
 namespace Infragistics.Win
 {
@@ -19,7 +14,7 @@ namespace Infragistics.Win
     public enum TextTrimming { Default, None, EllipsisCharacter }
     public enum HeaderStyle { Default, Standard, WindowsXPCommand }
 
-    public class Appearance : Infragistics.Shared.SubObjectBase
+    public class Appearance
     {
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
