@@ -56,8 +56,8 @@ namespace BIllsCollection
             return DBHelper.getDataSet("select tblCategoryId, Name from tblCategory where EntityId = '#AIMAS' order by Name");
         }
 
-        // The next free branch code of a bank (the argument is the bank's OrgMastId).
-        public string getBigBranchCodeByOrgBrMastID(string orgMastId)
+        // The next free branch code of a bank.
+        public string getNextBranchCodeByOrgMastID(string orgMastId)
         {
             return DBHelper.getScalar("select coalesce(max(cast(BrCode as int)), 0) + 1 from OrgBrMast where BrCode ~ '^[0-9]+$' and OrgMastId = "
                 + DBHelper.quote(orgMastId)).ToString();

@@ -1833,7 +1833,7 @@ namespace BillsCollectionUI
             this.Controls.Add(this.txtBranchCode);
             this.Name = "BankBranchMastDetail";
             this.Text = "Bank Branch MastDetail";
-            this.Load += new System.EventHandler(this.BankMastDetail_Load);
+            this.Load += new System.EventHandler(this.BankBranchMastDetail_Load);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Bottom, 0);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Top, 0);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Right, 0);

@@ -107,7 +107,7 @@ namespace BillsCollectionUI
         private void chkInActive_CheckedChanged(object sender, System.EventArgs e)
         {
         }
-        private void BankMastDetail_Load(object sender, System.EventArgs e)
+        private void BankBranchMastDetail_Load(object sender, System.EventArgs e)
         {
             baseTempDS = bankBranchMastDS;
             baseTempFactTblName = "OrgBrMast";
@@ -364,8 +364,8 @@ namespace BillsCollectionUI
             if (entry == EntryEnum.Add && cmbBankCode .Value != null && cmbBankCode .Value != DBNull.Value && cmbBankCode .Value.ToString() != string.Empty)
             {
                 BankBranchMast lObjbankBranchMast = new BankBranchMast();
-                this.txtBranchCode.Text = lObjbankBranchMast.getBigBranchCodeByOrgBrMastID(cmbBankCode.Value.ToString());
-                string plCode = lObjbankBranchMast.getBigBranchCodeByOrgBrMastID(cmbBankCode.Value.ToString());
+                this.txtBranchCode.Text = lObjbankBranchMast.getNextBranchCodeByOrgMastID(cmbBankCode.Value.ToString());
+                string plCode = lObjbankBranchMast.getNextBranchCodeByOrgMastID(cmbBankCode.Value.ToString());
                 string plzCode = string.Empty;
                 if (plCode.Length < 4)
                 {
@@ -390,7 +390,7 @@ namespace BillsCollectionUI
             if (entry == EntryEnum.Add && cmbBankCode.Value != null && cmbBankCode.Value != DBNull.Value && cmbBankCode.Value.ToString() != string.Empty)
             {
                 BankBranchMast lObjbankBranchMast = new BankBranchMast();
-                this.txtBranchCode.Text = lObjbankBranchMast.getBigBranchCodeByOrgBrMastID(cmbBankCode.Value.ToString());
+                this.txtBranchCode.Text = lObjbankBranchMast.getNextBranchCodeByOrgMastID(cmbBankCode.Value.ToString());
             }
         }
 
@@ -420,19 +420,19 @@ namespace BillsCollectionUI
                 {
                     if (!subAcno2.searchedValue.Equals(subAcno2.oldSearchedValue))
                     {
-                        bool flag = true;
+                        bool accept = true;
                         SubAccount SubAcDAO = new SubAccount();
                         if (SubAcDAO.isClosed(subAcno2.searchedValue) == 1)
                         {
                             WinUIHelper.msgbox("This A/c. has closed,Transaction restricted");
-                            flag = false;
+                            accept = false;
                         }
                         else if (SubAcDAO.isDisabled(subAcno2.searchedValue) == 1)
                         {
                             WinUIHelper.msgbox("This is Disabled Account,Transaction restricted");
-                            flag = false;
+                            accept = false;
                         }
-                        if (!flag)
+                        if (!accept)
                         {
                             subAcno2.Controls[0].Text = string.Empty;
                             subAcno2.searchedValue = string.Empty;
@@ -464,8 +464,8 @@ namespace BillsCollectionUI
             DataSet plds;
             if (this.cmbClearingMainBKId.Value != System.DBNull.Value && this.cmbClearingMainBKId.Value != null && this.cmbClearingMainBKId.Value.ToString()  != string.Empty)
             {
-                BankBranchMast bankmast = new BankBranchMast();
-                plds = bankmast.getBankBrLisByCondi(" OrgbrMast.OrgMastId = '" + this.cmbClearingMainBKId.Value.ToString().Replace("'", "''") + "'");
+                BankBranchMast bankBranchMast = new BankBranchMast();
+                plds = bankBranchMast.getBankBrLisByCondi(" OrgbrMast.OrgMastId = '" + this.cmbClearingMainBKId.Value.ToString().Replace("'", "''") + "'");
                 this.cmbClearingMainBr.DataSource = plds;
                 this.cmbClearingMainBr.DisplayLayout.Bands[0].Columns["Add1"].Hidden = true;
                 this.cmbClearingMainBr.DisplayLayout.Bands[0].Columns["Add2"].Hidden = true;

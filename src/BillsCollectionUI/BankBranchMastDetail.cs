@@ -96,10 +96,10 @@ namespace BillsCollectionUI
             frm.entityID = strEntityID;
 
             BusinessRules.ConfigMast configMast = new BusinessRules.ConfigMast();
-            if ((int)configMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == 1)
+            if (configMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
             {
-                BIllsCollection.BankBranchMast th = new BIllsCollection.BankBranchMast();
-                frm.displayID = th.getLastOrgBrMastID();
+                BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+                frm.displayID = bankBranchMast.getLastOrgBrMastID();
                 frm.refreshAfterSave();
             }
             
@@ -115,10 +115,10 @@ namespace BillsCollectionUI
             frm.entityID = strEntityID;
 
             BusinessRules.ConfigMast configMast = new BusinessRules.ConfigMast();
-            if ((int)configMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == 1)
+            if (configMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
             {
-                BIllsCollection.BankBranchMast th = new BIllsCollection.BankBranchMast();
-                frm.displayID = th.getLastOrgBrMastID();
+                BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+                frm.displayID = bankBranchMast.getLastOrgBrMastID();
                 frm.refreshAfterSave();
             }
 
@@ -190,8 +190,8 @@ namespace BillsCollectionUI
             this.cmbHasSubList.Value                = dr["AcHeadID"];
             this.subAcno2.subAcnoValue              = dr["AcSubID"];
             this.chkInactive.Checked                = dr["T"].ToString() == "1" ? true : false;
-            BIllsCollection.BankBranchMast th       = new BIllsCollection.BankBranchMast();
-            this.cmbClearingMainBr.DataSource       = th.getBankBrList();
+            BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+            this.cmbClearingMainBr.DataSource       = bankBranchMast.getBankBrList();
             this.cmbClearingMainBKId.Value          = dr["ClearingMainBKId"];
             this.cmbClearingMainBr.Value            = dr["ClearingMainBrId"];
             this.cmbWeeklyHoliday.Value             = dr["WeeklyHolyday"];
@@ -227,46 +227,46 @@ namespace BillsCollectionUI
         protected override void buildCombo()
         {
             base.buildCombo();
-            BIllsCollection.BankMast th = new BIllsCollection.BankMast();
+            BIllsCollection.BankMast bankMast = new BIllsCollection.BankMast();
             PLCodeMast plc = new PLCodeMast();
-            BIllsCollection.BankBranchMast th1  = new BIllsCollection.BankBranchMast();
+            BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
 
             cmbBankCode.DisplayMember         = "OrgCode";
             cmbBankCode.ValueMember           = "OrgMastId";
-            this.cmbBankCode.DataSource       = th.getBankList();
+            this.cmbBankCode.DataSource       = bankMast.getBankList();
             cmbBankCode.DisplayLayout.Bands[0].Columns["OrgCode"].MinWidth = 150;
 
             cmbBankName.DisplayMember = "OrgName";
             cmbBankName.ValueMember = "OrgMastId";
-            this.cmbBankName.DataSource = th.getBankList();
+            this.cmbBankName.DataSource = bankMast.getBankList();
 
             this.cmbClearingMainBkName.DisplayMember  = "OrgName";
             this.cmbClearingMainBkName.ValueMember    = "OrgMastId";
-            this.cmbClearingMainBkName.DataSource     = th.getBankList();
+            this.cmbClearingMainBkName.DataSource     = bankMast.getBankList();
             this.cmbClearingMainBrName.DisplayMember  = "BrName";
             this.cmbClearingMainBrName.ValueMember    = "orgbrMastID";
-            this.cmbClearingMainBrName.DataSource     = th1.getBankBrList();
+            this.cmbClearingMainBrName.DataSource     = bankBranchMast.getBankBrList();
 
             this.cmbWeeklyHoliday.DisplayMember = "Name";
             this.cmbWeeklyHoliday.ValueMember="tblWeekDayId";
-            this.cmbWeeklyHoliday.DataSource    = th1.getWeekDays();
+            this.cmbWeeklyHoliday.DataSource    = bankBranchMast.getWeekDays();
 
             this.acListAcmastId.setAcListCombo();
-            BusinessRules.Account th2           = new BusinessRules.Account();
+            BusinessRules.Account account       = new BusinessRules.Account();
             this.cmbHasSubList.DisplayMember    = "Account";
             this.cmbHasSubList.ValueMember      = "AcMastId";
-            this.cmbHasSubList.DataSource       = th2.getHasSubList();
+            this.cmbHasSubList.DataSource       = account.getHasSubList();
             this.cmbHasSubList.DisplayLayout.Bands[0].Columns["account"].MinWidth = 150;
             this.cmbHasSubList.DisplayLayout.Bands[0].Columns["pfix"].MinWidth    = 100;
 
             this.cmbClearingMainBKId.DisplayMember = "OrgCode";
             this.cmbClearingMainBKId.ValueMember = "OrgBrMastId";
-            this.cmbClearingMainBKId.DataSource = th.getBankList();
+            this.cmbClearingMainBKId.DataSource = bankMast.getBankList();
             this.cmbClearingMainBKId.DisplayLayout.Bands[0].Columns["OrgName"].Hidden = true;
 
             this.cmbClearingMainBr.DisplayMember = "Brname";
             this.cmbClearingMainBr.ValueMember = "orgbrMastID";
-            this.cmbClearingMainBr.DataSource = th1.getClearingMainBr();
+            this.cmbClearingMainBr.DataSource = bankBranchMast.getClearingMainBr();
 
             BIllsCollection.ClHouseGroup chHouseGroup = new BIllsCollection.ClHouseGroup();
             this.cmbClHouseNo.DisplayMember = "clhouseNo";
@@ -275,11 +275,11 @@ namespace BillsCollectionUI
 
             this.cmbAIMASCategory.DisplayMember = "Name";
             this.cmbAIMASCategory.ValueMember = "tblCategoryId";
-            this.cmbAIMASCategory.DataSource=th1.getAIMASCategory();
+            this.cmbAIMASCategory.DataSource=bankBranchMast.getAIMASCategory();
 
             this.cmbImASCategory.DisplayMember = "Name";
             this.cmbImASCategory.ValueMember = "tblCategoryId";
-            this.cmbImASCategory.DataSource = th1.getIMASCategory();
+            this.cmbImASCategory.DataSource = bankBranchMast.getIMASCategory();
 
             //Load Combo Value for Village
             this.cmbVillageId.DisplayMember = "PlaceName";
@@ -483,7 +483,7 @@ namespace BillsCollectionUI
                 }
                 catch (Common.DALException dex)
                 {
-                    if ((Common.DALException.DALExceptionCode)dex.ErrorCode == DALException.DALExceptionCode.Concurrency)
+                    if (dex.ErrorCode == DALException.DALExceptionCode.Concurrency)
                     {
                         ConcurrencyLog cl = new ConcurrencyLog();
                         if (cl.ShowDialog() == DialogResult.Yes)

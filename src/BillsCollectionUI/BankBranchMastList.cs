@@ -37,7 +37,7 @@ namespace BillsCollectionUI
 		
 		#region BaseListform events
 		
-		private void MidCommonList_Load(object sender, System.EventArgs e)
+		private void BankBranchMastList_Load(object sender, System.EventArgs e)
 		{
 			if(allowViewAdv)
 			{
@@ -186,7 +186,7 @@ namespace BillsCollectionUI
 
 		private void gridFindresult_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if(e.KeyChar == (char)13)
+			if(e.KeyChar == (char)Keys.Enter)
 			{
 				e.Handled = true;
 				string strDisplayID = getID();
@@ -450,7 +450,7 @@ namespace BillsCollectionUI
 			this.Name = "BankBranchMastList";
 			this.Text = "BankBranchMastList";
 			this.Deactivate += new System.EventHandler(this.BankBranchMastList_Deactivate);
-			this.Load += new System.EventHandler(this.MidCommonList_Load);
+			this.Load += new System.EventHandler(this.BankBranchMastList_Load);
 			this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaRight, 0);
 			this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaLeft, 0);
 			this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaBottom, 0);

@@ -178,14 +178,14 @@ namespace BillsCollectionUI
                     statusSave = saveToBusiness(errorData);
                     if (!statusSave && errorData.Tables[0].Rows.Count != 0)
                     {
-                        bool status = true;
+                        bool onlyWarnings = true;
                         txtErrorDatas.Visible = true;
                         for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                         {
                             txtErrorDatas.Text = txtErrorDatas.Text + i + ". " + errorData.Tables[0].Rows[i]["ErrorMsg"].ToString() + "\r\n";
-                            status = status && Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Warning;
+                            onlyWarnings = onlyWarnings && Int32.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Warning;
                         }
-                        if (status)
+                        if (onlyWarnings)
                         {
                             DialogResult result = new ErrorList(errorData, bankMastDS).ShowDialog();
                             if (result == DialogResult.OK)

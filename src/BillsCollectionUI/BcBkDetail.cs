@@ -1511,8 +1511,8 @@ namespace BillsCollectionUI {
 		{
 			if( OrgbrMastID!= string.Empty)
 			{
-				BIllsCollection.BankBranchMast obj = new BIllsCollection.BankBranchMast();
-				DataSet ds = obj.getByID(OrgbrMastID);
+				BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+				DataSet ds = bankBranchMast.getByID(OrgbrMastID);
 				if(ds.Tables[0].Rows.Count>0)
 				{
 					txtBkAdd1.Text = ds.Tables[0].Rows[0]["add1"].ToString();
@@ -1549,8 +1549,8 @@ namespace BillsCollectionUI {
 		{
 			if( OrgbrMastID!= string.Empty)
 			{
-				BIllsCollection.BankBranchMast obj = new BIllsCollection.BankBranchMast();
-				DataSet ds = obj.getByID(OrgbrMastID);
+				BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+				DataSet ds = bankBranchMast.getByID(OrgbrMastID);
 				if(ds.Tables[0].Rows.Count>0)
 				{
 					txtCollectedThroughAdd1.Text = ds.Tables[0].Rows[0]["add1"].ToString();
@@ -1621,10 +1621,10 @@ namespace BillsCollectionUI {
 				cmbBkName.Value = cmbBkCode.Value;
 				if(cmbBkCode.Value!= null)
 				{
-					BIllsCollection.BankBranchMast obj = new BIllsCollection.BankBranchMast();
-					cmbBkBranchCode.DataSource = obj.getBankBrLisByCondi("OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
+					BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+					cmbBkBranchCode.DataSource = bankBranchMast.getBankBrLisByCondi("OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
 
-					cmbBkBranchName.DataSource = obj.getBankBrLisByCondi("OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
+					cmbBkBranchName.DataSource = bankBranchMast.getBankBrLisByCondi("OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
 
 					cmbBkBranchCode.Value = null;
 					cmbBkBranchName.Value = null;
@@ -1667,10 +1667,10 @@ namespace BillsCollectionUI {
 				cmbCollectedThroughBkName.Value = cmbCollectedThroughBkCode.Value;
 				if(cmbCollectedThroughBkCode.Value != null)
 				{
-					BIllsCollection.BankBranchMast obj = new BIllsCollection.BankBranchMast();
-					cmbCollectedThroughBkBrCode.DataSource = obj.getBankBrLisByCondi("OrgMastId = '"+cmbCollectedThroughBkName.Value.ToString().Replace("'","''")+"'");
+					BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
+					cmbCollectedThroughBkBrCode.DataSource = bankBranchMast.getBankBrLisByCondi("OrgMastId = '"+cmbCollectedThroughBkName.Value.ToString().Replace("'","''")+"'");
 
-					cmbCollectedThroughBkBrName.DataSource = obj.getBankBrLisByCondi("OrgMastId = '"+cmbCollectedThroughBkName.Value.ToString().Replace("'","''")+"'");
+					cmbCollectedThroughBkBrName.DataSource = bankBranchMast.getBankBrLisByCondi("OrgMastId = '"+cmbCollectedThroughBkName.Value.ToString().Replace("'","''")+"'");
 					cmbCollectedThroughBkBrCode.Value = null;
 					cmbCollectedThroughBkBrName.Value = null;
 				}
@@ -1720,16 +1720,16 @@ namespace BillsCollectionUI {
 			ofrmBankBrMastDet.showDialogPermitted();
 			if(ofrmBankBrMastDet.displayID != null)
 			{
-				BIllsCollection.BankBranchMast obj = new BIllsCollection.BankBranchMast();
+				BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
 				if(cmbCollectedThroughBkCode.Value != null && cmbCollectedThroughBkCode.Value != System.DBNull.Value && cmbCollectedThroughBkCode.Value.ToString() != string.Empty)
 				{
-					cmbCollectedThroughBkBrName.DataSource  = obj.getBankBrLisByCondi("OrgbrMast.OrgMastId = '"+cmbCollectedThroughBkCode.Value.ToString().Replace("'","''")+"'");
+					cmbCollectedThroughBkBrName.DataSource  = bankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '"+cmbCollectedThroughBkCode.Value.ToString().Replace("'","''")+"'");
 
 					cmbCollectedThroughBkBrCode.DataSource = cmbCollectedThroughBkBrName.DataSource;
 				}
 				else
 				{
-					cmbCollectedThroughBkBrName.DataSource  = obj.getBankBrList();
+					cmbCollectedThroughBkBrName.DataSource  = bankBranchMast.getBankBrList();
 					cmbCollectedThroughBkBrCode.DataSource = cmbCollectedThroughBkBrName.DataSource;
 				}
 				cmbCollectedThroughBkBrName.Value = ofrmBankBrMastDet.displayID;
@@ -1752,16 +1752,16 @@ namespace BillsCollectionUI {
 				ofrmBankBrMastDet.showDialogPermitted();
 				if(ofrmBankBrMastDet.displayID != null)
 				{
-					BIllsCollection.BankBranchMast obj = new BIllsCollection.BankBranchMast();
+					BIllsCollection.BankBranchMast bankBranchMast = new BIllsCollection.BankBranchMast();
 					if(cmbBkCode.Value != null && cmbBkCode.Value != System.DBNull.Value && cmbBkCode.Value.ToString() != string.Empty)
 					{
-						cmbBkBranchName.DataSource  = obj.getBankBrLisByCondi("OrgbrMast.OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
+						cmbBkBranchName.DataSource  = bankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '"+cmbBkCode.Value.ToString().Replace("'","''")+"'");
 
 						cmbBkBranchCode.DataSource  = cmbBkBranchName.DataSource;
 					}
 					else
 					{
-						cmbBkBranchName.DataSource  = obj.getBankBrList();
+						cmbBkBranchName.DataSource  = bankBranchMast.getBankBrList();
 						cmbBkBranchCode.DataSource  = cmbBkBranchName.DataSource;
 					}
 					cmbBkBranchName.Value = ofrmBankBrMastDet.displayID;

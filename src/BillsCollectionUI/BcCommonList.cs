@@ -30,9 +30,9 @@ namespace BillsCollectionUI
         {
             base.find();
             if (this.childForm == null || this.childForm.baseTempFactTblName == null) { return; }
-            string table = this.childForm.baseTempFactTblName;
-            DataSet ds = DBHelper.getDataSet("select * from " + table + " order by edt desc");
-            DataTable fact = this.childForm.baseTempDS == null ? null : this.childForm.baseTempDS.Tables[table];
+            string tableName = this.childForm.baseTempFactTblName;
+            DataSet ds = DBHelper.getDataSet("select * from " + tableName + " order by edt desc");
+            DataTable fact = this.childForm.baseTempDS == null ? null : this.childForm.baseTempDS.Tables[tableName];
             foreach (DataColumn column in ds.Tables[0].Columns)
             {
                 if (fact != null && fact.Columns.Contains(column.ColumnName)) { column.ColumnName = fact.Columns[column.ColumnName].ColumnName; }
@@ -73,7 +73,7 @@ namespace BillsCollectionUI
 
         private void gridFindresult_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 this.open();

@@ -131,8 +131,7 @@ namespace BillsCollectionUI
             CcTrType type = new CcTrType();
             CmbTransactionType.DisplayMember = "Name";
             CmbTransactionType.ValueMember = "TrTypeId";
-            DataSet ds3 = type.getByEntityID("#CCTRTYPE");
-            CmbTransactionType.DataSource = ds3;
+            CmbTransactionType.DataSource = type.getByEntityID("#CCTRTYPE");
             CCClHouseMast clmast = new CCClHouseMast();
             cmbClHouseNo.DisplayMember = "ClHouseNo";
             cmbClHouseNo.ValueMember = "CCClHouseMAstId";
@@ -292,23 +291,22 @@ namespace BillsCollectionUI
         private void UpdateOldDate()
         {
             string fromDt = Utility.CleanDate(dtpExistingDt.Value.ToString());
-            string toOldDt = Utility.CleanDate(dtpNewDt.Value.ToString());
+            string toDt = Utility.CleanDate(dtpNewDt.Value.ToString());
             HoliDay hoLiDay = new HoliDay();
-            if (hoLiDay.isHoliDayByDt(toOldDt))
+            if (hoLiDay.isHoliDayByDt(toDt))
             {
-                MessageBox.Show(toOldDt+" Is Holiday");
+                MessageBox.Show(toDt+" Is Holiday");
                 return;
             }
-            string whereClause1;
+            string whereClause;
 
-            whereClause1 = "cctr.CCTrtypeId = '" + CmbTransactionType.Value.ToString().Replace("'", "''") + "' and ccTr.dt = '" + fromDt.Replace("'", "''") + "'" ;
-            whereClause1 += " and ccTr.SecId = '" + cmbSection.Value.ToString().Replace("'", "''") + "'";
+            whereClause = "cctr.CCTrtypeId = '" + CmbTransactionType.Value.ToString().Replace("'", "''") + "' and ccTr.dt = '" + fromDt.Replace("'", "''") + "'" ;
+            whereClause += " and ccTr.SecId = '" + cmbSection.Value.ToString().Replace("'", "''") + "'";
             if (cmbClHouseNo.Value != null && cmbClHouseNo.Value != DBNull.Value && cmbClHouseNo.Value.ToString() != string.Empty)
-                whereClause1 += " and ccTr.CcTrId in (select CcTrId from CCMast where ClHouseNo = '" + cmbClHouseNo.Value.ToString().Replace("'", "''") + "')";
+                whereClause += " and ccTr.CcTrId in (select CcTrId from CCMast where ClHouseNo = '" + cmbClHouseNo.Value.ToString().Replace("'", "''") + "')";
             CcTrMast tr = new CcTrMast();
-            bool res = tr.updateNewDate(whereClause1, toOldDt);
                                        
-            if (res == true)
+            if (tr.updateNewDate(whereClause, toDt))
             {
                 MessageBox.Show("Update Sucessfully");
             

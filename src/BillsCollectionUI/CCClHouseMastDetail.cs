@@ -88,8 +88,7 @@ namespace BillsCollectionUI
 			frm.entityID=strEntiryID;
 			
 			BusinessRules.ConfigMast configMast=new BusinessRules.ConfigMast();
-			int result=(int)configMast.getConfigNByID("#CM336");
-			if(result == 1 || Common.Settings.userInfo.isOnlyView == 1)
+			if(configMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
 			{
 				BIllsCollection.CCClHouseMast ccClHouseMast=new CCClHouseMast();
 				frm.displayID=ccClHouseMast.getLastClHouseMastID(2);
@@ -104,8 +103,7 @@ namespace BillsCollectionUI
 			frm.mid=menuID;
 			frm.entityID=strEntiryID;
 			BusinessRules.ConfigMast configMast=new BusinessRules.ConfigMast();
-			int result=(int)configMast.getConfigNByID("#CM336");
-			if(result == 1 || Common.Settings.userInfo.isOnlyView == 1)
+			if(configMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
 			{
 				BIllsCollection.CCClHouseMast ccClHouseMast=new CCClHouseMast();
 				frm.displayID=ccClHouseMast.getLastClHouseMastID(2);
@@ -347,7 +345,7 @@ namespace BillsCollectionUI
 				dRow["AcHeadID"]=this.cmbHasSubList.Value;
 				dRow["AcSubID"]=subAcno2.subAcnoValue==null || subAcno2.subAcnoValue.ToString()==string.Empty? null:subAcno2.subAcnoValue;
 				
-				bool flag = false;
+				bool success = false;
 				Common.ErrorData errorData = new Common.ErrorData();
 				
 				
@@ -355,12 +353,12 @@ namespace BillsCollectionUI
 				try
 				{
 					BusinessRules.BusinessHelper.FillLink (this.ccClHouseMastDS,"ccClHouseMast","ccClHouseMastID");
-					flag = this.saveToBusiness(errorData);
-					if(!flag)
+					success = this.saveToBusiness(errorData);
+					if(!success)
 					{
 						if(errorData!=null && errorData.Tables[0].Rows.Count!=0)
 						{
-							bool fatalError= true;
+							bool ignoreEnabled= true;
 							
 							this.txtErrorDatas.Visible=true;
 							for(int i=0;i<errorData.Tables[0].Rows.Count;i++)
@@ -372,23 +370,23 @@ namespace BillsCollectionUI
 							{
 								if(int.Parse(errorData.Tables[0].Rows[j]["Responsetype"].ToString())!=(int)EnumHelper.ErrResponseType.Warning)
 								{
-									fatalError=false;
+									ignoreEnabled=false;
 									break;
 								}
 							}
-							if(fatalError)
+							if(ignoreEnabled)
 							{
 								 WinUI.ErrorList childform = new WinUI.ErrorList(errorData,this.ccClHouseMastDS);
 								DialogResult dialogResult=childform.ShowDialog();
  
 								if(dialogResult==DialogResult.OK)
 								{
-									flag=this.saveToBusiness(errorData);
+									success=this.saveToBusiness(errorData);
 								}
 								if(dialogResult == DialogResult.Ignore)
 								{
-									BIllsCollection.CCClHouseMast csUpload=new CCClHouseMast();
-									csUpload.postAnyWay(ccClHouseMastDS,entry);
+									BIllsCollection.CCClHouseMast ccClHouseMast=new CCClHouseMast();
+									ccClHouseMast.postAnyWay(ccClHouseMastDS,entry);
 									WinUI.WinUIHelper.msgbox("Record has transferred for Approval");
 									add();
 									return ;
@@ -402,7 +400,7 @@ namespace BillsCollectionUI
 						}
 					}
 					
-					if(flag)
+					if(success)
 					{
 						refreshAfterSave();
 						this.displayID =this.ccClHouseMastDS.Tables["ccClHouseMast"].Rows[0]["CcClHouseMastID"].ToString();
@@ -448,7 +446,7 @@ namespace BillsCollectionUI
 		}
 		private bool saveToBusiness(Common.ErrorData errorData)
 		{
-			bool flag = false;
+			bool success = false;
 			BIllsCollection.CCClHouseMast ccClHouseMast = new BIllsCollection.CCClHouseMast();
 					
 			if(this.saveMode == Common.SaveModeEnum.Normal)
@@ -458,12 +456,12 @@ namespace BillsCollectionUI
 							
 					case Common.EntryEnum.Add :
 							
-						flag = ccClHouseMast.insert(ccClHouseMastDS,errorData);
+						success = ccClHouseMast.insert(ccClHouseMastDS,errorData);
 						break;
 							
 					case Common.EntryEnum.Modify :
 							
-						flag = ccClHouseMast.update(ccClHouseMastDS,errorData);
+						success = ccClHouseMast.update(ccClHouseMastDS,errorData);
 						break;
 						
 				}
@@ -474,7 +472,7 @@ namespace BillsCollectionUI
 				WinUI.WinUIHelper.msgbox("Entry mode not implimented..");
 			}
 
-			return flag;
+			return success;
 		}
 
 	
@@ -600,13 +598,13 @@ namespace BillsCollectionUI
 
 		public static BillsCollectionUI.CCClHouseMastListForm loadFindList(System.Windows.Forms.Form mainForm,string menuID ,string entityID) 
 		{
-			CCClHouseMastListForm obj=new CCClHouseMastListForm();
-			obj.MdiParent=mainForm;
-			obj.mid=menuID;
-			obj.entityID=entityID;
-			obj.Text = "Clearing House Mast List";
-			obj.showPermitted();
-			return obj;
+			CCClHouseMastListForm ccClHouseMastListForm=new CCClHouseMastListForm();
+			ccClHouseMastListForm.MdiParent=mainForm;
+			ccClHouseMastListForm.mid=menuID;
+			ccClHouseMastListForm.entityID=entityID;
+			ccClHouseMastListForm.Text = "Clearing House Mast List";
+			ccClHouseMastListForm.showPermitted();
+			return ccClHouseMastListForm;
 		}
 
 		private void chkIsCLINReturnVouhcer_CheckedChanged(object sender, System.EventArgs e)
@@ -707,19 +705,19 @@ namespace BillsCollectionUI
 			{
 				if(this.subAcno2.searchedValue!=null && this.subAcno2.searchedValue!=string.Empty && !this.subAcno2.searchedValue.Equals(this.subAcno2.oldSearchedValue))
 				{
-					bool flag=true;
+					bool accept=true;
 					BusinessRules.SubAccount subAccount=new BusinessRules.SubAccount();
 					if(subAccount.isClosed(this.subAcno2.searchedValue)==1)
 					{
 						WinUI.WinUIHelper.msgbox("This A/c. has closed,Transaction restricted");
-						flag=false;
+						accept=false;
 					}
 					else if(subAccount.isDisabled(this.subAcno2.searchedValue)==1)
 					{
 						WinUI.WinUIHelper.msgbox("This is Disabled Account,Transaction restricted");
-						flag=false;
+						accept=false;
 					}
-					if(!flag)
+					if(!accept)
 					{
 						this.subAcno2.Controls[0].Text=string.Empty;
 						this.subAcno2.searchedValue=string.Empty;

@@ -84,8 +84,7 @@ namespace BillsCollectionUI
 			BusinessRules.DocTrType docTrTypeObj=new BusinessRules.DocTrType();
 			CmbTransactionType.DisplayMember="Name";
 			CmbTransactionType.ValueMember="DocTrTypeId";
-			DataSet dsChqBR = docTrTypeObj.getByDocEntityID("#CC");
-			CmbTransactionType.DataSource=dsChqBR;
+			CmbTransactionType.DataSource=docTrTypeObj.getByDocEntityID("#CC");
 
 
 			CmbTransactionType.Value=strTranType;
@@ -432,7 +431,7 @@ namespace BillsCollectionUI
 						condiString=this.condiString +" AND "+this.strLocSecCondition;
 						if(this.CmbTransactionType.Value.ToString()=="#CCCLO")
 						{
-							condiString = condiString +" AND CCTrack. ActionType = 9 ";
+							condiString = condiString +" AND CCTrack. ActionType = " + (int)EnumHelper.CCTrackActionType.Close + " ";
 							outputDS=cctrMastObj.getCLOUTRealisedDetails(condiString);
 						}
 						else
@@ -451,7 +450,7 @@ namespace BillsCollectionUI
 						condiString=this.condiString +" AND "+this.strLocSecCondition;
 						if(this.CmbTransactionType.Value.ToString()=="#CCCLO")
 						{
-							condiString = condiString +" AND CCTrack. ActionType = 9 ";
+							condiString = condiString +" AND CCTrack. ActionType = " + (int)EnumHelper.CCTrackActionType.Close + " ";
 							outputDS=cctrMastObj.getCLOUTRealisedSummary(condiString);
 						}
 						else
@@ -687,9 +686,9 @@ namespace BillsCollectionUI
 
 			}
 
-			string strFromDate=this.dtpFromDt.DateTime.Date.Day.ToString()+"/"+this.dtpFromDt.DateTime.Date.Month.ToString()+"/"+this.dtpFromDt.DateTime.Date.Year.ToString();
-			string strToDate=this.dtpToDt.DateTime.Date.Day.ToString()+"/"+this.dtpToDt.DateTime.Date.Month.ToString()+"/"+this.dtpToDt.DateTime.Date.Year.ToString();
-			strAdditionalRepTitle=strAdditionalRepTitle+", Date Between "+strFromDate+" - "+strToDate;
+			string fromDateText=this.dtpFromDt.DateTime.Date.Day.ToString()+"/"+this.dtpFromDt.DateTime.Date.Month.ToString()+"/"+this.dtpFromDt.DateTime.Date.Year.ToString();
+			string toDateText=this.dtpToDt.DateTime.Date.Day.ToString()+"/"+this.dtpToDt.DateTime.Date.Month.ToString()+"/"+this.dtpToDt.DateTime.Date.Year.ToString();
+			strAdditionalRepTitle=strAdditionalRepTitle+", Date Between "+fromDateText+" - "+toDateText;
 
 			return strAdditionalRepTitle;
 		}

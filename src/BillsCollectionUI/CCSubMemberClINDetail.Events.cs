@@ -103,8 +103,8 @@ namespace BillsCollectionUI
         private void fillBankAddress(string OrgBrMastId)
         {
             DataSet ds;
-            BIllsCollection.BankBranchMast myClass = new BIllsCollection.BankBranchMast();
-            ds = myClass.getByID(OrgBrMastId);
+            BIllsCollection.BankBranchMast myBankBranchMast = new BIllsCollection.BankBranchMast();
+            ds = myBankBranchMast.getByID(OrgBrMastId);
             if (ds.Tables[0].Rows.Count > 0)
             {
                 txtAdd1.Text = ds.Tables[0].Rows[0]["Add1"].ToString();
@@ -228,18 +228,18 @@ namespace BillsCollectionUI
         public static void loadlistFromchild(Form mainForm, WinUI.Base_Forms.BaseForm childform)
         {
 
-            CCSubMemberList fCCSmDid = loadFindList(mainForm, childform.mid, childform.entityID);
-            fCCSmDid.childForm = childform;
+            CCSubMemberList subMemberList = loadFindList(mainForm, childform.mid, childform.entityID);
+            subMemberList.childForm = childform;
         }
         public static CCSubMemberList loadFindList(Form mainForm, string menuID, string entityID)
         {
-            CCSubMemberList childForm= new CCSubMemberList();
-            childForm.MdiParent = mainForm;
-            childForm.mid = menuID;
-            childForm.entityID = entityID;
-            childForm.Text = "Sub Member List Form";
-            childForm.showPermitted();
-            return childForm;
+            CCSubMemberList subMemberList= new CCSubMemberList();
+            subMemberList.MdiParent = mainForm;
+            subMemberList.mid = menuID;
+            subMemberList.entityID = entityID;
+            subMemberList.Text = "Sub Member List Form";
+            subMemberList.showPermitted();
+            return subMemberList;
         }
 
 		#endregion
@@ -261,13 +261,13 @@ namespace BillsCollectionUI
             childForm.showDialogPermitted();
             if (childForm.displayID != null)
             {
-                BIllsCollection.BankBranchMast myClass = new BIllsCollection.BankBranchMast();
+                BIllsCollection.BankBranchMast myBankBranchMast = new BIllsCollection.BankBranchMast();
                 if (cmbOrgMastId.Value != null && cmbOrgMastId.Value != System.DBNull.Value && cmbOrgMastId.Value.ToString() != String.Empty)
                 {
-                    cmbOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbOrgMastId.Value.ToString().Replace("'", "''") + "'");
+                    cmbOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbOrgMastId.Value.ToString().Replace("'", "''") + "'");
                 }
                 else {
-                    cmbOrgBrMastId.DataSource = myClass.getBankBrList();
+                    cmbOrgBrMastId.DataSource = myBankBranchMast.getBankBrList();
                 }
                 cmbOrgBrMastId.Value = childForm.displayID;
             }
@@ -278,8 +278,8 @@ namespace BillsCollectionUI
             cmbOrgBrMastId.Value = null;
             if (cmbOrgMastId.Value != System.DBNull.Value && cmbOrgMastId.Value != null && cmbOrgMastId.Value.ToString() != String.Empty)
             {
-                BIllsCollection.BankBranchMast myClass = new BIllsCollection.BankBranchMast();
-                cmbOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbOrgMastId.Value.ToString().Replace("'", "''") + "'");
+                BIllsCollection.BankBranchMast myBankBranchMast = new BIllsCollection.BankBranchMast();
+                cmbOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbOrgMastId.Value.ToString().Replace("'", "''") + "'");
                 cmbOrgBrMastId.DisplayLayout.Bands[0].Columns["Add1"].Hidden = true;
                 cmbOrgBrMastId.DisplayLayout.Bands[0].Columns["Add2"].Hidden = true;
                 cmbOrgBrMastId.DisplayLayout.Bands[0].Columns["Add3"].Hidden = true;
@@ -297,8 +297,8 @@ namespace BillsCollectionUI
             cmbSubBrOrgBrMastId.Value = null;
             if (cmbSubBrOrgMastId.Value != System.DBNull.Value && cmbSubBrOrgMastId.Value != null && cmbSubBrOrgMastId.Value.ToString() != String.Empty)
             {
-                BIllsCollection.BankBranchMast myClass = new BIllsCollection.BankBranchMast();
-                cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "' and isSubMemNo = 1");
+                BIllsCollection.BankBranchMast myBankBranchMast = new BIllsCollection.BankBranchMast();
+                cmbSubBrOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "' and isSubMemNo = 1");
                 cmbSubBrOrgBrMastId.DisplayLayout.Bands[0].Columns["Add1"].Hidden = true;
                 cmbSubBrOrgBrMastId.DisplayLayout.Bands[0].Columns["Add2"].Hidden = true;
                 cmbSubBrOrgBrMastId.DisplayLayout.Bands[0].Columns["Add3"].Hidden = true;
@@ -325,14 +325,14 @@ namespace BillsCollectionUI
             if (childForm.displayID != null)
             {
 
-                BIllsCollection.BankBranchMast myClass = new BIllsCollection.BankBranchMast();
+                BIllsCollection.BankBranchMast myBankBranchMast = new BIllsCollection.BankBranchMast();
 
                 if (cmbSubBrOrgMastId.Value != null && cmbSubBrOrgMastId.Value != System.DBNull.Value && cmbSubBrOrgMastId.Value.ToString() != String.Empty)
                 {
-                    cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "' and isSubMemNo = 1");
+                    cmbSubBrOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("OrgbrMast.OrgMastId = '" + cmbSubBrOrgMastId.Value.ToString().Replace("'", "''") + "' and isSubMemNo = 1");
                 }
                 else {
-                    cmbSubBrOrgBrMastId.DataSource = myClass.getBankBrLisByCondi("isSubMemNo = 1");
+                    cmbSubBrOrgBrMastId.DataSource = myBankBranchMast.getBankBrLisByCondi("isSubMemNo = 1");
                 }
                 cmbSubBrOrgBrMastId.Value = childForm.displayID;
             }

@@ -48,7 +48,7 @@ namespace BillsCollectionUI
             frm.entityID = strEntityID;
 
             BusinessRules.ConfigMast cm = new BusinessRules.ConfigMast();
-            if (((int)cm.getConfigNByID("#CM336") == 1) || Common.Settings.userInfo.isOnlyView == 1)
+            if (cm.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
             {
                 BIllsCollection.CCSubMemberClOUT ccSubOut = new BIllsCollection.CCSubMemberClOUT();
                 frm.displayID = ccSubOut.getLastCCTrIDByCCTrTypeID("#SMCLI");
@@ -65,7 +65,7 @@ namespace BillsCollectionUI
             frm.entityID = strEntityID;
 
             BusinessRules.ConfigMast cm = new BusinessRules.ConfigMast();
-            if ((int)cm.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == 1)
+            if (cm.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
             {
                 BIllsCollection.CCSubMemberClOUT ccSubOut = new BIllsCollection.CCSubMemberClOUT();
                 frm.displayID = ccSubOut.getLastCCTrIDByCCTrTypeID("#SMCLI");
@@ -105,7 +105,6 @@ namespace BillsCollectionUI
         }
         private void setGridControls()
         {
-            String displayID = this.displayID;
         }
 
         protected override void setControls()
@@ -280,15 +279,15 @@ namespace BillsCollectionUI
             {
                 ErrorData errorData = new ErrorData();
 
-                BIllsCollection.CCSubMemberClOUT dmin = new BIllsCollection.CCSubMemberClOUT();
-                if (dmin.delete(ccSubMemberClOUTDS, errorData))
+                BIllsCollection.CCSubMemberClOUT ccSubMemberClOut = new BIllsCollection.CCSubMemberClOUT();
+                if (ccSubMemberClOut.delete(ccSubMemberClOUTDS, errorData))
                 {
                     this.Close();
 
                     if (listDS != null && listDS.Tables[0].Rows.Count > 0)
                     {
-                        DataRow[] ccSubOut = listDS.Tables[0].Select("CCTRID ='" + this.displayID + "'");
-                        foreach (DataRow row in ccSubOut)
+                        DataRow[] foundRows = listDS.Tables[0].Select("CCTRID ='" + this.displayID + "'");
+                        foreach (DataRow row in foundRows)
                         {
                             row.Delete();
                         }
@@ -331,8 +330,8 @@ namespace BillsCollectionUI
 
            
                 DataRow drResultCCTR = ccSubMemberClOUTDS.Tables["CCTR"].Rows[0];
-                string strRBTr = Common.Utility.CleanDate(dtpDt.Value.ToString());
-                drResultCCTR["Dt"] = strRBTr;
+                string cleanDate = Common.Utility.CleanDate(dtpDt.Value.ToString());
+                drResultCCTR["Dt"] = cleanDate;
                 
                 drResultCCTR["CCOpnDt"] = Common.Utility.CleanDate(this.dtpOpnDt.Value.ToString());
                 drResultCCTR["SecId"] = this.cmbSection.Value;               
@@ -340,7 +339,7 @@ namespace BillsCollectionUI
                 drResultCCTR["CCTrTypeId"] = "#SMCLI";
 
                 DataRow drResult = ccSubMemberClOUTDS.Tables["CCMast"].Rows[0];
-                drResult["Dt"] = strRBTr;
+                drResult["Dt"] = cleanDate;
                 drResult["orgBrMAstFromId"] = this.cmbOrgBrMastId.Value;
                 drResult["orgMAstFromId"] = this.cmbOrgMastId.Value;
 
@@ -467,16 +466,16 @@ namespace BillsCollectionUI
         private bool saveToBusiness(ErrorData errorData)
         {
             bool saved = false;
-            BIllsCollection.CCSubMemberClOUT dmin = new BIllsCollection.CCSubMemberClOUT();
+            BIllsCollection.CCSubMemberClOUT ccSubMemberClOut = new BIllsCollection.CCSubMemberClOUT();
             if (this.saveMode == Common.SaveModeEnum.Normal)
             {
                 switch (entry)
                 {
                     case EntryEnum.Add:
-                        saved = dmin.insert(ccSubMemberClOUTDS, errorData);
+                        saved = ccSubMemberClOut.insert(ccSubMemberClOUTDS, errorData);
                         break;
                     case EntryEnum.Modify:
-                        saved = dmin.update(ccSubMemberClOUTDS, errorData);
+                        saved = ccSubMemberClOut.update(ccSubMemberClOUTDS, errorData);
                         break;
                 }
             }

@@ -70,16 +70,16 @@ namespace BillsCollectionUI
 			{
 				if ((strVcSubType!= string.Empty)  && (strVcSubType!= null) && (dtpDt.Value != null))
 				{
-					string strModuleId;
+					string noId;
 					System.DateTime myDate;
 					DocTrType myDocTrType = new DocTrType();
-					strModuleId =myDocTrType.getNoID(strVcSubType);
+					noId =myDocTrType.getNoID(strVcSubType);
 					myDate =System.DateTime.Parse(dtpDt.Value.ToString());
 					Nomast myNoMast = new Nomast();
             
 					try
 					{
-						Common.Model.Number myNumber= myNoMast.getNoConfig(strModuleId,myDate);
+						Common.Model.Number myNumber= myNoMast.getNoConfig(noId,myDate);
 						if (myNumber.noEntryType == 1)
 						{
 							txtVcNo.Enabled = true;
@@ -149,19 +149,19 @@ namespace BillsCollectionUI
 
 		public static void loadlistFromchild(System.Windows.Forms.Form mainForm, BaseForm childform)
 		{
-			CCSubMemberList ccCallInList = loadFindList(mainForm, childform.mid, childform.entityID);
-			ccCallInList.childForm = childform;//this property only uses for child base forms, ignored for parent forms
+			CCSubMemberList subMemberList = loadFindList(mainForm, childform.mid, childform.entityID);
+			subMemberList.childForm = childform;//this property only uses for child base forms, ignored for parent forms
 		}
 
 		public static CCSubMemberList loadFindList(Form mainForm, string menuID, string entityID)
 		{
-			CCSubMemberList ccCallInList = new CCSubMemberList();
-			ccCallInList.MdiParent = mainForm; //this property only uses for child base forms, ignored for parent forms
-			ccCallInList.mid = menuID; //this property only uses for parent base forms, ignored for child forms
-			ccCallInList.entityID = entityID; //this property only uses for parent base forms, ignored for child forms
-			ccCallInList.Text = "Sub Member List Form"; //this property only uses for parent base forms, pass the unique form caption name
-			ccCallInList.showPermitted();
-			return ccCallInList;
+			CCSubMemberList subMemberList = new CCSubMemberList();
+			subMemberList.MdiParent = mainForm; //this property only uses for child base forms, ignored for parent forms
+			subMemberList.mid = menuID; //this property only uses for parent base forms, ignored for child forms
+			subMemberList.entityID = entityID; //this property only uses for parent base forms, ignored for child forms
+			subMemberList.Text = "Sub Member List Form"; //this property only uses for parent base forms, pass the unique form caption name
+			subMemberList.showPermitted();
+			return subMemberList;
 		}
 
 		private void currancyAmount_Enter(object sender, System.EventArgs e)

@@ -70,7 +70,7 @@ namespace BillsCollectionUI
             A_ccSubMemberClOUTDetail.mid = menuID;
             A_ccSubMemberClOUTDetail.entityID = strEntityID;
             BusinessRules.ConfigMast blConfigMast = new BusinessRules.ConfigMast();
-            if (blConfigMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == 1)
+            if (blConfigMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
             {
                 CCSubMemberClOUT blCClt = new CCSubMemberClOUT();
                 A_ccSubMemberClOUTDetail.displayID = blCClt.getLastCCTrIDByCCTrTypeID("#SMCLO");
@@ -85,7 +85,7 @@ namespace BillsCollectionUI
             A_ccSubMemberClOUTDetail.mid = menuID;
             A_ccSubMemberClOUTDetail.entityID = strEntityID;
             BusinessRules.ConfigMast blConfigMast = new BusinessRules.ConfigMast();
-            if (blConfigMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == 1)
+            if (blConfigMast.getConfigNByID("#CM336") == 1 || Common.Settings.userInfo.isOnlyView == (int)Common.EnumHelper.userprevilage.onlyview)
             {
                 CCSubMemberClOUT blCClt = new CCSubMemberClOUT();
                 A_ccSubMemberClOUTDetail.displayID = blCClt.getLastCCTrIDByCCTrTypeID("#SMCLO");
@@ -341,22 +341,22 @@ namespace BillsCollectionUI
                 // end tCCTR
 
                 // tCCMast
-                DataRow rowCRMAST = ccSubMemberClOUTDS.Tables["CCMast"].Rows[0];
-                rowCRMAST["Dt"] = tempCleanDate;
-                rowCRMAST["orgBrMastToId"] = cmbOrgbrMastId.Value;
-                rowCRMAST["orgMastToId"] = cmbOrgMastId.Value;
-                rowCRMAST["subBranchOrgbrMastId"] = cmbSubBranchOrgBrMastId.Value;
-                rowCRMAST["subBranchOrgMastId"] = cmbSubBrOrgMastId.Value;
-                rowCRMAST["NoOfInstruments"] = int.Parse(txtNoOfInstruments.Value.ToString());
-                rowCRMAST["AMOUNT"] = currancyAmount.Value;
-                rowCRMAST["DocTrTypeId"] = "#CCSMCLOUT";
-                rowCRMAST["DocTrTypeSubId"] = "#CCSMCLO";
-                rowCRMAST["ccBaseID"] = rowCRMAST["ccMAstID"].ToString();                
-                rowCRMAST["IsOurBrInstrument"] = 0;
-                rowCRMAST["pfix"] = txtPfix.Text;
-                rowCRMAST["Sfix"] = txtSfix.Text;
-                rowCRMAST["VCno"] = txtVcNo.Text == string.Empty ? 0 : int.Parse(txtVcNo.Text.ToString());
-                updateCCTrack(ccSubMemberClOUTDS, rowCRMAST);
+                DataRow rowCCMast = ccSubMemberClOUTDS.Tables["CCMast"].Rows[0];
+                rowCCMast["Dt"] = tempCleanDate;
+                rowCCMast["orgBrMastToId"] = cmbOrgbrMastId.Value;
+                rowCCMast["orgMastToId"] = cmbOrgMastId.Value;
+                rowCCMast["subBranchOrgbrMastId"] = cmbSubBranchOrgBrMastId.Value;
+                rowCCMast["subBranchOrgMastId"] = cmbSubBrOrgMastId.Value;
+                rowCCMast["NoOfInstruments"] = int.Parse(txtNoOfInstruments.Value.ToString());
+                rowCCMast["AMOUNT"] = currancyAmount.Value;
+                rowCCMast["DocTrTypeId"] = "#CCSMCLOUT";
+                rowCCMast["DocTrTypeSubId"] = "#CCSMCLO";
+                rowCCMast["ccBaseID"] = rowCCMast["ccMAstID"].ToString();                
+                rowCCMast["IsOurBrInstrument"] = 0;
+                rowCCMast["pfix"] = txtPfix.Text;
+                rowCCMast["Sfix"] = txtSfix.Text;
+                rowCCMast["VCno"] = txtVcNo.Text == string.Empty ? 0 : int.Parse(txtVcNo.Text.ToString());
+                updateCCTrack(ccSubMemberClOUTDS, rowCCMast);
                  // end tCCMast                            
                 // save to business
                 bool isSaved = false;
@@ -369,7 +369,7 @@ namespace BillsCollectionUI
                     {
                         if (errorData != null && errorData.Tables[0].Rows.Count != 0)
                         {
-                            bool isX = true;
+                            bool onlyWarnings = true;
                             txtErrorDatas.Visible = true;
                             for (int i = 0; i < errorData.Tables[0].Rows.Count; i++)
                                 if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) == (int)EnumHelper.ErrResponseType.Statement)
@@ -381,11 +381,11 @@ namespace BillsCollectionUI
                             {
                                 if (int.Parse(errorData.Tables[0].Rows[i]["Responsetype"].ToString()) != (int)EnumHelper.ErrResponseType.Warning)
                                 {
-                                    isX = false;
+                                    onlyWarnings = false;
                                     break;
                                 }
                             }
-                            if (isX)
+                            if (onlyWarnings)
                             {
                                 WinUI.ErrorList _ErrorList = new WinUI.ErrorList(errorData, ccSubMemberClOUTDS);
                                 DialogResult buttonResult = _ErrorList.ShowDialog();

@@ -238,7 +238,7 @@ namespace BillsCollectionUI
             this.Name = "CCSubMemberList";
             this.Text = "Sub Member List Form";
             this.Deactivate += new System.EventHandler(this.CCSubMemberList_Deactivate);
-            this.Load += new System.EventHandler(this.MidCommonList_Load);
+            this.Load += new System.EventHandler(this.CCSubMemberList_Load);
             this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaRight, 0);
             this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaLeft, 0);
             this.Controls.SetChildIndex(this._BaseListFormUnpinnedTabAreaBottom, 0);

@@ -19,7 +19,7 @@ namespace BillsCollectionUI
             this.InitializeComponent();
             WinUI.WinUIHelper.setListGridStyle(this.gridFindresult);
         }
-        private void MidCommonList_Load(object sender, EventArgs e)
+        private void CCSubMemberList_Load(object sender, EventArgs e)
         {
             if (this.allowViewAdv)
             {
@@ -57,19 +57,19 @@ namespace BillsCollectionUI
             {
                 this.gridFindresult.DisplayLayout.Bands[0].ColumnFilters[i].FilterConditions.Clear();
             }
-            CcTrMast obj = new CcTrMast();
+            CcTrMast ccTrMast = new CcTrMast();
             switch (base.entityID.ToUpper())
             {
                 case "#SMCI":
                     {
                         this.gridFindresult.DataSource =
-                            obj.getCcTrMastList("ccTR.CcTrTypeId = '#SMCLI'");
+                            ccTrMast.getCcTrMastList("ccTR.CcTrTypeId = '#SMCLI'");
                     }
                     break;
                 case "#SMCO":
                     {
                         this.gridFindresult.DataSource =
-                            obj.getCcTrMastList("ccTR.CcTrTypeId = '#SMCLO'");
+                            ccTrMast.getCcTrMastList("ccTR.CcTrTypeId = '#SMCLO'");
                     }
                     break;
             }

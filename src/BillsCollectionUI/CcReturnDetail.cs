@@ -352,7 +352,7 @@ namespace BillsCollectionUI
 		
 		}
 
-		private void BankMastDetail_Load(object sender, System.EventArgs e)
+		private void CcReturnDetail_Load(object sender, System.EventArgs e)
 		{
 			baseTempDS = ccReturnDS;
 			baseTempFactTblName = "ccReturn";
@@ -615,7 +615,7 @@ namespace BillsCollectionUI
             this.Controls.Add(this.lblDate);
             this.Name = "CcReturnDetail";
             this.Text = "CcReturn";
-            this.Load += new System.EventHandler(this.BankMastDetail_Load);
+            this.Load += new System.EventHandler(this.CcReturnDetail_Load);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Bottom, 0);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Top, 0);
             this.Controls.SetChildIndex(this._BaseForm_Toolbars_Dock_Area_Right, 0);

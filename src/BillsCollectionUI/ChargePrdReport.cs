@@ -88,7 +88,7 @@ namespace BillsCollectionUI
             {
                 objMe.MdiParent = mainForm;
             }
-            return (Form)objMe;
+            return objMe;
         }
         protected void genrateReport()
         {
@@ -120,9 +120,7 @@ namespace BillsCollectionUI
                    rptDoc.SetDataSource(outputDS );
                     CrystalHelper.setCommonParametersToReports(rptDoc,
                         Common.Settings.locationInfo.locationID, Common.Settings.locationInfo.locationID);
-                    string STitle;
-                    STitle = " Configuration Report ";
-                    rptDoc.SetParameterValue("REPTITLE", STitle);
+                    rptDoc.SetParameterValue("REPTITLE", " Configuration Report ");
                 gridDS = outputDS ;
             return rptDoc;
         }

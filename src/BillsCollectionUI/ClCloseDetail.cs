@@ -47,7 +47,7 @@ namespace BillsCollectionUI
 
             BusinessRules.ConfigMast configMast = new BusinessRules.ConfigMast();
 
-            if ((int)configMast.getConfigNByID("#CM336") == 1 || Settings.userInfo.isOnlyView == (int)EnumHelper.userprevilage.onlyview)
+            if (configMast.getConfigNByID("#CM336") == 1 || Settings.userInfo.isOnlyView == (int)EnumHelper.userprevilage.onlyview)
             {
                 ClClose clClose = new ClClose();
             }
@@ -65,7 +65,7 @@ namespace BillsCollectionUI
 
             BusinessRules.ConfigMast configMast = new BusinessRules.ConfigMast();
 
-            if ((int)configMast.getConfigNByID("#CM336") == 1 || Settings.userInfo.isOnlyView == (int)EnumHelper.userprevilage.onlyview)
+            if (configMast.getConfigNByID("#CM336") == 1 || Settings.userInfo.isOnlyView == (int)EnumHelper.userprevilage.onlyview)
             {
                 ClClose clClose = new ClClose();
             }
@@ -322,15 +322,15 @@ namespace BillsCollectionUI
                 }
             }
 
-            bool b = false;
+            bool valid = false;
             ErrorData errorData = new ErrorData();
             try
             {
                 BusinessRules.BusinessHelper.FillLink(clCloseDS, "BillMAst", "BillMastId");
 
-                b = saveToBusiness(errorData);
+                valid = saveToBusiness(errorData);
 
-                if (b == false)
+                if (valid == false)
                 {
                     if (errorData != null && errorData.Tables[0].Rows.Count > 0)
                     {
@@ -360,7 +360,7 @@ namespace BillsCollectionUI
                             dresult = errorList.ShowDialog();
                             if (dresult == DialogResult.OK)
                             {
-                                b = saveToBusiness(errorData);
+                                valid = saveToBusiness(errorData);
                             }
                             if (dresult == DialogResult.Ignore)
                             {
@@ -379,7 +379,7 @@ namespace BillsCollectionUI
                     }
                 }
 
-                if (b == true)
+                if (valid == true)
                 {
                     refreshAfterSave();
 
@@ -415,7 +415,7 @@ namespace BillsCollectionUI
 
         private bool saveToBusiness(ErrorData errorData)
         {
-            bool b = false;
+            bool valid = false;
             BIllsCollection.ClClose clClose = new ClClose();
 
             if (this.saveMode == SaveModeEnum.Normal)
@@ -423,10 +423,10 @@ namespace BillsCollectionUI
                 switch (entry)
                 {
                     case EntryEnum.Add:
-                        b = clClose.insert(clCloseDS, errorData);
+                        valid = clClose.insert(clCloseDS, errorData);
                         break;
                     case EntryEnum.Modify:
-                        b = clClose.update(clCloseDS, errorData);
+                        valid = clClose.update(clCloseDS, errorData);
                         break;
                 }
             }
@@ -436,7 +436,7 @@ namespace BillsCollectionUI
                     WinUIHelper.msgbox("Entry mode not implimented..");
                 }
 
-            return b;
+            return valid;
         }
 
         protected override void reset()
@@ -505,8 +505,8 @@ namespace BillsCollectionUI
 
         public static void loadlistFromchild(Form mainForm, BaseForm childform)
         {
-            CcCloseList fItemEntry = loadFindList(mainForm, childform.mid, childform.entityID);
-            fItemEntry.childForm = childform;
+            CcCloseList clCloseList = loadFindList(mainForm, childform.mid, childform.entityID);
+            clCloseList.childForm = childform;
         }
 
         private void cmdClOUTSelectionList_Click(object sender, EventArgs e)

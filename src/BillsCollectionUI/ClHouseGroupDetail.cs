@@ -43,17 +43,17 @@ namespace BillsCollectionUI
 
 		public static void loadlist(Form mainForm,string  menuID)
 		{
-			ClHouseGroupDetail forms= new ClHouseGroupDetail();
-			forms.MdiParent = mainForm;
-			forms.mid=menuID;
-			forms.showPermitted();
+			ClHouseGroupDetail frm= new ClHouseGroupDetail();
+			frm.MdiParent = mainForm;
+			frm.mid=menuID;
+			frm.showPermitted();
 		}
 		public static Form loadlistWPF(Form mainForm,string  menuID)
 		{
-			ClHouseGroupDetail forms= new ClHouseGroupDetail();
-			forms.MdiParent = mainForm;
-			forms.mid=menuID;
-			return forms;
+			ClHouseGroupDetail frm= new ClHouseGroupDetail();
+			frm.MdiParent = mainForm;
+			frm.mid=menuID;
+			return frm;
 		}
 		#endregion
 		#region "Inherited Form metods"
@@ -160,9 +160,9 @@ namespace BillsCollectionUI
 			if (base.delete())
 			{
 				ErrorData error= new ErrorData();
-				ClHouseGroup clinth= new ClHouseGroup();
+				ClHouseGroup clHouseGroup= new ClHouseGroup();
 
-				if (clinth.delete(ccClHouseMastDS,error))
+				if (clHouseGroup.delete(ccClHouseMastDS,error))
 				{
 					this.Close();	
 					//look if  list exist
@@ -203,7 +203,7 @@ namespace BillsCollectionUI
 			base.save();
 			if(!plValidate())
 				return;
-			ClHouseGroup clinth= new ClHouseGroup();
+			ClHouseGroup clHouseGroup= new ClHouseGroup();
 
 			//header values
 			DataRow header=ccClHouseMastDS.Tables["CCCLHouseMast"].Rows[0];
@@ -260,7 +260,7 @@ namespace BillsCollectionUI
 							}
 							if (confirm== DialogResult.Ignore)
 							{	
-								clinth.postAnyWay(ccClHouseMastDS,entry);
+								clHouseGroup.postAnyWay(ccClHouseMastDS,entry);
 								WinUIHelper.msgbox("Record has transferred for Approval");
 								add();
 								return;
@@ -326,17 +326,17 @@ namespace BillsCollectionUI
 		{
 			
 			bool success=false;
-			ClHouseGroup clinth= new ClHouseGroup();
+			ClHouseGroup clHouseGroup= new ClHouseGroup();
 
 			if (saveMode==SaveModeEnum.Normal)
 			{
 				switch (entry)
 				{
 					case EntryEnum.Add :
-						success=clinth.insert(ccClHouseMastDS,errorData);
+						success=clHouseGroup.insert(ccClHouseMastDS,errorData);
 						break ;
 					case EntryEnum.Modify:
-						success=clinth.update(ccClHouseMastDS,errorData);
+						success=clHouseGroup.update(ccClHouseMastDS,errorData);
 						break ;
 				}
 			}
@@ -742,10 +742,10 @@ namespace BillsCollectionUI
         {
             if (acListAcmastId.aclistValue != null && acListAcmastId.aclistValue != System.DBNull.Value && acListAcmastId.aclistValue.ToString() != string.Empty)
             {
-                Account maintainAcList = new Account();
-                Common.Model.Account acNomModel = maintainAcList.getAcProperties(acListAcmastId.aclistValue.ToString());
+                Account account = new Account();
+                Common.Model.Account accountModel = account.getAcProperties(acListAcmastId.aclistValue.ToString());
 
-                if (acNomModel.hassubac == 1)
+                if (accountModel.hassubac == 1)
                 {
                     if (entry == EntryEnum.Add || entry == EntryEnum.Modify )
                     {
@@ -758,7 +758,7 @@ namespace BillsCollectionUI
                     subAcno2.Visible = true;
                     subAcno2.Controls[0].Focus();
                 }
-                else if (acNomModel.linksub == 1)
+                else if (accountModel.linksub == 1)
                 {
                     if (entry == EntryEnum.Add || entry == EntryEnum.Modify )
                     {
@@ -800,15 +800,15 @@ namespace BillsCollectionUI
                     {
                         bool accept = true;
 
-                        BusinessRules.SubAccount subAccList = new SubAccount();
+                        BusinessRules.SubAccount subAccount = new SubAccount();
 
-                        if (subAccList.isClosed(subAcno2.searchedValue) == 1)
+                        if (subAccount.isClosed(subAcno2.searchedValue) == 1)
                         {
                             WinUIHelper.msgbox("This A/c. has closed,Transaction restricted");
                             accept = false;
 
                         }
-                        else if (subAccList.isDisabled(subAcno2.searchedValue) == 1)
+                        else if (subAccount.isDisabled(subAcno2.searchedValue) == 1)
                         {
                             WinUIHelper.msgbox("This is Disabled Account,Transaction restricted");
                             accept = false;

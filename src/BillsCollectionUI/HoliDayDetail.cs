@@ -209,8 +209,8 @@ namespace BillsCollectionUI
                     if (listDS != null)
                         if (listDS.Tables[0].Rows.Count != 0)
                         {
-                            DataRow[] dRow = listDS.Tables[0].Select("HolidayMastId ='" + displayID + "'");
-                            foreach (DataRow deleterow in dRow)
+                            DataRow[] foundRows = listDS.Tables[0].Select("HolidayMastId ='" + displayID + "'");
+                            foreach (DataRow deleterow in foundRows)
                             {
                                 deleterow.Delete();
                             }
@@ -300,12 +300,12 @@ namespace BillsCollectionUI
                             {
                               
                               ErrorList  errorList = new ErrorList(errorData, holiDayDS);
-                                DialogResult dr1 = errorList.ShowDialog();
-                                if (dr1 == DialogResult.OK)
+                                DialogResult dialogResult = errorList.ShowDialog();
+                                if (dialogResult == DialogResult.OK)
                                 {
                                     statusSave = saveToBusiness(errorData);
                                 }
-                                if (dr1 == DialogResult.Ignore)
+                                if (dialogResult == DialogResult.Ignore)
                                 {
                                     HoliDay holiday = new HoliDay();
                                     holiday.postAnyWay(holiDayDS,entry );
