@@ -136,9 +136,9 @@ namespace BillsCollectionUI
             this.cmbOrgBrMastId.Name = "cmbOrgBrMastId";
             this.cmbOrgBrMastId.Size = new System.Drawing.Size(370, 19);
             this.cmbOrgBrMastId.TabIndex = 10;
-            this.cmbOrgBrMastId.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.cmbBankName_EditorButtonClick);
-            this.cmbOrgBrMastId.ValueChanged += new System.EventHandler(this.cmbBankName_ValueChanged);
-            this.cmbOrgBrMastId.Validated += new System.EventHandler(this.cmbBankName_Validated);
+            this.cmbOrgBrMastId.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.cmbOrgBrMastId_EditorButtonClick);
+            this.cmbOrgBrMastId.ValueChanged += new System.EventHandler(this.cmbOrgBrMastId_ValueChanged);
+            this.cmbOrgBrMastId.Validated += new System.EventHandler(this.cmbOrgBrMastId_Validated);
             // cmbOrgMastName
             this.cmbOrgMastName.Enabled = false;
             this.cmbOrgMastName.Location = new System.Drawing.Point(106, 99);

@@ -120,7 +120,7 @@ namespace BillsCollectionUI
 
         }
 
-        private void cmbBankName_Validated(object sender, System.EventArgs e)
+        private void cmbOrgBrMastId_Validated(object sender, System.EventArgs e)
         {
             if (cmbOrgBrMastId.Value != System.DBNull.Value && cmbOrgBrMastId.Value != null && cmbOrgBrMastId.Value.ToString() != String.Empty)
             {
@@ -249,7 +249,7 @@ namespace BillsCollectionUI
             currancyAmount.SelectAll();
         }
 
-        private void cmbBankName_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
+        private void cmbOrgBrMastId_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             BankBranchMastDetail childForm = new BankBranchMastDetail();
             BusinessRules.MenuMast myMenuMast = new BusinessRules.MenuMast();
@@ -287,7 +287,7 @@ namespace BillsCollectionUI
             this.cmbOrgMastName.Value = this.cmbOrgMastId.Value;
         }
 
-        private void cmbBankName_ValueChanged(object sender, System.EventArgs e)
+        private void cmbOrgBrMastId_ValueChanged(object sender, System.EventArgs e)
         {
             this.cmbOrgBrMastName.Value = this.cmbOrgBrMastId.Value;
         }

@@ -467,7 +467,7 @@ namespace BillsCollectionUI
             this.cmbOrgbrMastId.ValueMember = "";
             this.cmbOrgbrMastId.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.cmbOrgbrMastId_EditorButtonClick);
             this.cmbOrgbrMastId.ValueChanged += new System.EventHandler(this.cmbOrgbrMastId_ValueChanged);
-            this.cmbOrgbrMastId.Validated += new System.EventHandler(this.cmbBankName_Validated);
+            this.cmbOrgbrMastId.Validated += new System.EventHandler(this.cmbOrgbrMastId_Validated);
             // 
             // txtAdd3
             // 

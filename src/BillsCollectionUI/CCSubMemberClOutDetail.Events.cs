@@ -39,7 +39,7 @@ namespace BillsCollectionUI
 				txtAdd3.Text = string.Empty;
 			}
 		}
-        private void cmbBankName_Validated(object sender, System.EventArgs e)
+        private void cmbOrgbrMastId_Validated(object sender, System.EventArgs e)
         {
 				if ((cmbOrgbrMastId.Value != System.DBNull.Value) && (cmbOrgbrMastId.Value != null) && (cmbOrgbrMastId.Value.ToString () != string.Empty))
 					fillBankAddress (cmbOrgbrMastId.Value.ToString ());
